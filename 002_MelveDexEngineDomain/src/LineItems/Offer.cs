@@ -1,0 +1,12 @@
+namespace MelveDex.Engine.Domain.LineItems
+{
+    public class Offer
+    {
+        public OfferType OfferType;
+		public int ID;
+		public string SKU;
+        public string Description;
+        public decimal OfferAmount;
+        public string FontColor;
+    }
+}

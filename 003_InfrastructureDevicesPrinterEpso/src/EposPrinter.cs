@@ -1,0 +1,343 @@
+using Android.Content;
+using Android.Graphics;
+using Com.Epson.Epos2;
+using Com.Epson.Epos2.Printer;
+using Infrastructure.Devices.Printer.Base;
+using MelriVik.Omni.Domain.DataModel.Base.Printer;
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace Infrastructure.Devices.Printer.EpsonEpos
+{
+    public abstract class EposPrinter : PrinterBase, IReceiveListener, IPrinterSettingListener
+    {
+        private readonly PrinterModels printerModel;
+        private TaskCompletionSource<bool> tcs;
+
+        protected Com.Epson.Epos2.Printer.Printer printer;        
+
+        //Supported printer models
+        public override List<PrinterModels> PrinterModels => new List<PrinterModels> {
+            Base.PrinterModels.TM_M10,
+            Base.PrinterModels.TM_M30,
+            Base.PrinterModels.TM_P20,
+            Base.PrinterModels.TM_P60,
+            Base.PrinterModels.TM_P60II,
+            Base.PrinterModels.TM_P80,
+            Base.PrinterModels.TM_T20,
+            Base.PrinterModels.TM_T60,
+            Base.PrinterModels.TM_T70,
+            Base.PrinterModels.TM_T81,
+            Base.PrinterModels.TM_T82,
+            Base.PrinterModels.TM_T83,
+            Base.PrinterModels.TM_T83III,
+            Base.PrinterModels.TM_T88,
+            Base.PrinterModels.TM_T90,
+            Base.PrinterModels.TM_T100,
+            Base.PrinterModels.TM_L90,
+            Base.PrinterModels.TM_H6000,
+        };
+
+        //Supported printer languages
+        public override List<PrinterLanguages> PrinterLanguages => new List<PrinterLanguages> {
+            Base.PrinterLanguages.AUTO,
+            Base.PrinterLanguages.ESC_POS,
+            Base.PrinterLanguages.ST_BAR_CODE,
+            Base.PrinterLanguages.ST_SLIP,
+            Base.PrinterLanguages.ST_HTML,
+            Base.PrinterLanguages.ST_PASS_THROUGH
+        };
+
+        protected EposPrinter(Context context, PrinterModels printerModel, PrinterLanguages printerLanguages) : base()
+        {
+            this.printerModel = printerModel;
+            printer = new Com.Epson.Epos2.Printer.Printer(PrinterModelToEposPrinter(printerModel), PrinterLanguageToEposPrinterLanguage(printerLanguages), context);
+            printer.SetReceiveEventListener(this);
+        }
+
+        private int PrinterModelToEposPrinter(PrinterModels printerModel)
+        {
+            switch (printerModel)
+            {
+                case Base.PrinterModels.TM_H6000:
+                    return 18;
+                case Base.PrinterModels.TM_L90:
+                    return 17;
+                case Base.PrinterModels.TM_M10:
+                    return 0;
+                case Base.PrinterModels.TM_M30:
+                    return 1;
+                case Base.PrinterModels.TM_P20:
+                    return 2;
+                case Base.PrinterModels.TM_P60:
+                    return 3;
+                case Base.PrinterModels.TM_P60II:
+                    return 4;
+                case Base.PrinterModels.TM_P80:
+                    return 5;
+                case Base.PrinterModels.TM_T100:
+                    return 20;
+                case Base.PrinterModels.TM_T20:
+                    return 6;
+                case Base.PrinterModels.TM_T60:
+                    return 7;
+                case Base.PrinterModels.TM_T70:
+                    return 8;
+                case Base.PrinterModels.TM_T81:
+                    return 9;
+                case Base.PrinterModels.TM_T82:
+                    return 10;
+                case Base.PrinterModels.TM_T83:
+                    return 11;
+                case Base.PrinterModels.TM_T83III:
+                    return 19;
+                case Base.PrinterModels.TM_T88:
+                    return 12;
+                case Base.PrinterModels.TM_U220:
+                    return 15;
+                case Base.PrinterModels.TM_U330:
+                    return 16;
+                case Base.PrinterModels.TM_T90:
+                    return 13;
+                default:
+                    return 2;
+            }
+        }
+
+        private int PrinterLanguageToEposPrinterLanguage(PrinterLanguages printerLanguage)
+        {
+            switch (printerLanguage)
+            {
+                case Base.PrinterLanguages.ESC_POS:
+                    return 2;
+                case Base.PrinterLanguages.ST_SLIP:
+                    return 4;
+                case Base.PrinterLanguages.ST_HTML:
+                    return 5;
+                case Base.PrinterLanguages.ST_PASS_THROUGH:
+                    return 6;
+                case Base.PrinterLanguages.ST_BAR_CODE:
+                    return 3;
+                case Base.PrinterLanguages.AUTO:
+                    return 0;
+                default:
+                    return 0;
+            }
+        }
+
+        public override Task<bool> Connect(string connectionString)
+        {
+            try
+            {
+                printer.GetPrinterSetting(5000, 0, this);
+            }
+            catch(Exception)
+            { }
+            return Task.FromResult(false);
+        }
+
+        public override Task<bool> IsConnected()
+        {
+            return Task.FromResult(printer.Status.Connection == 1);
+        }
+
+        public override async Task<bool> Disconnect()
+        {
+            try
+            {
+                await Task.Run(() =>
+                {
+                    printer.Disconnect();
+                });
+                return true;
+            }
+            catch(Exception)
+            {
+                return false;
+            }            
+        }
+
+        public override Task<bool> Print(PrinterConfig printerConfig, string text, FontType fontType, FontSize fontSize)
+        {
+            printer.AddText(text + "\n");
+            return Task.FromResult(true);
+        }
+
+        public override Task<bool> Print(string text)
+        {
+            printer.AddText(text + "\n");
+            return Task.FromResult(true);
+        }
+
+        public override Task<bool> PrintBitmap(Android.Graphics.Bitmap bitmap)
+        {
+            var width = GetPrintWidth();
+            var height = (bitmap.Height * width) / bitmap.Width;
+
+            printer.AddImage(Bitmap.CreateScaledBitmap(bitmap, width,height,false), 0, 0, width, height, -2, -2, -2, -2d, -2);
+            return Task.FromResult(true);
+        }
+        
+        public override Task<bool> LoadImageToPrinter(Bitmap bitmap, int width, int level, int keyCode)
+        {
+            return Task.FromResult(true);
+        }
+
+        public override Task<bool> PrintBarCode(string data, BarcodeSystem barcodeSystem, int width, int height, int characterPosition)
+        {
+            return Task.FromResult(true);
+        }
+        public override Task<bool> PrintLineFeed()
+        {
+            printer.AddFeedLine(2);
+            return Task.FromResult(true);
+        }
+
+        public override async Task<bool> PrintReceipt(List<PrintLine> receipt, bool allowDisconnect = true, PrinterConfig printerConfig = null)
+        {
+            disconnectAfterPrint = allowDisconnect;
+            printer.ClearCommandBuffer();
+            printer.AddTextAlign(1);
+
+            await base.PrintReceipt(receipt, true, printerConfig);
+
+            printer.BeginTransaction();
+            try
+            {
+                var status = printer.Status;
+                if (status.Connection == 1 && status.Online == 1)
+                {
+                    printer.AddCut(-2);
+                    printer.SendData(-2);
+                }
+                else
+                {
+                    return false;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            tcs = new TaskCompletionSource<bool>();
+            return await tcs.Task;
+        }
+
+        private int paperWidth;
+        bool disconnectAfterPrint;
+
+        public async void OnPtrReceive(Com.Epson.Epos2.Printer.Printer printer, int code, PrinterStatusInfo status, string printJobId)
+        {
+            printer.ClearCommandBuffer();
+            try
+            {
+                if (code == 0)
+                {
+                    await Task.Run(async () =>
+                    {
+                        printer.ClearCommandBuffer();
+                        printer.EndTransaction();
+                        if (disconnectAfterPrint)
+                        {
+                            await Disconnect();
+                        }
+                    });
+                    tcs.TrySetResult(true);
+                }
+                else
+                {
+                    tcs.TrySetResult(false);
+                }
+            }
+            catch (Exception)
+            {
+                tcs.TrySetResult(false);
+            }
+        }
+        
+        public void OnGetPrinterSetting(int code, int type, int value)
+        {
+            if (code == 0)
+            {
+                if (type == 0)
+                {
+                    switch (value)
+                    {
+                        case 2:
+                            paperWidth = 58;
+                            break;
+
+                        case 3:
+                            paperWidth = 60;
+                            break;
+
+                        case 6:
+                            paperWidth = 80;
+                            break;
+
+                        default:
+                            break;
+                    }
+                }
+
+            }
+        }
+        
+        public void OnSetPrinterSetting(int p0)
+        {
+        }
+
+        private int GetPrintWidth()
+        {
+            switch (printerModel)
+            {
+                case Base.PrinterModels.TM_H6000:
+                    return 512;
+                case Base.PrinterModels.TM_L90:
+                    return 576;
+                case Base.PrinterModels.TM_M10:
+                    return 402;
+                case Base.PrinterModels.TM_M30:
+                    return paperWidth == 80 ? 576 : 420;
+                case Base.PrinterModels.TM_P20:
+                    return 384;
+                case Base.PrinterModels.TM_P60:
+                    return paperWidth == 60 ? 432 : 420;
+                case Base.PrinterModels.TM_P60II:
+                    return 432;
+                case Base.PrinterModels.TM_P80:
+                    return 576;
+                case Base.PrinterModels.TM_T100:
+                    return 576;
+                case Base.PrinterModels.TM_T20:
+                    return paperWidth == 80 ? 576 : 420;
+                case Base.PrinterModels.TM_T60:
+                    return 576;
+                case Base.PrinterModels.TM_T70:
+                    return paperWidth == 80 ? 576 : 416;
+                case Base.PrinterModels.TM_T81:
+                    return 576;
+                case Base.PrinterModels.TM_T82:
+                    return paperWidth == 80 ? 576 : 420;
+                case Base.PrinterModels.TM_T83:
+                    return 576;
+                case Base.PrinterModels.TM_T83III:
+                    return 576;
+                case Base.PrinterModels.TM_T88:
+                    return paperWidth == 80 ? 512 : 360;
+                case Base.PrinterModels.TM_T90:
+                    return paperWidth == 80 ? 576 : paperWidth == 60 ? 384 : 420;
+                case Base.PrinterModels.TM_T90KP:
+                    break;
+                case Base.PrinterModels.TM_U220:
+                    break;
+                case Base.PrinterModels.TM_U330:
+                    break;
+                default:
+                    break;
+            }
+            return 420;
+        }
+    }
+}

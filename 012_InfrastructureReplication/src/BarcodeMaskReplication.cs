@@ -1,0 +1,98 @@
+using MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Replication;
+using MelriVik.Omni.Domain.DataModel.Base.Replication;
+using System;
+using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport;
+
+namespace Infrastructure.Replication
+{
+    public class BarcodeMaskReplication : BaseReplication
+    {
+        private BarcodeMaskImportRepository importRepository;
+
+        public BarcodeMaskReplication() : base() 
+        {   
+            importRepository = new BarcodeMaskImportRepository();
+        }
+
+        public void Replicate(string appId, string appType, string storeId, string terminalId, bool fullReplication, int batchSize = 100)
+        {
+            string lastKey = "";
+            string maxKey = "";
+            int loopCount = 0;
+            int recordsRemaining = 0;
+            int totalCount = 0;
+
+            TotalCount = 0;
+
+            if (!fullReplication)
+                GetLastKey(TableName.BarcodeMask, ref lastKey, ref maxKey);
+
+            do
+            {              
+                ReplBarcodeMaskResponse masks = ReplicateBarcodeMasks(appId, appType, storeId, terminalId, batchSize, fullReplication, lastKey, maxKey);       
+                recordsRemaining = masks.RecordsRemaining;
+                lastKey = masks.LastKey;
+                maxKey = masks.MaxKey;
+                totalCount = totalCount + masks.BarcodeMasks.Count;
+
+                if (loopCount == 0)
+                    TotalCount = recordsRemaining + totalCount;
+
+                if (fullReplication && loopCount == 0)
+                    DeleteAll();
+
+                SaveToSql(masks.BarcodeMasks);
+                SaveLastKey(TableName.BarcodeMask, fullReplication, lastKey, maxKey, totalCount, TotalCount, ThreadId, recordsRemaining == 0);              
+
+                loopCount++;
+            } while (recordsRemaining > 0 && loopCount < 200);                 
+        }
+
+        private ReplBarcodeMaskResponse ReplicateBarcodeMasks(string appId, string appType, string storeId, string terminalId, int batchSize,
+                                                            bool fullReplication, string lastKey, string maxKey)
+        {
+            ReplicationRepository repo = new ReplicationRepository();
+            ReplBarcodeMaskResponse response = null;
+            for (int i = 1; i <= retryCounter; i++)
+            {
+                try
+                {
+                    response = repo.ReplInvBarcodeMasks(appId, appType, storeId, terminalId, batchSize, fullReplication, lastKey, maxKey);
+                }
+                catch (Exception ex)
+                {
+                    if (i == retryCounter)
+                        throw ex;
+                    else
+                        continue;
+                }
+                break;
+            }
+            return response;
+        }
+
+        private void SaveToSql(System.Collections.Generic.List<ReplBarcodeMask> barcodeMasks)
+        {
+            for (int i = 1; i <= sqlRetryCounter; i++)
+            {
+                try
+                {
+                    importRepository.Save(barcodeMasks);
+                }
+                catch (Exception ex)
+                {
+                    if (i == sqlRetryCounter)
+                        throw ex;
+                    else
+                        continue;
+                }
+                return;
+            }
+        }
+
+        private void DeleteAll()
+        {
+            importRepository.DeleteAll();
+        }
+    }
+}

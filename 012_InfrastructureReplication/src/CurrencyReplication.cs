@@ -1,0 +1,98 @@
+using MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Replication;
+using MelriVik.Omni.Domain.DataModel.Base.Replication;
+using System;
+using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport;
+
+namespace Infrastructure.Replication
+{
+    public class CurrencyReplication : BaseReplication
+    {
+        private CurrencyImportRepository importRepository;
+
+        public CurrencyReplication() : base() 
+        {   
+            importRepository = new CurrencyImportRepository();
+        }
+
+        public void Replicate(string appId, string appType, string storeId, bool fullReplication, int batchSize = 100)
+        {
+            string lastKey = "";
+            string maxKey = "";
+            int loopCount = 0;
+            int recordsRemaining = 0;
+            int totalCount = 0;
+
+            TotalCount = 0;
+
+            if (!fullReplication)
+                GetLastKey(TableName.Currency, ref lastKey, ref maxKey);
+
+            do
+            {              
+                ReplCurrencyResponse currencys = ReplicateCurrency(appId, appType, storeId, batchSize, fullReplication, lastKey, maxKey);       
+                recordsRemaining = currencys.RecordsRemaining;
+                lastKey = currencys.LastKey;
+                maxKey = currencys.MaxKey;
+                totalCount = totalCount + currencys.Currencies.Count;
+
+                if (loopCount == 0)
+                    TotalCount = recordsRemaining + totalCount;
+
+                if (fullReplication && loopCount == 0)
+                    DeleteAll();
+
+                SaveToSql(currencys.Currencies);
+                SaveLastKey(TableName.Currency, fullReplication, lastKey, maxKey, totalCount, TotalCount, ThreadId, recordsRemaining == 0);              
+
+                loopCount++;
+            } while (recordsRemaining > 0 && loopCount < 200);                 
+        }
+
+        private ReplCurrencyResponse ReplicateCurrency(string appId, string appType, string storeId, int batchSize,
+                                                            bool fullReplication, string lastKey, string maxKey)
+        {
+            ReplicationRepository repo = new ReplicationRepository();
+            ReplCurrencyResponse response = null;
+            for (int i = 1; i <= retryCounter; i++)
+            {
+                try
+                {
+                    response = repo.ReplicateCurrency(appId, appType, storeId, batchSize, fullReplication, lastKey, maxKey);
+                }
+                catch (Exception ex)
+                {
+                    if (i == retryCounter)
+                        throw ex;
+                    else
+                        continue;
+                }
+                break;
+            }
+            return response;
+        }
+
+        private void SaveToSql(System.Collections.Generic.List<ReplCurrency> currencys)
+        {
+            for (int i = 1; i <= sqlRetryCounter; i++)
+            {
+                try
+                {
+                    importRepository.Save(currencys);
+                }
+                catch (Exception ex)
+                {
+                    if (i == sqlRetryCounter)
+                        throw ex;
+                    else
+                        continue;
+                }
+                return;
+            }
+        }
+
+        private void DeleteAll()
+        {
+            importRepository.DeleteAll();
+        }
+    }
+}

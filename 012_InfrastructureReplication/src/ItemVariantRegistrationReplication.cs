@@ -1,0 +1,92 @@
+using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport;
+using MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Replication;
+using System;
+
+namespace Infrastructure.Replication
+{
+    public class ItemVariantRegistrationReplication : BaseReplication
+    {
+        private ItemVariantRegistrationImportRepository importRepository;
+
+        public ItemVariantRegistrationReplication() 
+        {
+             importRepository = new ItemVariantRegistrationImportRepository();
+        }
+
+        public void Replicate(string appId, string appType, string storeId, bool fullReplication, int batchSize = 100)
+        {
+            string lastKey = "";
+            string maxKey = "";  // Needed on fullReplication only
+            int batchNo = 0;
+            int recordsRemaining = 0;
+            int fetchedTotalCount = 0;
+            TotalCount = 0;
+
+            //Get Lastkey from Replication Table if not fullReplication
+            if (!fullReplication) GetLastKey(TableName.ItemVariantRegistrations, ref lastKey, ref maxKey);
+
+            do  // Replication loop
+            {
+                var response = this.ReplicateItemVariantRegistration(appId, appType, storeId, batchSize, fullReplication, lastKey, maxKey);
+                recordsRemaining = response.RecordsRemaining;
+                lastKey = response.LastKey;
+                maxKey = response.MaxKey;
+                fetchedTotalCount = fetchedTotalCount + response.ItemVariantRegistrations.Count;
+
+                if (batchNo == 0) TotalCount = recordsRemaining + fetchedTotalCount;  //Set when fetching FIRST batch
+
+                // Delete All on first batch only, 
+                if (fullReplication && batchNo == 0) DeleteAll();
+
+                // Save to database
+                SaveToSql(response.ItemVariantRegistrations);
+
+                //SaveLastKey after save results to DB
+                SaveLastKey(TableName.ItemVariantRegistrations, fullReplication, lastKey, maxKey, fetchedTotalCount, TotalCount, ThreadId, recordsRemaining == 0);
+                batchNo++;
+                // Stop if no more pages
+            } while (recordsRemaining > 0 && batchNo < 200);
+        }
+
+        private MelriVik.Omni.Domain.DataModel.Base.Replication.ReplItemVariantRegistrationResponse ReplicateItemVariantRegistration(string appId, string appType, string storeId, int batchSize, bool fullReplication, string lastKey, string maxKey)
+        {
+            var replicationRepository = new ReplicationRepository();
+            MelriVik.Omni.Domain.DataModel.Base.Replication.ReplItemVariantRegistrationResponse result = null;
+            for (int retry = 1; retry <= retryCounter; retry++)
+            {
+                try
+                {
+                    result = replicationRepository.ReplicateItemVariantRegistration(appId, appType, storeId, batchSize, fullReplication, lastKey, maxKey);
+                    break;
+                }
+                catch (Exception ex)
+                {
+                    if (retry == retryCounter) throw ex;
+                }
+            }
+            return result;
+        }
+
+        private void SaveToSql(System.Collections.Generic.List<MelriVik.Omni.Domain.DataModel.Base.Replication.ReplItemVariantRegistration> itemVariantRegistrations)
+        {
+            //SQLite Busy Retries
+            for (int retry = 1; retry <= sqlRetryCounter; retry++)
+            {
+                try
+                {
+                    importRepository.Save(itemVariantRegistrations);
+                    return;
+                }
+                catch (Exception ex)
+                {
+                    if (retry == sqlRetryCounter) throw ex;
+                }
+            }
+        }
+
+        private void DeleteAll()
+        {
+            importRepository.DeleteAll();
+        }
+    }
+}

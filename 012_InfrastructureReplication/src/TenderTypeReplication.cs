@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport;
+using MelriVik.Omni.Domain.DataModel.Pos.Replication;
+using MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Replication;
+
+namespace Infrastructure.Replication
+{
+    public class TenderTypeReplication : BaseReplication
+    {
+        private TenderTypeImportRepository importRepository;
+        
+        public TenderTypeReplication()
+        {
+            importRepository = new TenderTypeImportRepository();
+        }
+        
+        public void Replicate(bool fullReplication, int batchSize = 100)
+        {
+            string lastKey = "";
+            string maxKey = "";
+            int counter = 0;
+            int remaining = 0;
+            int processed = 0;
+            TotalCount = 0;
+
+            if (!fullReplication)
+                lastKey = GetLastKey(TableName.TenderType);
+            
+            do
+            {
+                var result = ReplicateTenderType(batchSize, fullReplication, lastKey, maxKey);
+                remaining = result.RecordsRemaining;
+                lastKey = result.LastKey;
+                maxKey = result.MaxKey;
+                processed += result.TenderTypes.Count;
+                
+                if (counter == 0)
+                    TotalCount = remaining + processed;
+                
+                if (fullReplication && counter == 0)
+                    DeleteAll();
+                
+                SaveToSql(result.TenderTypes);
+                
+                SaveLastKey(TableName.TenderType, fullReplication, lastKey, processed, TotalCount, ThreadId, remaining == 0);
+                
+                counter ++;
+                
+            } while (remaining > 0 && counter < 200);
+        }
+
+        private ReplTenderTypeResponse ReplicateTenderType(int batchSize, bool fullReplication, string lastKey, string maxKey)
+        {
+            var replicationRepository = new ReplicationRepository();
+            ReplTenderTypeResponse result = null;
+
+            for (int i = 1; i <= retryCounter; i++)
+            {
+                try
+                {
+                    result = replicationRepository.ReplicateTenderType(batchSize, fullReplication, lastKey, maxKey);
+                }
+                catch (Exception e)
+                {
+                    if (i == retryCounter)
+                        throw e;
+
+                    continue;
+                }
+
+                break;
+            }
+            
+            return result;
+        }
+        
+        private void SaveToSql(List<ReplTenderType> tenderTypes)
+        {
+            for (int i = 1; i <= sqlRetryCounter; i++)
+            {
+                try
+                {
+                    importRepository.Save(tenderTypes);
+                }
+                catch (Exception e)
+                {
+                    if (i == sqlRetryCounter)
+                        throw e;
+
+                    continue;
+                }
+
+                break;
+            }
+        }
+        
+        private void DeleteAll()
+        {
+            importRepository.DeleteAll();
+        }
+    }
+}
