@@ -227,7 +227,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                     if (error != null)
                     {
                         var message = error.Element("Message");
-                        if (message != null) throw new Exception(message.ToString());
+                        if (message != null) throw new Exception(message.Value);
                     }
                     else
                     {
@@ -265,10 +265,10 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                                         switch (symbology)
                                         {
                                             case "0018": //QR
-                                                result.BarcodeType = BarcodeType.QRCODE;
+                                                result.BarcodeType = BarcodeType.QRCode;
                                                 break;
                                             default:
-                                                result.BarcodeType = BarcodeType.BARCODE;
+                                                result.BarcodeType = BarcodeType.Barcode;
                                                 break;
                                         }
                                     }

@@ -20,7 +20,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
         }
         public ExternalAccessoryType ExternalAccessoryType
         {
-            get { return ExternalAccessoryType.POINT; }
+            get { return ExternalAccessoryType.IxdaraPoint; }
         }
 
         readonly ILogger logger;
@@ -202,7 +202,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                 }
                 else
                 {
-                    return (!String.IsNullOrEmpty(this.IxdaraPoint.MAC));
+                    return (!String.IsNullOrEmpty(this.IxdaraPoint.MAC) && this.IxdaraPoint.MAC != "0");
                 }
             }
         }
@@ -210,8 +210,8 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
         public async Task<ConnectionStatus> GetConnectionStatusAsync()
         {
             var result = await TestMacAsync();
-            if (result) return ConnectionStatus.CONNECTED;
-            return ConnectionStatus.DISCONNECTED;
+            if (result) return ConnectionStatus.Active;
+            return ConnectionStatus.Inactive;
         }
 
         public async Task<bool> TestMacAsync()

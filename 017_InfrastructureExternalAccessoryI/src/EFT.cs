@@ -22,7 +22,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
             }
             else
             {
-                throw new EAException(EAException.EAStatusCode.ArgumentError, null);
+                throw new EAException(EAException.EAStatusCode.UnknownEAManagent, null);
             }
         }
 
@@ -91,7 +91,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
         {
             get
             {
-                return DeviceType.ELAVON;
+                return DeviceType.IxdaraPoint;
             }
         }
 
@@ -203,7 +203,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                         break;
 
                     case "59001":
-                        authStatus = AuthorizationStatus.Canceled;
+                        authStatus = AuthorizationStatus.Cancelled;
                         break;
                 }
 
@@ -370,7 +370,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                         break;
 
                     case "59001":
-                        authStatus = AuthorizationStatus.Canceled;
+                        authStatus = AuthorizationStatus.Cancelled;
                         break;
                 }
 
@@ -422,7 +422,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                 {
                     TransactionId = eftTransactionId,
                     AuthorizationStatus = AuthorizationStatus.Unknown,
-                    AmountBreakdown =
+                    AmountBreakdown = new AmountBreakdown
                     {
                         TotalAmount = amount
                     },
@@ -526,7 +526,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                         break;
 
                     case "59001":
-                        authStatus = AuthorizationStatus.Canceled;
+                        authStatus = AuthorizationStatus.Cancelled;
                         break;
                 }
 

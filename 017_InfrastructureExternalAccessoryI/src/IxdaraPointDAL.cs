@@ -61,11 +61,11 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                 }
                 else
                 {
-                    throw new ExternalAccessoryException("", null, ExternalAccessoryErrorCode.PortalNotAvailable);
+                    throw new ExternalAccessoryException("", null, ExternalAccessoryErrorCode.NoConnection);
                 }
                 
             }
-            catch (Exception e)
+            catch (Exception e) when (!(e is ExternalAccessoryException))
             {
                 throw new ExternalAccessoryException(e.Message, e, ExternalAccessoryErrorCode.Failure);
             }

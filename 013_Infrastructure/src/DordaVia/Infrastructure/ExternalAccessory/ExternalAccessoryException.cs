@@ -7,7 +7,8 @@ namespace DordaVia.Infrastructure.ExternalAccessory
     {
         Unknown = 0,
         NoConnection,
-        ConnectionLost
+        ConnectionLost,
+        Failure
     }
 
     public class ExternalAccessoryException : Exception

@@ -8,7 +8,8 @@ namespace Infrastructure.ExternalAccessory.BarcodeScanner
         Fake,
         PowaPos,
         IxdaraPoint,
-        PayEx
+        PayEx,
+        CAMERA
     }
 
     public enum BarcodeType

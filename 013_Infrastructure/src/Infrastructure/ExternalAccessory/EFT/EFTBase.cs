@@ -22,7 +22,9 @@ namespace Infrastructure.ExternalAccessory.EFT
         Declined,
         Cancelled,
         Failure,       
-        UserRejected
+        UserRejected,
+        Unknown,
+        TimeOut
     }
 
     public enum PaymentTransactionType
@@ -31,7 +33,8 @@ namespace Infrastructure.ExternalAccessory.EFT
         Void,
         Refund,
         VoidOrRefund,       // used to request a Refund, if void is failed
-        LastTransaction
+        LastTransaction,
+        Unknown
     }
 
 
@@ -43,7 +46,8 @@ namespace Infrastructure.ExternalAccessory.EFT
         OfflinePIN,
         OnlinePINAndSignature,
         OfflinePINAndSignature,
-        Unknown  // will be received when exception happened in PAYEX
+        Unknown,  // will be received when exception happened in PAYEX
+        NotApplicable
     }
 
     public class EFTPaymentInfo

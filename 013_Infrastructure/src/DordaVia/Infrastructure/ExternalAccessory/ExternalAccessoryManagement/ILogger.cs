@@ -13,6 +13,7 @@ namespace DordaVia.Infrastructure.ExternalAccessory.ExternalAccessoryManagement
     {
         AppLog,
         ExternalAccessory,
+        File,
     };
 
     public interface ILogger
