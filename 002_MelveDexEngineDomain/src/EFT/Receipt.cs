@@ -29,6 +29,7 @@ namespace MelveDex.Engine.Domain.EFT
 
         public Receipt()
         {
+            Lines = new List<ReceiptLine>();
         }
 
         public Receipt(ReceiptType receiptType)
@@ -73,13 +74,13 @@ namespace MelveDex.Engine.Domain.EFT
         /// Gets or sets the size of the text for this receipt line
         /// </summary>
         /// <value>The size of the text.</value>
-        public TextSize TextSize { get; set; } = TextSize.MEDIUM;
+        public TextSize TextSize { get; set; } = TextSize.Medium;
 
         /// <summary>
         /// Gets or sets the weight of the text for this receipt line.
         /// </summary>
         /// <value>The weight of the text.</value>
-        public TextWeight TextWeight { get; set; } = TextWeight.NORMAL;
+        public TextWeight TextWeight { get; set; } = TextWeight.Normal;
 
         public override string ToString()
         {

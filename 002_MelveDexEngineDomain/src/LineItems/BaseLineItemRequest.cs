@@ -9,17 +9,17 @@ namespace MelveDex.Engine.Domain.LineItems
         public decimal RunningTransAmount;
     }
 
-	public class AddLineItemRequest : BaseLineItemRequest
+	public partial class AddLineItemRequest : BaseLineItemRequest
 	{
 		public List<LineItem> LineItems;
 	}
 
-	public class UpdateLineItemRequest : BaseLineItemRequest
+	public partial class UpdateLineItemRequest : BaseLineItemRequest
 	{
 		public LineItem LineItem;
 	}
 
-	public class RemoveLineItemRequest : BaseLineItemRequest
+	public partial class RemoveLineItemRequest : BaseLineItemRequest
 	{
 		public List<string> IDs;
 	}

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace MelveDex.Engine.Domain.LineItems
 {
-    public class LineItem
+    public partial class LineItem
     {
 		public int ID;
 		public string SKU;

@@ -1,6 +1,6 @@
 namespace MelveDex.Engine.Domain.LineItems
 {
-    public class Offer
+    public partial class Offer
     {
         public OfferType OfferType;
 		public int ID;

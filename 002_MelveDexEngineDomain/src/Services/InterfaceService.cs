@@ -28,7 +28,7 @@ namespace MelveDex.Engine.Domain.Services
                 if (eam is IGiftCard)
                     types.Add(InterfaceTypes.GiftCard);
                 if (eam is ISignature)
-                    types.Add(InterfaceTypes.GiftCard);
+                    types.Add(InterfaceTypes.Signature);
                 if (eam is IEAManagement)
                     types.Add(InterfaceTypes.EAManagement);
                 if (eam is IExternalConfiguration)
