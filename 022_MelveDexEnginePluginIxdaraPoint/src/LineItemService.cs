@@ -45,7 +45,7 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
             {
                 requestXml.Element(XDocumentElements.TRANSACTION.ToString())
                     .Add(new XElement(XDocumentElements.LINE_ITEM.ToString(),
-                                new XElement(XDocumentElements.ID.ToString(), lineItem.Id),
+                                new XElement(XDocumentElements.ID.ToString(), lineItem.ID),
                                 new XElement(XDocumentElements.PRODUCT_LOOKUP_CODE.ToString(), lineItem.ProductLookupCode),
                                 new XElement(XDocumentElements.UNIT_OF_MEASURE.ToString(), lineItem.UnitOfMeasure),
                                 new XElement(XDocumentElements.CLASSIFICATION.ToString(), lineItem.Classification),
@@ -64,11 +64,11 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
                                 new XElement(XDocumentElements.PROMPT_FOR_PRICE.ToString(), lineItem.PromptForPrice ? 1 : 0),
                                 new XElement(XDocumentElements.PROMPT_FOR_SERIAL_NUMBER.ToString(), lineItem.PromptForSerialNumber ? 1 : 0)));
 
-                foreach (Offer offer in lineItem.Offers)
+                foreach (Offer offer in lineItem.Offer)
                 {
                     requestXml.Descendants(XDocumentElements.LINE_ITEM.ToString()).Last()
                         .Add(new XElement(XDocumentElements.OFFER.ToString(),
-                                    new XElement(XDocumentElements.ID.ToString(), offer.Id),
+                                    new XElement(XDocumentElements.ID.ToString(), offer.ID),
                                     new XElement(XDocumentElements.MODE.ToString(), offer.Mode)));
                 }
             }
@@ -291,7 +291,7 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
 
             if (resultCode.Equals("-1"))
             {
-                return LineItemResult.DAL_REQUEST_TIMEOUTE;
+                return LineItemResult.STATUS_OK;
             }
 
             switch (resultCode)

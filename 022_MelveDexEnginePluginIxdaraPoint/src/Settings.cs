@@ -13,12 +13,12 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
         {
             Settings.MAC = mac;
 
-            settingsService.AddSetting(new Setting(SettingType.PLUGIN_DESCRIPTION, "Plugin Description", "Ixdara terminal connects through IP address and port (primary and secondary).", Domain.ExternalAccessoryManagement.DataType.STRING, delegate(object value) { return false; }, true));
-            settingsService.AddSetting(new Setting(SettingType.IP_ADDRESS, "IP address of device", "127.0.0.1", Domain.ExternalAccessoryManagement.DataType.STRING, ValidateIP));
-            settingsService.AddSetting(new Setting(SettingType.MAIN, "Main port for communication", 5015, Domain.ExternalAccessoryManagement.DataType.INT, ValidatePort));
-            settingsService.AddSetting(new Setting(SettingType.SECONDARY, "Secondary port for communication", 5016, Domain.ExternalAccessoryManagement.DataType.INT, ValidatePort));
-            settingsService.AddSetting(new Setting(SettingType.TIMEOUT, "Socket timeout in seconds", 10, Domain.ExternalAccessoryManagement.DataType.INT, ValidateTimeout));
-            settingsService.AddSetting(new Setting(SettingType.USE_ENCRYPTION, "Use full packet encryption", true, Domain.ExternalAccessoryManagement.DataType.BOOL, ValidateUseEncryption));
+            settingsService.AddSetting(new Setting(SettingType.PLUGIN_DESCRIPTION, "Plugin Description", "Ixdara terminal connects through IP address and port (primary and secondary).", Domain.ExternalAccessoryManagement.DataType.String, delegate(object value) { return false; }, true));
+            settingsService.AddSetting(new Setting(SettingType.POINT_SERVER_IP_ADDRESS, "IP address of device", "127.0.0.1", Domain.ExternalAccessoryManagement.DataType.String, ValidateIP));
+            settingsService.AddSetting(new Setting(SettingType.POINT_SERVER_PORT, "Main port for communication", 5015, Domain.ExternalAccessoryManagement.DataType.Int, ValidatePort));
+            settingsService.AddSetting(new Setting(SettingType.POINT_SERVER_PORT_SECONDARY, "Secondary port for communication", 5016, Domain.ExternalAccessoryManagement.DataType.Int, ValidatePort));
+            settingsService.AddSetting(new Setting(SettingType.POINT_SERVER_TIMEOUT, "Socket timeout in seconds", 10, Domain.ExternalAccessoryManagement.DataType.Int, ValidateTimeout));
+            settingsService.AddSetting(new Setting(SettingType.USE_ENCRYPTION, "Use full packet encryption", true, Domain.ExternalAccessoryManagement.DataType.Bool, ValidateUseEncryption));
 
             return settingsService;
         }

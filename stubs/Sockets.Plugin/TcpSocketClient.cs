@@ -15,6 +15,11 @@ namespace Sockets.Plugin.Abstractions
         Task ConnectAsync(string address, int port, bool secure = false);
         Task DisconnectAsync();
     }
+
+    /// <summary>The socket failure the library reports (022 catches it).</summary>
+    public class SocketException : Exception
+    {
+    }
 }
 
 namespace Sockets.Plugin
