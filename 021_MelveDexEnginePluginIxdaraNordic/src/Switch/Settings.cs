@@ -21,7 +21,7 @@ namespace MelveDex.Engine.Plugin.Ixdara.Nordic.Switch
 
         private static bool ValidateIP(object value)
         {
-            Logger.Log(LoggingLevel.INFO, "Validating IP address");
+            Logger.Log(LoggingLevel.Info, "Validating IP address");
             string valueString = value.ToString();
 
             if (string.IsNullOrWhiteSpace(valueString))
@@ -45,7 +45,7 @@ namespace MelveDex.Engine.Plugin.Ixdara.Nordic.Switch
 
         private static bool ValidatePort(object value)
         {
-            Logger.Log(LoggingLevel.INFO, "Validate Port");
+            Logger.Log(LoggingLevel.Info, "Validate Port");
             int port;
 
             if (!int.TryParse(value.ToString(), out port))
@@ -68,7 +68,7 @@ namespace MelveDex.Engine.Plugin.Ixdara.Nordic.Switch
 
         private static bool ValidateTimeout(object value)
         {
-            Logger.Log(LoggingLevel.INFO, "Validate Timeout");
+            Logger.Log(LoggingLevel.Info, "Validate Timeout");
             int timeout;
 
             if (!int.TryParse(value.ToString(), out timeout))
