@@ -48,7 +48,7 @@ namespace Stubs
         readonly List<XElement> requests = new List<XElement>();
         readonly ConcurrentQueue<string[]> barcodes = new ConcurrentQueue<string[]>();
         readonly SemaphoreSlim barcodeReady = new SemaphoreSlim(0);
-        TaskCompletionSource<bool> cardOrCancel = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+        TaskCompletionSource<bool> waitingForCard;
         string session;
         string card = "4111111111111111";
         bool scannerConfigured;
@@ -67,8 +67,11 @@ namespace Stubs
         public string Card
         {
             get { lock (gate) return card; }
-            set { lock (gate) { card = value; if (value != null) cardOrCancel.TrySetResult(false); } }
+            set { lock (gate) { card = value; if (value != null) waitingForCard?.TrySetResult(false); } }
         }
+
+        /// <summary>True while a payment waits for a card (or a cancel).</summary>
+        public bool WaitingForCard { get { lock (gate) return waitingForCard != null; } }
 
         /// <summary>Payments above this amount are declined.</summary>
         public decimal CardLimit { get; set; } = decimal.MaxValue;
@@ -219,7 +222,7 @@ namespace Stubs
                 case "PAYMENT VOID": return Void(request);
                 case "REPORT LAST_TRAN": return LastTransaction();
                 case "SECONDARYPORT CANCEL":
-                    lock (gate) { cardOrCancel.TrySetResult(true); }
+                    lock (gate) waitingForCard?.TrySetResult(true);
                     return Response("-1", "Cancel requested");
                 case "BARCODE BCCONFIG":
                     scannerConfigured = true;
@@ -281,20 +284,21 @@ namespace Stubs
         {
             string invoice;
             Task<bool> waitForCard;
+            if (!decimal.TryParse((string)request.Element("TRANS_AMOUNT"), NumberStyles.Number, CultureInfo.InvariantCulture, out var amount) || amount <= 0)
+                return Response("59042", "TRANS_AMOUNT required");
             lock (gate)
             {
                 if (session == null) return Response("59004", "No session active");
                 invoice = session;
-                if (cardOrCancel.Task.IsCompleted) cardOrCancel = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-                waitForCard = card == null ? cardOrCancel.Task : Task.FromResult(false);
+                if (card == null) waitingForCard = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+                waitForCard = card == null ? waitingForCard.Task : Task.FromResult(false);
             }
-            if (!decimal.TryParse((string)request.Element("TRANS_AMOUNT"), NumberStyles.Number, CultureInfo.InvariantCulture, out var amount) || amount <= 0)
-                return Response("59042", "TRANS_AMOUNT required");
             bool cancelled = await waitForCard.WaitAsync(stop.Token);
 
             var tran = new Tran { Command = command, Invoice = invoice, Amount = amount.ToString("0.00", CultureInfo.InvariantCulture), PaymentType = (string)request.Element("PAYMENT_TYPE") ?? "CREDIT" };
             lock (gate)
             {
+                waitingForCard = null;
                 tran.Id = (++nextTranId).ToString("D8");
                 tran.Account = cancelled ? "" : new string('*', Math.Max(0, card.Length - 4)) + card.Substring(Math.Max(0, card.Length - 4));
                 tran.Status = cancelled ? "59001" : command == "CAPTURE" && amount > CardLimit ? "6" : "4";
@@ -377,7 +381,7 @@ namespace Stubs
                             if (lineItems.Any(i => (string)i.Element("ID") == (string)item.Element("ID"))) return Response("59044", "Line item exists");
                             lineItems.Add(new XElement(item.Name, new XElement("CATEGORY", (string)request.Element("CATEGORY")), item.Elements()));
                         }
-                        if ((string)request.Element("SHOW_LINE_ITEM_SCREEN") == "true" || (string)request.Element("SHOW_LINE_ITEM_SCREEN") == "True") LineItemScreenShown = true;
+                        if (((string)request.Element("SHOW_LINE_ITEM_SCREEN"))?.ToLowerInvariant() is "true" or "1") LineItemScreenShown = true;
                         break;
                     case "REMOVE":
                         string level = (string)request.Element("LEVEL");

@@ -9,7 +9,7 @@ using Infrastructure.ExternalAccessory.Ixdara.Point;
 using Stubs;
 using Xunit;
 
-namespace Tests.IxdaraPoint
+namespace Tests.ExternalAccessory
 {
     /// <summary>017 keeps its pairing and the terminal's address in the shared CrossSettings keys VF_*:
     /// every test points them at its own terminal stand-in and pairs afresh.</summary>
@@ -121,7 +121,7 @@ namespace Tests.IxdaraPoint
             terminal.Card = null;
 
             var payment = eft.RequestPaymentAsync(Purchase(9m), s => { });
-            while (!terminal.Requests.Any(r => (string)r.Element("COMMAND") == "CAPTURE")) await Task.Delay(20);
+            while (!terminal.WaitingForCard) await Task.Delay(20);
             await eft.CancelTransactionAsync();
 
             Assert.Equal(AuthorizationStatus.Cancelled, (await payment).AuthorizationStatus);
