@@ -109,6 +109,19 @@ namespace Tests.IxdaraPoint
         }
 
         [Fact]
+        public async Task PointSettingsAreCheckedAndEncryptionIsFixedOncePaired()
+        {
+            await PairedPlugin(5015, true);
+            var settings = new EAManagement().GetSettingsService();
+
+            Assert.Throws<System.ArgumentException>(() => settings.UpdateValue(SettingType.USE_ENCRYPTION, false));
+            Assert.Throws<System.ArgumentException>(() => settings.UpdateValue(SettingType.POINT_SERVER_IP_ADDRESS, "10.160.187"));
+            Assert.Throws<System.ArgumentException>(() => settings.UpdateValue(SettingType.POINT_SERVER_PORT, 70000));
+            Assert.False(settings.UpdateValue(SettingType.PLUGIN_DESCRIPTION, "other"));
+            Assert.True(settings.GetValueBool(SettingType.USE_ENCRYPTION));
+        }
+
+        [Fact]
         public async Task RequestsAreSentInTheEncryptedEnvelope()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
