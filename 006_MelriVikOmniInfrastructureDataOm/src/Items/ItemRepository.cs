@@ -95,7 +95,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Items
             }
             var itemPriceCheckResponse = new ItemPriceCheckResponse();
             const string routeId = "ItemPriceCheck";
-            var request = new { itemPriceCheckLineRequest };
+            var request = new { itemPriceCheckRequest };
             itemPriceCheckResponse = PostData<ItemPriceCheckResponse>(request, routeId);
             foreach (var lineResponse in itemPriceCheckResponse.ItemPriceCheckLineResponses)
             {
@@ -149,7 +149,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Items
             }
             var itemPriceCheckResponse = new ItemPriceCheckResponse();
             const string routeId = "ItemPriceCheck";
-            var request = new { itemPriceCheckLineRequest };
+            var request = new { itemPriceCheckRequest };
             itemPriceCheckResponse = PostData<ItemPriceCheckResponse>(request, routeId);
             foreach (var lineResponse in itemPriceCheckResponse.ItemPriceCheckLineResponses)
             {

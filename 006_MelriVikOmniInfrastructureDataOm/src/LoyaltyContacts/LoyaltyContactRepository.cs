@@ -38,7 +38,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.LoyaltyContacts
             return PostData<MemberContact>(input, API);
         }
 
-        public List<PublishedOffer> GetPublishedOffers(string cardId, string itemId)
+        public List<PublishedOffer> GetPublishedOffers(string itemId, string cardId)
         {
             var API = "POSPublishedOffersGetByCardId";
 

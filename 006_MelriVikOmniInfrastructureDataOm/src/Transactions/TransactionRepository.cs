@@ -8,6 +8,7 @@ using MelriVik.Omni.Domain.DataModel.Pos.Replication;
 using MelriVik.Omni.Domain.DataModel.Pos.TenderTypes;
 using MelriVik.Omni.Domain.DataModel.Pos.Transactions;
 using MelriVik.Omni.Domain.Services.Pos.Transactions;
+using MelriVik.Omni.Domain.Services.Pos.TenderTypes;
 using MelriVik.Omni.Infrastructure.Data.Omniservice.Base;
 using MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Customers;
 using MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.LoyaltyContacts;
@@ -19,7 +20,7 @@ using MelriVik.Omni.Domain.DataModel.Loyalty.Members.SpecialCase;
 
 namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Transactions
 {
-    public class TransactionRepository : BaseRepository, IRemoteTransactionRepository
+    public partial class TransactionRepository : BaseRepository, IRemoteTransactionRepository
     {
         static string base64Logo;
         static string logoMediaId;
@@ -82,7 +83,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Transactions
             return RecoverRetailTransaction(actionResult, retailTransaction, localTransactionRepository);
         }
 
-        public RetailTransactionActionResult TransactionPostPreCalc(RetailTransaction retailTransaction, ILocalTransactionRepository localTransactionRepository)
+        public RetailTransactionActionResult TransactionPostPreCalc(RetailTransaction retailTransaction, ILocalTransactionRepository localTransactionRepository, ITenderTypeRepository tenderTypeRepository)
         {
             string method = "TransactionPostPreCalc";
             var parameters = new
@@ -493,7 +494,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Transactions
             {
                 if (oldTransaction == null || oldTransaction.LoyaltyContact is UnknownMemberContact)  //get the whole customer, to bring local cached disount codes over.
                 {
-                    transaction.LoyaltyContact = new LoyaltyContactRepository().ContactGetByCardId(transaction.LoyaltyContact.Id);
+                    transaction.LoyaltyContact = new LoyaltyContactRepository().ContactGetByCardId(transaction.LoyaltyContact.Id, 0);
                 }
                 else
                 {

@@ -1,0 +1,61 @@
+using System;
+using System.Net.Http;
+using System.Text;
+using MelriVik.Omni.Domain.DataModel.Base;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
+using Plugin.Settings;
+
+namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Base
+{
+    /// <summary>
+    /// Posts a request to an operation of the Omni web service as JSON and reads its JSON answer.
+    /// The service's base URL is the setting OmniServerUrlKey; an operation is POSTed to "{base URL}/{operation}".
+    /// </summary>
+    public class BaseRepository
+    {
+        public const string OmniServerUrlKey = "OmniServerUrl";
+
+        static readonly HttpClient client = new HttpClient();
+        static readonly JsonSerializerSettings jsonSettings = new JsonSerializerSettings
+        {
+            Converters = { new StringEnumConverter() },
+            NullValueHandling = NullValueHandling.Ignore
+        };
+
+        public BaseRepository()
+        {
+        }
+
+        protected T PostData<T>(object request, string operation)
+        {
+            return PostData<T>(request, operation, 0);
+        }
+
+        /// <param name="timeoutInSeconds">0: the client's default timeout</param>
+        protected T PostData<T>(object request, string operation, int timeoutInSeconds)
+        {
+            string baseUrl = CrossSettings.Current.GetValueOrDefault(OmniServerUrlKey, string.Empty).TrimEnd('/');
+            var message = new HttpRequestMessage(HttpMethod.Post, baseUrl + "/" + operation)
+            {
+                Content = new StringContent(JsonConvert.SerializeObject(request, jsonSettings), Encoding.UTF8, "application/json")
+            };
+            string json;
+            bool ok;
+            using (var cancel = timeoutInSeconds > 0 ? new System.Threading.CancellationTokenSource(TimeSpan.FromSeconds(timeoutInSeconds)) : new System.Threading.CancellationTokenSource())
+            using (var response = client.Send(message, cancel.Token))
+            {
+                json = response.Content.ReadAsStringAsync().Result;
+                ok = response.IsSuccessStatusCode;
+            }
+            if (!ok)
+            {
+                var fault = JObject.Parse(json);
+                Enum.TryParse((string)fault["StatusCode"], out Statuses statusCode);
+                throw new DordaViaException(statusCode, (string)fault["Message"]);
+            }
+            return JsonConvert.DeserializeObject<T>(json, jsonSettings);
+        }
+    }
+}
