@@ -5,7 +5,7 @@ using System.Data;
 
 namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport
 {
-    public class ReplicationStatusRepository
+    public partial class ReplicationStatusRepository
     {
         private string sqlInsert = @"INSERT OR REPLACE INTO REPLICATIONSTATUS(TABLENAME,ACTION,STATE,LASTKEY,RECORDCOUNT,TOTALCOUNT,LASTROWUPDATED,THREADID,MODIFIEDDATE) VALUES(@TABLENAME,@ACTION,@STATE,@LASTKEY,@RECORDCOUNT,@TOTALCOUNT,@LASTROWUPDATED,@THREADID,@MODIFIEDDATE)";
         private string sqlSelectByPK = "SELECT * FROM REPLICATIONSTATUS WHERE TABLENAME = @TABLENAME";
@@ -29,7 +29,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport
             using (SqliteConnection conn = new SqliteConnection(SqliteHelper.DatabaseConnectionString()))
             {
                 conn.Open();
-                using (SqliteCommand command = new SqliteCommand("update Item set STATE ='U', LASTKEY = '', THREADID = '', RECORDCOUNT = 0", conn))
+                using (SqliteCommand command = new SqliteCommand("update REPLICATIONSTATUS set STATE ='U', LASTKEY = '', THREADID = '', RECORDCOUNT = 0", conn))
                 {
                     command.ExecuteNonQuery();
                 }

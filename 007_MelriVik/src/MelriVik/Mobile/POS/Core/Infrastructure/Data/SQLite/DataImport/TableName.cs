@@ -6,6 +6,8 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport
         Price, Currency, Customer, Discounts, Store, TaxSetup, Terminal, TenderType, StoreTenderType, Plu, HospAction, 
         HospDiningTblMainStatus, HospStatusActionSet, HospStatusActionSetline, HospStatusColorSet = 24, HospStatusColorSetline,
         HospType, RestaurantMenuType, StaffStoreLink, CurrencyExchRate, StoreTenderTypeCurrency, HospStandardText, SystemSettings,
-        ItemUOM, BarcodeMask, BarcodeMaskSegment
+        ItemUOM, BarcodeMask, BarcodeMaskSegment,
+        Items, Plus, Prices, ProductGroups, ItemCategories, ItemVariantRegistrations, ItemUom, Discount, ExtendedVariantValue,
+        HospTypeReplication, Hierarchy, HierarchyNode, HierarchyNodeLeaf, StaffPermission
     }
 }

@@ -10,6 +10,7 @@ CREATE TABLE  IF NOT EXISTS REPLICATIONSTATUS (
         ACTION       nvarchar(20) NOT NULL COLLATE NOCASE,
         STATE        nchar(1) NOT NULL COLLATE NOCASE CHECK(STATE in ('U','I','P','u','i','p') ),
         LASTKEY      nvarchar(20) NOT NULL COLLATE NOCASE,
+        MAXKEY       nvarchar(20) NULL COLLATE NOCASE,
         RECORDCOUNT  int NOT NULL,
         TOTALCOUNT  int NOT NULL,
         LASTROWUPDATED               int NOT NULL,
