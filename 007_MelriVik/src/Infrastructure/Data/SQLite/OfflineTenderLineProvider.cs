@@ -39,7 +39,7 @@ namespace Infrastructure.Data.SQLite
             TenderType tenderType = service_.GetTenderById((string)dr["TENDERTYPEID"], (string)dr["STOREID"]);
             CurrencyService currencyService = new CurrencyService(new CurrencyRepository());
             Currency curr_ = currencyService.GetCurrency(currency);
-            CurrencyExchRate currencyExch_ = currencyService.GetCurrencyExchRate(currency);
+            CurrencyExchRate currencyExch_ = new CurrencyRepository().GetCurrencyExchRate(currency);
             string dateTime = (string)dr["UTCDATETIME"];
 
             if (tenderType.Function == TenderTypeFunction.Cash)

@@ -8,7 +8,7 @@ using Mono.Data.Sqlite;
 
 namespace Infrastructure.Data.SQLite
 {
-    class OfflineTransactionProvider : DataProvider
+    partial class OfflineTransactionProvider : DataProvider
     {
         private const string TableName = "OFFLINE_TRANSACTIONS";
 

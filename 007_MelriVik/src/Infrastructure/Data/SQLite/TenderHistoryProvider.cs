@@ -126,9 +126,12 @@ namespace Infrastructure.Data.SQLite
             }
         }
 
-    	public void Delete(Connection connection, int lineNo)
+    	public void Delete(Connection connection, string transactionId, int lineNo)
     	{
-			DeleteRecord(connection, TableName, "LINENO", lineNo);
+            Statement statement = new Statement(TableName, Statement.StatementType.Delete);
+            statement.AddCondition("TRANSACTIONID", transactionId, DbType.String, Statement.ConditionType.Equals);
+            statement.AddCondition("LINENO", lineNo, DbType.Int32, Statement.ConditionType.Equals);
+            ExecuteNonQuery(connection, statement);
 		}
 
     	public List<TenderHistoryDTO> GetTenderHistoryLines(Connection connection)

@@ -49,7 +49,7 @@ namespace Infrastructure.Data.SQLite.Hints
         {
             Statement statement = new Statement(TableName, Statement.StatementType.Delete);
 
-            statement.AddField("STAFFID", staffId, DbType.String);
+            statement.AddCondition("STAFFID", staffId, DbType.String, Statement.ConditionType.Equals);
 
             Save(connection, statement);
         }

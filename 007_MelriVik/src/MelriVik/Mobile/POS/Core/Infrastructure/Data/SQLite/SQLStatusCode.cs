@@ -44,6 +44,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite
         GetHospTypesError,
 
         GetBarcodeMasks,
+        GetHierarchies,
 
         Log_SaveError,
         Log_GetError,

@@ -69,7 +69,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Currencies
         }
     }
 
-    public class CurrencyRepository : MelriVik.Omni.Domain.Services.Pos.Currencies.ICurrencyRepository
+    public partial class CurrencyRepository : MelriVik.Omni.Domain.Services.Pos.Currencies.ICurrencyRepository
     {
         static readonly string getCurrencyCommandText = "Select * From Currency where CurrencyCode=@Id";
         static readonly string getCurrencyExchRateCommandText = "Select * From CURRENCYEXCHRATE where CurrencyCode=@Id";

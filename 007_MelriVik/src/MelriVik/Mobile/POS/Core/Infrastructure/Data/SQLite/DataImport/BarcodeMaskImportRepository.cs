@@ -70,7 +70,7 @@ VALUES(@ID, @MASK, @DESCRIPTION, @TYPE, @PREFIX, @SYMBOLOGY, @NUMBER_SERIES)
                             else
                             {
                                 ID.Value = barcodeMask.Id;
-                                MASK.Value = barcodeMask.MaskType;
+                                MASK.Value = barcodeMask.Mask;
                                 DESCRIPTION.Value = barcodeMask.Description;
                                 TYPE.Value = barcodeMask.MaskType;
                                 PREFIX.Value = barcodeMask.Prefix;

@@ -14,7 +14,7 @@ using Infrastructure.Data.SQLite.Items;
 
 namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
 {
-    public class TransactionRepository : ILocalTransactionRepository, ITransactionRepository
+    public partial class TransactionRepository : ILocalTransactionRepository, ITransactionRepository
     {        
 
         #region Prices
@@ -243,7 +243,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
                         param9.Value = tenderLine.Payment.Amount.Currency.Id;
                         param10.Value = Convert.ToInt32(tenderLine.Voided);
                         param20.Value =
-                            tenderLine.Payment.DateTime.ToString(CultureInfo.InvariantCulture);
+                            tenderLine.Payment.DateTime.ToUniversalTime().ToString(CultureInfo.InvariantCulture);
 
 						if (tenderLine.Payment.TenderType.Function == TenderTypeFunction.CreditCard)
 						{
@@ -288,7 +288,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
             using (var connection = new Connection())
             {
                 var provider = new global::Infrastructure.Data.SQLite.TenderHistoryProvider();
-                provider.Delete(connection, tenderLine.LineNumber);
+                provider.Delete(connection, retailTransactionId, tenderLine.LineNumber);
             }
         }
 
@@ -364,7 +364,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
         /// </summary>
         public void PostOffLineTransaction(OffLineTransaction transaction)
         {
-            var offlineTransactionProvider = new global::Infrastructure.Data.SQLite.OfflineRetailTransactionProvider ();
+            var offlineTransactionProvider = new global::Infrastructure.Data.SQLite.OfflineTransactionProvider ();
             using(var connection = new Connection())
             {
                 offlineTransactionProvider.Save(connection, transaction, true);
@@ -372,7 +372,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
         }
         public void UpdateTransactionEmail(RetailTransaction transaction, string email, ILocalServiceContext context = null)
         {
-            var provider = new global::Infrastructure.Data.SQLite.OfflineRetailTransactionProvider();
+            var provider = new global::Infrastructure.Data.SQLite.OfflineTransactionProvider();
 
 		    var connection = context == null ? new Connection() : ((global::Infrastructure.Data.SQLite.ServiceContext)context).Connection;
 
@@ -393,7 +393,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
         }
         public void MarkOffLineTransactionEmailAsSent(string transactionID, ILocalServiceContext context = null)
         {
-            var provider = new global::Infrastructure.Data.SQLite.OfflineRetailTransactionProvider();
+            var provider = new global::Infrastructure.Data.SQLite.OfflineTransactionProvider();
 
 		    var connection = context == null ? new Connection() : ((global::Infrastructure.Data.SQLite.ServiceContext)context).Connection;
 
@@ -407,7 +407,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
 
         public void MarkOffLineTransactionAsPosted(string transactionID, string newID, string newTransactionNumber, ILocalServiceContext context = null)
         {
-            var provider = new global::Infrastructure.Data.SQLite.OfflineRetailTransactionProvider();
+            var provider = new global::Infrastructure.Data.SQLite.OfflineTransactionProvider();
 
             var connection = context == null
                 ? new Connection()
@@ -423,7 +423,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
 
         public long GetOffLineTransactonCount(ILocalServiceContext context = null)
         {
-            var provider = new global::Infrastructure.Data.SQLite.OfflineRetailTransactionProvider();
+            var provider = new global::Infrastructure.Data.SQLite.OfflineTransactionProvider();
 
             var connection = context == null
                 ? new Connection()
@@ -441,7 +441,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
 
         public void UpdateTransactionEmail(string transactionID, string email, ILocalServiceContext context = null)
         {
-            var provider = new global::Infrastructure.Data.SQLite.OfflineRetailTransactionProvider();
+            var provider = new global::Infrastructure.Data.SQLite.OfflineTransactionProvider();
 
             var connection = context == null
                 ? new Connection()
@@ -457,7 +457,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
 
         public OffLineTransaction GetFirstOffLineTransaction(bool recursive, ILocalServiceContext context = null)
         {
-            var provider = new global::Infrastructure.Data.SQLite.OfflineRetailTransactionProvider();
+            var provider = new global::Infrastructure.Data.SQLite.OfflineTransactionProvider();
 
             var connection = context == null
                 ? new Connection()
@@ -477,7 +477,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
         /// </summary>
         public void DeleteOffLineTransaction(string id, bool recursive, ILocalServiceContext context = null)
         {
-            var provider = new global::Infrastructure.Data.SQLite.OfflineRetailTransactionProvider();
+            var provider = new global::Infrastructure.Data.SQLite.OfflineTransactionProvider();
 
 		    var connection = context == null ? new Connection() : ((global::Infrastructure.Data.SQLite.ServiceContext)context).Connection;
             provider.Delete(connection, id, recursive);
