@@ -1,0 +1,120 @@
+using System.Collections.Generic;
+
+namespace MelriVik.Omni.Domain.DataModel.Pos.Hospitality
+{
+    public enum DisplayMenuTypePrintingOnSave
+    {
+        No = 0,
+        Yes = 1,
+    }
+
+    public enum CoverExceedsCapacity
+    {
+        Allow = 0,
+        Warn = 1,
+        Block = 2,
+    }
+
+    public enum ChangeItemsAfterBillPrinting
+    {
+        Allow = 0,
+        Warn = 1,
+        Block = 2,
+    }
+
+    /// <summary>A hospitality (sales) type of a store, e.g. dine-in or takeaway.</summary>
+    public class HospType
+    {
+        public HospType(string id)
+        {
+            Id = id;
+        }
+
+        public string Id { get; set; }
+        public string Description { get; set; }
+        public int Sequence { get; set; }
+        public bool RequestCover { get; set; }
+        public int MaxGuestPerTable { get; set; }
+        public bool UseDefaultMenuType { get; set; }
+        public DisplayMenuTypePrintingOnSave DisplayMenuTypePrintingOnSave { get; set; }
+        public CoverExceedsCapacity CoverExceedsCapacity { get; set; }
+        public ChangeItemsAfterBillPrinting ChangeItemAfterBillPrinting { get; set; }
+        public string GuiStatusSetDescription { get; set; }
+        public string StatusActionSetDescription { get; set; }
+        public string ActionSetId { get; set; }
+        public string ColorSetId { get; set; }
+    }
+
+    public class HospAction
+    {
+        public HospAction(string id)
+        {
+            Id = id;
+        }
+
+        public string Id { get; set; }
+        public string Description { get; set; }
+    }
+
+    /// <summary>The main status of a dining table and the actions allowed in it.</summary>
+    public class HospMainStatus
+    {
+        public HospMainStatus(string id)
+        {
+            Id = id;
+        }
+
+        public string Id { get; set; }
+        public string Description { get; set; }
+        public bool BillPrinted { get; set; }
+        public bool OrderPaid { get; set; }
+        public bool ReadyForServing { get; set; }
+        public List<HospAction> Actions { get; set; }
+    }
+
+    /// <summary>How a dining table status is shown.</summary>
+    public class HospGuiStatus
+    {
+        public enum GuiStatusDescription
+        {
+            Free = 0,
+            Seated = 1,
+            Ordered = 2,
+            Served = 3,
+            BillPrinted = 4,
+            Paid = 5,
+        }
+
+        public HospGuiStatus(string id)
+        {
+            Id = id;
+        }
+
+        public string Id { get; set; }
+        public GuiStatusDescription Description { get; set; }
+        public int BackColor { get; set; }
+        public int BorderColor { get; set; }
+        public int FontColor { get; set; }
+    }
+
+    public class HospStandardText
+    {
+        public HospStandardText(string id)
+        {
+            Id = id;
+        }
+
+        public string Id { get; set; }
+        public string Description { get; set; }
+        public bool Selected { get; set; }
+    }
+
+    public class HospDiningTable
+    {
+        public int Id { get; set; }
+        public string Description { get; set; }
+        public int MainStatus { get; set; }
+        public int CoverNumber { get; set; }
+        public string ReceiptNumber { get; set; }
+    }
+}
