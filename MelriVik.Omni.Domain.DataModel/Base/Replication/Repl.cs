@@ -18,11 +18,12 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Replication
     {
         public bool Del { get; set; }
         public string Description { get; set; }
-        public string Id { get; set; }
+        public int Id { get; set; }
         public int MaskType { get; set; }
         public string NumberSeries { get; set; }
         public string Prefix { get; set; }
         public int Symbology { get; set; }
+        public string Mask { get; set; }
     }
 
     public class ReplBarcodeMaskResponse
@@ -43,7 +44,7 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Replication
         public string Char { get; set; }
         public int Decimals { get; set; }
         public bool Del { get; set; }
-        public string Id { get; set; }
+        public int Id { get; set; }
         public int Length { get; set; }
         public int MaskId { get; set; }
         public int Number { get; set; }
@@ -210,7 +211,7 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Replication
     public class ReplExtendedVariantValue
     {
         public string Code { get; set; }
-        public int Dimensions { get; set; }
+        public string Dimensions { get; set; }
         public bool IsDeleted { get; set; }
         public string ItemId { get; set; }
         public int LogicalOrder { get; set; }
@@ -309,7 +310,7 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Replication
         public string ProductGroupId { get; set; }
         public string BaseUnitOfMeasure { get; set; }
         public string TaxItemGroupId { get; set; }
-        public bool ZeroPriceValId { get; set; }
+        public bool ZeroPriceValid { get; set; }
         public bool NoDiscountAllowed { get; set; }
         public bool KeyingInPrice { get; set; }
         public bool KeyingInQty { get; set; }
@@ -410,7 +411,7 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Replication
     {
         public string StoreId { get; set; }
         public string ItemId { get; set; }
-        public string UnitOfMeasure { get; set; }
+        public string UnitOfMeasureId { get; set; }
         public string VariantId { get; set; }
         public string CustomerDiscountGroup { get; set; }
         public string LoyaltySchemeCode { get; set; }
@@ -472,7 +473,7 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Replication
 
     public class ReplStaffPermission
     {
-        public string Id { get; set; }
+        public int Id { get; set; }
         public bool IsDeleted { get; set; }
         public string StaffId { get; set; }
         public int Type { get; set; }

@@ -26,6 +26,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Retail
         public decimal QtyPerUnitOfMeasure { get; set; }
         public int UomOrder { get; set; }
         public bool CountAsOne { get; set; }
-        public int Selection { get; set; }
+        public bool Selection { get; set; }
     }
 }

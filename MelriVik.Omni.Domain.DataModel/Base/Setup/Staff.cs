@@ -15,7 +15,7 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Setup
         public string LastName { get; set; }
         public string NameOnPOS { get; set; }
         public bool Blocked { get; set; }
-        public DateTime BlockingDate { get; set; }
+        public DateTime? BlockingDate { get; set; }
         public bool ChangePassword { get; set; }
     }
 }

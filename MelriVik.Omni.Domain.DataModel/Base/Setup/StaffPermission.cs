@@ -21,6 +21,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Setup
 
         public PermissionEntry Id { get; set; }
         public PermissionType Type { get; set; }
-        public string Value { get; set; }
+        public object Value { get; set; }
     }
 }

@@ -19,6 +19,7 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Items
         public VariantRegistration SelectedVariant { get; set; }
         public List<VariantRegistration> Variants { get; set; }
         public List<ItemImage> Images { get; set; }
+        public List<ItemUnitOfMeasure> ItemUnitOfMeasures { get; set; }
         public Money Price { get; set; }
         public decimal UnitPrice { get; set; }
         public bool Blocked { get; set; }

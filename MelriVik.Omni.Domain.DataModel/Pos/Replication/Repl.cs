@@ -27,7 +27,7 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
     {
         public bool BillPrinted { get; set; }
         public string Description { get; set; }
-        public string Id { get; set; }
+        public int Id { get; set; }
         public bool IsDeleted { get; set; }
         public bool OrderPaid { get; set; }
         public bool ReadyForServing { get; set; }
@@ -188,7 +188,7 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
         public int PageIndex { get; set; }
         public string ItemId { get; set; }
         public string Description { get; set; }
-        public string ImageId { get; set; }
+        public string ItemImage { get; set; }
         public bool IsDeleted { get; set; }
     }
 

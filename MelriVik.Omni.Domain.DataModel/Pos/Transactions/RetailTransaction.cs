@@ -69,7 +69,7 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Transactions
         public Terminal Terminal { get; set; }
         public Customer Customer { get; set; }
         public MemberContact LoyaltyContact { get; set; }
-        public DateTime BeginDateTime { get; set; }
+        public DateTime? BeginDateTime { get; set; }
         public DateTime? EndDateTime { get; set; }
 
         public bool Voided { get; set; }
