@@ -93,7 +93,7 @@ namespace Infrastructure.Data.SQLite.Transactions
             if (sx != string.Empty)
             {
                 MemberContact mc = new UnknownMemberContact("");
-                mc.Card = new Card(sx);
+                mc.Cards.Add(new Card(sx));
                 tr.AddLoyaltyContact(mc, false);
             }
 
@@ -257,7 +257,7 @@ namespace Infrastructure.Data.SQLite.Transactions
                 statement.AddField("BUSINESSTAXCODE", terminal.Store.TaxGroupId);
                 statement.AddField("CUSTOMERID", retailTransaction.Customer != null ? retailTransaction.Customer.Id : "");
                 statement.AddField("CUSTDISCGROUP", retailTransaction.Customer != null ? retailTransaction.Customer.TaxGroup : "");
-                statement.AddField("MEMBERCARDNO", retailTransaction.LoyaltyContact != null ? retailTransaction.LoyaltyContact.Card.Id : "");
+                statement.AddField("MEMBERCARDNO", retailTransaction.LoyaltyContact != null ? retailTransaction.LoyaltyContact.Cards[0].Id : "");
                 statement.AddField("MANUALTOTALDISCTYPE", (int)retailTransaction.ManualDiscount.EntryType, DbType.Int64);
                 statement.AddField("MANUALTOTALDISCPERCENT", retailTransaction.ManualDiscount.Percentage, DbType.Decimal);
                 statement.AddField("MANUALTOTALDISCAMOUNT", retailTransaction.ManualDiscount.Amount.Value, DbType.Decimal);

@@ -3,6 +3,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport
     using System;
     using System.Collections.Generic;
     using MelriVik.Omni.Domain.DataModel.Pos.Replication;
+    using MelriVik.Omni.Domain.DataModel.Base.Replication;
     using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DB;
     using Mono.Data.Sqlite;
     using System.Data;

@@ -5,7 +5,6 @@ using System.Globalization;
 using MelriVik.Omni.Domain.DataModel.Pos.Replication;
 using Mono.Data.Sqlite;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DB;
-using MelriVik.Omni.Domain.DataModel.Pos.DTO.Sales;
 
 namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport
 {
