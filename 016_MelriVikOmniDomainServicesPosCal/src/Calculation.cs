@@ -54,7 +54,7 @@ namespace MelriVik.Omni.Domain.Services.Pos.Calculation
 
                 if (line.PriceOverridden)
                 {
-                    line.UnitPrice = new Money(price.UnitPrice / (1 + taxRepo.VATGet(transRq.Terminal.Store.TaxGroupId, taxGroup) / 100), transRq.Terminal.Store.Currency);
+                    line.UnitPrice = new Money(line.UnitPriceWithTax.Value / (1 + taxRepo.VATGet(transRq.Terminal.Store.TaxGroupId, taxGroup) / 100), transRq.Terminal.Store.Currency);
                 }
                 else if (price.PriceInclVat)
                 {

@@ -429,7 +429,7 @@ namespace MelriVik.Omni.Domain.Services.Pos.Transactions
             }
 
 
-            DeleteOffLineTransaction(localTransactionRepository, offLineTransaction.RetailTransaction.Id, true);
+            DeleteOffLineTransaction(localRepository, offLineTransaction.RetailTransaction.Id, true);
         }
 
         public void PostRetailTransactionLocally(ILocalTransactionRepository repository, IRemoteTerminalRepository terminalRepository, OffLineTransaction transaction)
