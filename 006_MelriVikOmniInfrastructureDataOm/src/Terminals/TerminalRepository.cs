@@ -1,4 +1,3 @@
-using MelriVik.Omni.Domain.DataModel.Pos.Tillbalance;
 using MelriVik.Omni.Domain.Services.Pos.Terminals;
 using MelriVik.Omni.Infrastructure.Data.Omniservice.Base;
 

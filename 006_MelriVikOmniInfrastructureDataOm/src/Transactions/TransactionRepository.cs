@@ -14,7 +14,6 @@ using MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Customers;
 using MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.LoyaltyContacts;
 using MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Images;
 
-using Infrastructure.Devices.Printer.Base.Utils;
 using Newtonsoft.Json;
 using MelriVik.Omni.Domain.DataModel.Loyalty.Members.SpecialCase;
 
