@@ -1,12 +1,17 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DB;
 using MelriVik.Omni.Domain.DataModel.Base;
+using MelriVik.Omni.Domain.DataModel.Base.Replication;
 using MelriVik.Omni.Domain.DataModel.Pos.Transactions;
+using MelriVik.Omni.Domain.Services.Pos.Calculation.Interfaces;
 using MelriVik.Omni.Domain.Services.Pos.Transactions.Calculators;
 
 namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
 {
-    public partial class TransactionRepository
+    // Also the price and tax source of 016's Calculation (its discount repository is never called, so not implemented).
+    public partial class TransactionRepository : ICalcPriceRepository, ICalcTaxRepository
     {
         /// <summary>How TransactionProvider's tables tell the saved transactions apart (TRANSACTIONTYPE).</summary>
         public enum SavedTransactionType
@@ -77,6 +82,24 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
             {
                 line.PriceCalculator = transaction.PriceCalculator;
             }
+        }
+
+        /// <summary>The store's price (with its fallbacks, see PriceProvider); prices on the POS include VAT.</summary>
+        public ReplPrice PriceGetByCodes(string storeId, int salesType, string itemId, string curId, string varId, string uomId, DateTime dateValid)
+        {
+            decimal price = GetItemPrice(storeId, itemId, varId ?? string.Empty, uomId ?? string.Empty, string.Empty, string.Empty);
+            return new ReplPrice
+            {
+                StoreId = storeId, ItemId = itemId, VariantId = varId, UnitOfMeasureId = uomId, CurrencyCode = curId,
+                UnitPrice = price, UnitPriceInclVat = price, PriceInclVat = true
+            };
+        }
+
+        /// <summary>The VAT percent set up for the business and product tax groups; 0 where none is.</summary>
+        public decimal VATGet(string busCode, string vatCode)
+        {
+            string percent;
+            return GetTaxSetup().TryGetValue(busCode + ";" + vatCode, out percent) ? decimal.Parse(percent, CultureInfo.CurrentCulture) : 0;
         }
     }
 }
