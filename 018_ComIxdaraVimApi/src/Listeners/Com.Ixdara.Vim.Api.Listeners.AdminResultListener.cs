@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Ixdara.Vim.Api.Listeners {
 	[global::Android.Runtime.RegisterAttribute ("com/ixdara/vim/api/listeners/AdminResultListener", DoNotGenerateAcw=true)]
-	internal class IAdminResultListenerInvoker : global::Java.Lang.Object, global::Com.Ixdara.Vim.Api.Listeners.IAdminResultListener, global::Com.Ixdara.Vim.Api.Device_requests.Display.IDisplayRequestListener, global::Com.Ixdara.Vim.Api.Device_requests.Input.IInputRequestListener, global::Com.Ixdara.Vim.Api.Device_requests.Print.IPrintRequestListener, global::Com.Ixdara.Vim.Api.Listeners.IResultListener, global::Com.Ixdara.Vim.Api.Listeners.ITimeoutListener {
+	internal class IAdminResultListenerInvoker : global::Java.Lang.Object, global::Com.Ixdara.Vim.Api.Listeners.IAdminResultListener, global::Com.Ixdara.Vim.Api.Listeners.IDisplayRequestListener, global::Com.Ixdara.Vim.Api.Listeners.IInputRequestListener, global::Com.Ixdara.Vim.Api.Listeners.IPrintRequestListener, global::Com.Ixdara.Vim.Api.Listeners.IResultListener, global::Com.Ixdara.Vim.Api.Listeners.ITimeoutListener {
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.JniPeerMembers ("com/ixdara/vim/api/listeners/AdminResultListener", typeof (IAdminResultListenerInvoker));
 
 		static IntPtr java_class_ref {

@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Ixdara.Vim.Api.Common.Loyalty {
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/common/loyalty/IdentificationSupportType", DoNotGenerateAcw=true)]
+	public sealed class IdentificationSupportType : global::Java.Lang.Enum {
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal IdentificationSupportType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/ixdara/vim/api/common/loyalty/IdentificationSupportType", typeof (IdentificationSupportType));
+	}
+}

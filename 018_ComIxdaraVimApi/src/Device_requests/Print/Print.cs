@@ -1,0 +1,34 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Ixdara.Vim.Api.Device_requests.Print {
+	[global::Android.Runtime.Register ("com/ixdara/vim/api/device_requests/print/PrintRequestData", DoNotGenerateAcw=true)]
+	public class PrintRequestData : global::Java.Lang.Object {
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PrintRequestData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/ixdara/vim/api/device_requests/print/PrintRequestData", typeof (PrintRequestData));
+	}
+
+	[Register ("com/ixdara/vim/api/device_requests/print/PrintReceiver", "", "")]
+	public partial interface IPrintReceiver : IJavaObject, IDisposable {
+	}
+}
