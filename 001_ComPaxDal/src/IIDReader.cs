@@ -8,6 +8,7 @@ namespace Com.Pax.Dal {
 		void Start (Com.Pax.Dal.IIDReaderDReadListener p0);
 	}
 
+#if PAX_DAL_REPEATS // repeat of IIDReaderDReadListener (built from IIDReaderDReadListener.cs)
 	[Register ("com/pax/dal/IIDReader$IDReadListener", "", "Com.Pax.Dal.IIDReaderDReadListenerInvoker")]
 	public interface IIDReaderDReadListener : IJavaObject, IDisposable {
 		[Register ("onComplete", "()V", "GetOnCompleteHandler:Com.Pax.Dal.IIDReaderDReadListenerInvoker, SytaRen.Pax")]
@@ -16,4 +17,5 @@ namespace Com.Pax.Dal {
 		[Register ("onRead", "(Lcom/pax/dal/entity/IDReadResult;)V", "GetonIdRead_Lcom_pax_dal_entity_IDReadResult_Handler:Com.Pax.Dal.IIDReaderDReadListenerInvoker, SytaRen.Pax")]
 		void onIdRead (Com.Pax.Dal.Entity.IDReadResult p0);
 	}
+#endif
 }

@@ -68,6 +68,17 @@ namespace Java.Interop
 		}
 	}
 
+	/// <summary>
+	/// The argument array a binding hands to JniPeerMembers: a JniArgumentValue* (stackalloc) converts to it, and so
+	/// does null, also in the generated members that are not marked unsafe.
+	/// </summary>
+	public sealed unsafe partial class JniArguments
+	{
+		JniArguments (JniArgumentValue* pointer) { Pointer = pointer; }
+		public JniArgumentValue* Pointer { get; }
+		public static implicit operator JniArguments (JniArgumentValue* pointer) => pointer == null ? null : new JniArguments (pointer);
+	}
+
 	public partial class JniType
 	{
 		public JniType (string name)
@@ -114,12 +125,12 @@ namespace Java.Interop
 			signature = encodedMember.Substring (dot + 1);
 		}
 
-		internal static unsafe object[] Arguments (string signature, JniArgumentValue* parameters)
+		internal static unsafe object[] Arguments (string signature, JniArguments parameters)
 		{
 			var types = JavaSignature.Parameters (signature);
 			var args = new object [types.Count];
 			for (int i = 0; i < args.Length; i++)
-				args [i] = parameters [i].ToJava (types [i]);
+				args [i] = parameters.Pointer [i].ToJava (types [i]);
 			return args;
 		}
 
@@ -130,7 +141,7 @@ namespace Java.Interop
 			readonly JniPeerMembers members;
 			internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
 
-			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
+			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArguments parameters)
 			{
 				var args = Arguments (constructorSignature, parameters);
 				try {
@@ -143,11 +154,11 @@ namespace Java.Interop
 				}
 			}
 
-			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
+			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArguments parameters)
 			{
 			}
 
-			unsafe object Invoke (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+			unsafe object Invoke (string encodedMember, IJavaPeerable self, JniArguments parameters)
 			{
 				Split (encodedMember, out var name, out var signature);
 				var args = Arguments (signature, parameters);
@@ -158,30 +169,30 @@ namespace Java.Interop
 				}
 			}
 
-			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
-			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToBoolean (Invoke (encodedMember, self, parameters));
-			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToSByte (Invoke (encodedMember, self, parameters));
-			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToChar (Invoke (encodedMember, self, parameters));
-			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt16 (Invoke (encodedMember, self, parameters));
-			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
-			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
-			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToSingle (Invoke (encodedMember, self, parameters));
-			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToDouble (Invoke (encodedMember, self, parameters));
-			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Reference (Invoke (encodedMember, self, parameters));
+			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Invoke (encodedMember, self, parameters);
+			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToBoolean (Invoke (encodedMember, self, parameters));
+			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToSByte (Invoke (encodedMember, self, parameters));
+			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToChar (Invoke (encodedMember, self, parameters));
+			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt16 (Invoke (encodedMember, self, parameters));
+			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
+			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
+			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToSingle (Invoke (encodedMember, self, parameters));
+			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToDouble (Invoke (encodedMember, self, parameters));
+			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Reference (Invoke (encodedMember, self, parameters));
 
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
-			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToBoolean (Invoke (encodedMember, self, parameters));
-			public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToSByte (Invoke (encodedMember, self, parameters));
-			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
-			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
-			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Reference (Invoke (encodedMember, self, parameters));
+			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Invoke (encodedMember, self, parameters);
+			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToBoolean (Invoke (encodedMember, self, parameters));
+			public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToSByte (Invoke (encodedMember, self, parameters));
+			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
+			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
+			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Reference (Invoke (encodedMember, self, parameters));
 
-			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
-			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToBoolean (Invoke (encodedMember, self, parameters));
-			public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToSByte (Invoke (encodedMember, self, parameters));
-			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
-			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
-			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Reference (Invoke (encodedMember, self, parameters));
+			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Invoke (encodedMember, self, parameters);
+			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToBoolean (Invoke (encodedMember, self, parameters));
+			public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToSByte (Invoke (encodedMember, self, parameters));
+			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
+			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
+			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Reference (Invoke (encodedMember, self, parameters));
 		}
 
 		public sealed partial class JniStaticMethods
@@ -189,7 +200,7 @@ namespace Java.Interop
 			readonly JniPeerMembers members;
 			internal JniStaticMethods (JniPeerMembers members) { this.members = members; }
 
-			unsafe object Invoke (string encodedMember, JniArgumentValue* parameters)
+			unsafe object Invoke (string encodedMember, JniArguments parameters)
 			{
 				Split (encodedMember, out var name, out var signature);
 				var args = Arguments (signature, parameters);
@@ -200,11 +211,11 @@ namespace Java.Interop
 				}
 			}
 
-			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters);
-			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Convert.ToBoolean (Invoke (encodedMember, parameters));
-			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Convert.ToInt32 (Invoke (encodedMember, parameters));
-			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Convert.ToInt64 (Invoke (encodedMember, parameters));
-			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => Reference (Invoke (encodedMember, parameters));
+			public unsafe void InvokeVoidMethod (string encodedMember, JniArguments parameters) => Invoke (encodedMember, parameters);
+			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArguments parameters) => Convert.ToBoolean (Invoke (encodedMember, parameters));
+			public unsafe int InvokeInt32Method (string encodedMember, JniArguments parameters) => Convert.ToInt32 (Invoke (encodedMember, parameters));
+			public unsafe long InvokeInt64Method (string encodedMember, JniArguments parameters) => Convert.ToInt64 (Invoke (encodedMember, parameters));
+			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArguments parameters) => Reference (Invoke (encodedMember, parameters));
 		}
 
 		public sealed partial class JniStaticFields

@@ -169,3 +169,9 @@ namespace Java.Lang
 		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 }
+
+namespace Java.Util
+{
+	[Register ("java/util/EventListener", "", "")]
+	public partial interface IEventListener : IJavaObject { }
+}

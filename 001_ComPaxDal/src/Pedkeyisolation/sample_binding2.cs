@@ -13,6 +13,7 @@ namespace Com.Pax.Dal.Pedkeyisolation
 		global::System.Collections.Generic.IList<global::Com.Pax.Dal.Entity.AllocatedKeyInfo> GetAllocatedKeys (global::Com.Pax.Dal.Entity.EPedKeySort p0);
 	}
 
+#if PAX_DAL_REPEATS // repeats of IPedSlotAllocatorManager and ISlotAllocator (built from their own files)
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.pax.dal.pedkeyisolation']/interface[@name='IPedSlotAllocatorManager']"
 	[global::Android.Runtime.Register ("com/pax/dal/pedkeyisolation/IPedSlotAllocatorManager", "", "Com.Pax.Dal.Pedkeyisolation.IPedSlotAllocatorManagerInvoker")]
 	public interface IPedSlotAllocatorManager : global::Android.Runtime.IJavaObject, global::System.IDisposable
@@ -90,6 +91,7 @@ namespace Com.Pax.Dal.Pedkeyisolation
 		[global::Android.Runtime.Register ("setAllocated", "(II)I", "GetSetAllocated_IIHandler:Com.Pax.Dal.Pedkeyisolation.ISlotAllocatorInvoker, SytaRen.Pax")]
 		int SetAllocated (int p0, int p1);
 	}
+#endif
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.pax.dal.pedkeyisolation']/interface[@name='ISlotAllocatorProvider']"
 	[global::Android.Runtime.Register ("com/pax/dal/pedkeyisolation/ISlotAllocatorProvider", "", "Com.Pax.Dal.Pedkeyisolation.ISlotAllocatorProviderInvoker")]
