@@ -202,9 +202,11 @@ namespace Java.Interop.Host
 	/// </summary>
 	public partial class JavaDevice : JavaObject
 	{
-		readonly Dictionary<string, JavaDevice> parts = new Dictionary<string, JavaDevice> ();
+		readonly Dictionary<string, JavaDevice> parts;
 
-		public JavaDevice (string className) : base (className) { }
+		public JavaDevice (string className) : this (className, new Dictionary<string, JavaDevice> ()) { }
+
+		JavaDevice (string className, Dictionary<string, JavaDevice> parts) : base (className) { this.parts = parts; }
 		public List<JavaCall> Calls { get; } = new List<JavaCall> ();
 		public Dictionary<string, object> Answers { get; } = new Dictionary<string, object> ();
 
@@ -214,12 +216,12 @@ namespace Java.Interop.Host
 				return Calls.LastOrDefault (c => c.Name == name);
 		}
 
-		/// <summary>The stand-in object this device answers for a method returning the given interface.</summary>
+		/// <summary>The stand-in object this device (and every device it handed out) answers for the given interface.</summary>
 		public JavaDevice Part (string className)
 		{
 			lock (parts) {
 				if (!parts.TryGetValue (className, out var d))
-					parts [className] = d = new JavaDevice (className);
+					parts [className] = d = new JavaDevice (className, parts);
 				return d;
 			}
 		}
@@ -407,10 +409,37 @@ namespace Java.Interop.Host
 			return "Ljava/lang/Object;";
 		}
 
+		static bool classPathLoaded;
+
+		/// <summary>The class path: the app's own assemblies that build on Mono.Android (bindings and the Java libraries' stand-ins).</summary>
+		static IEnumerable<Assembly> ClassPath ()
+		{
+			if (classPathLoaded)
+				yield break;
+			classPathLoaded = true;
+			foreach (var file in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
+				bool onAndroid = false;
+				try {
+					using (var pe = new System.Reflection.PortableExecutable.PEReader (System.IO.File.OpenRead (file))) {
+						if (!pe.HasMetadata)
+							continue;
+						var md = System.Reflection.Metadata.PEReaderExtensions.GetMetadataReader (pe);
+						onAndroid = md.AssemblyReferences.Any (r => md.GetString (md.GetAssemblyReference (r).Name) == "Mono.Android");
+					}
+				} catch (Exception) { }
+				if (!onAndroid)
+					continue;
+				Assembly asm = null;
+				try { asm = Assembly.Load (AssemblyName.GetAssemblyName (file)); } catch (Exception) { }
+				if (asm != null)
+					yield return asm;
+			}
+		}
+
 		static void Scan ()
 		{
 			lock (typesByName) {
-				var todo = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ());
+				var todo = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ().Concat (ClassPath ()));
 				while (todo.Count > 0) {
 					var asm = todo.Dequeue ();
 					if (asm.IsDynamic || !scanned.Add (asm))
