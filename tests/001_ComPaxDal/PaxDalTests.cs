@@ -46,13 +46,14 @@ namespace Tests.ComPaxDal
             logo.SetPixel(1, 1, Color.Black);
             Device("IPrinter").Answers["getStatus"] = 2;
             var printer = dal.Printer;
+            var before = Device("IPrinter").Calls.Count;
             printer.Init();
             printer.FontSet(EFontTypeAscii.Font1624, EFontTypeExtCode.Font2424);
             printer.PrintStr("TOTAL 12.50", null);
             printer.PrintBitmap(logo);
             printer.Start();
             Assert.Equal(2, printer.Status);
-            Assert.Equal(new[] { "init", "fontSet", "printStr", "printBitmap", "start", "getStatus" }, Device("IPrinter").Calls.Select(c => c.Name));
+            Assert.Equal(new[] { "init", "fontSet", "printStr", "printBitmap", "start", "getStatus" }, Device("IPrinter").Calls.Skip(before).Select(c => c.Name));
             Assert.Equal("FONT_16_24", Device("IPrinter").LastCall("fontSet").Args[0].ToString());
             Assert.Equal("TOTAL 12.50", Device("IPrinter").LastCall("printStr").Args[0]);
             Assert.Same(logo, ((JavaObject)Device("IPrinter").LastCall("printBitmap").Args[0]).Peer);
@@ -146,6 +147,46 @@ namespace Tests.ComPaxDal
             at24.Write(16, new byte[] { 7, 8 });
             Answer("memorycard/ICardAT24Cxx", "read", a => (byte[])PaxTerminal.Device("com/pax/dal/memorycard/ICardAT24Cxx").LastCall("write").Args[1]);
             Assert.Equal(new byte[] { 7, 8 }, at24.Read(16, 2));
+        }
+
+        [Fact]
+        public void JavaEnumsAnswerTheirConstantsByNameAndOrdinal()
+        {
+            var all = EPedType.Values();
+            Assert.Equal(new[] { "EXTERNAL_TYPEA", "EXTERNAL_TYPEB", "EXTERNAL_TYPEC", "INTERNAL" }, all.Select(e => e.Name()));
+            Assert.Equal(new[] { 0, 1, 2, 3 }, all.Select(e => e.Ordinal()));
+            Assert.Equal(EPedType.Internal, EPedType.ValueOf("INTERNAL"));
+            Assert.NotEqual(EPedType.Internal, EPedType.ExternalTypea);
+            Assert.Equal("COMM_ERR_CONNECT", ECommException.CommErrConnect.Name());
+            Assert.Contains("CONTACTLESS", Assert.ThrowsAny<Java.Lang.Throwable>(() => EPedType.ValueOf("CONTACTLESS")).Message);
+        }
+
+        [Fact]
+        public void ATerminalErrorComesBackAsTheBindingsException()
+        {
+            var comm = NeptuneLiteUser.Instance.GetDal(Android.App.Application.Context).CommManager.GetUartComm(new UartParam());
+            var failure = new CommException(ECommException.CommErrDisconnect);
+            Device("IComm").Answers["disconnect"] = new JavaException((JavaObject)JavaHost.ToJava(failure));
+            try {
+                Assert.Same(failure, Assert.Throws<CommException>(() => comm.Disconnect()));
+            } finally {
+                Device("IComm").Answers.Remove("disconnect");
+            }
+        }
+
+        [Fact]
+        public void ArraysComeBackWrittenAndTextAndSignedBytesArriveIntact()
+        {
+            var dal = NeptuneLiteUser.Instance.GetDal(Android.App.Application.Context);
+            var sc = new byte[] { 0xFF, 0xFF, 0xFF };
+            Answer("ISle4442", "sle4442UpdateSc", a => { ((byte[])a[1])[2] = 0x00; return null; });
+            dal.Sle4442.Sle4442UpdateSc(0, sc);
+            Assert.Equal(new byte[] { 0xFF, 0xFF, 0x00 }, sc);
+            dal.Printer.SpaceSet(-1, 127);
+            dal.Printer.PrintStr("Kaffe \u2615 12,50 kr", null);
+            Assert.Equal(new object[] { (sbyte)-1, (sbyte)127 }, Device("IPrinter").LastCall("spaceSet").Args);
+            Assert.Equal(new object[] { "Kaffe \u2615 12,50 kr", null }, Device("IPrinter").LastCall("printStr").Args);
+            Assert.Null(dal.Sys.GetRandom(8));
         }
     }
 }
