@@ -47,9 +47,9 @@ namespace Android.Runtime
 
 	public static partial class ResourceIdManager
 	{
-		static bool updated;
-		/// <summary>Xamarin updates the library's resource ids from the app's here; no app resources exist in-process.</summary>
-		public static void UpdateIdValues () { updated = true; }
+		/// <summary>Xamarin copies the app's resource ids into a library's Resource class here; in-process there is no app
+		/// resource table, and the libraries' Resource classes define no ids, so there is nothing to update.</summary>
+		public static void UpdateIdValues () { }
 	}
 
 	[System.Runtime.InteropServices.StructLayout (System.Runtime.InteropServices.LayoutKind.Explicit)]
