@@ -128,8 +128,24 @@ namespace Java.Interop.Host
 	{
 		public JavaObject (string className) { ClassName = className; }
 		public string ClassName { get; }
+		IJavaPeerable bornPeer;
+		WeakReference<IJavaPeerable> wrapper;
+
 		public Type ManagedType { get; set; }
-		public IJavaPeerable Peer { get; set; }
+
+		/// <summary>The managed peer: held for an object born from managed code, else only while the wrapper lives.</summary>
+		public IJavaPeerable Peer {
+			get => bornPeer ?? (wrapper != null && wrapper.TryGetTarget (out var p) ? p : null);
+			set {
+				if (ManagedType != null) {
+					bornPeer = value;
+					wrapper = null;
+				} else {
+					bornPeer = null;
+					wrapper = value == null ? null : new WeakReference<IJavaPeerable> (value);
+				}
+			}
+		}
 		public object[] ConstructorArgs { get; set; }
 		public Dictionary<string, object> Fields { get; } = new Dictionary<string, object> ();
 

@@ -61,6 +61,11 @@ namespace Java.Lang
 			JavaPeer.Release (this, ref handle);
 		}
 
+		~Object ()
+		{
+			JavaPeer.Finalize (() => Dispose (false));
+		}
+
 		public override string ToString () => handle == IntPtr.Zero ? base.ToString () : JavaPeer.ToString (handle);
 		public override bool Equals (object obj) => obj is IJavaPeerable p && handle != IntPtr.Zero && JavaPeer.Equals (handle, p.PeerReference.Handle) || ReferenceEquals (this, obj);
 		public override int GetHashCode () => handle == IntPtr.Zero ? base.GetHashCode () : JavaPeer.HashCode (handle);
@@ -86,6 +91,15 @@ namespace Java.Lang
 			JavaHost.Unbind (self, handle);
 			JNIEnv.DeleteGlobalRef (handle);
 			handle = IntPtr.Zero;
+		}
+
+		/// <summary>A wrapper nobody holds any more gives back its global reference (as Xamarin's GC bridge would).</summary>
+		internal static void Finalize (Action dispose)
+		{
+			try {
+				dispose ();
+			} catch (InvalidOperationException) {
+			}
 		}
 
 		internal static string ToString (IntPtr handle) => (string) JavaHost.CallJava (JavaHost.Deref (handle), "toString", "()Ljava/lang/String;", new object [0]);
@@ -136,6 +150,11 @@ namespace Java.Lang
 		protected virtual void Dispose (bool disposing)
 		{
 			JavaPeer.Release (this, ref handle);
+		}
+
+		~Throwable ()
+		{
+			JavaPeer.Finalize (() => Dispose (false));
 		}
 	}
 
