@@ -26,6 +26,13 @@ namespace Tests.ComPaxDal
             public void onScannerRead(string p0) { Read = p0; }
         }
 
+        class PrintListener : Java.Lang.Object, IPrinterPinterListener
+        {
+            public int? Error;
+            public void OnError(int p0) { Error = p0; }
+            public void OnSucc() { }
+        }
+
         class IdListener : Java.Lang.Object, IIDReaderDReadListener
         {
             public IDReadResult Result;
@@ -57,6 +64,10 @@ namespace Tests.ComPaxDal
             Assert.Equal("FONT_16_24", Device("IPrinter").LastCall("fontSet").Args[0].ToString());
             Assert.Equal("TOTAL 12.50", Device("IPrinter").LastCall("printStr").Args[0]);
             Assert.Same(logo, ((JavaObject)Device("IPrinter").LastCall("printBitmap").Args[0]).Peer);
+            var printed = new PrintListener();
+            printer.Print(logo, printed);
+            JavaHost.Call(Device("IPrinter").LastCall("print").Args[1], "onError", "(I)V", 240);
+            Assert.Equal(240, printed.Error);
 
             // magnetic stripe, contact chip (init, APDU), contactless
             var track = new TrackData { Track2 = "4761739001010010=22122011143804400" };

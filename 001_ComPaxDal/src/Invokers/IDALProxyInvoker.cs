@@ -74,6 +74,7 @@ namespace Com.Pax.Dal.Proxy {
 #pragma warning restore 0169
 
 		IntPtr id_getDal;
+
 		public unsafe global::Com.Pax.Dal.IDAL Dal {
 			get {
 				if (id_getDal == IntPtr.Zero)

@@ -74,6 +74,7 @@ namespace Com.Pax.Dal {
 #pragma warning restore 0169
 
 		IntPtr id_getSN;
+
 		static Delegate cb_getVersion;
 #pragma warning disable 0169
 		static Delegate GetGetVersionHandler ()
@@ -92,6 +93,7 @@ namespace Com.Pax.Dal {
 #pragma warning restore 0169
 
 		IntPtr id_getVersion;
+
 		static Delegate cb_RSARecover_B_B;
 #pragma warning disable 0169
 		static Delegate GetRSARecover_BarrayBHandler ()

@@ -86,7 +86,9 @@ namespace Com.Pax.Dal.Pedkeyisolation {
 		}
 
 		IntPtr id_getSN;
+
 		IntPtr id_getVersion;
+
 		IntPtr id_RSARecover_B_B;
 		public unsafe global::Com.Pax.Dal.Entity.RSARecoverInfo RSARecover (sbyte p0, byte[] p1)
 		{

@@ -74,6 +74,7 @@ namespace Com.Pax.Dal {
 #pragma warning restore 0169
 
 		IntPtr id_getResults;
+
 		static Delegate cb_getStatus;
 #pragma warning disable 0169
 		static Delegate GetGetStatusHandler ()
@@ -92,6 +93,7 @@ namespace Com.Pax.Dal {
 #pragma warning restore 0169
 
 		IntPtr id_getStatus;
+
 		static Delegate cb_start_Lcom_pax_dal_IWifiProbe_ProbeListener_;
 #pragma warning disable 0169
 		static Delegate GetStart_Lcom_pax_dal_IWifiProbe_ProbeListener_Handler ()
