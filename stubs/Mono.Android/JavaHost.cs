@@ -375,18 +375,16 @@ namespace Java.Interop.Host
 
 		public static JavaClass GetClass (string name)
 		{
-			Type lib;
-			JavaClass c;
 			lock (classes) {
-				if (classes.TryGetValue (name, out c))
+				if (classes.TryGetValue (name, out var c))
 					return c;
 				c = new JavaClass (name);
-				classes [name] = c;
 				Scan ();
-				libraries.TryGetValue (name, out lib);
+				libraries.TryGetValue (name, out var lib);
+				lib?.GetMethod ("Define", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (null, new object [] { c });
+				classes [name] = c;
+				return c;
 			}
-			lib?.GetMethod ("Define", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (null, new object [] { c });
-			return c;
 		}
 
 		public static string ClassNameOf (object target)
