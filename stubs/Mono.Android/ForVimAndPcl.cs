@@ -40,8 +40,6 @@ namespace Java.Lang
 	public sealed partial class Boolean : Object
 	{
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public bool BooleanValue () => Convert.ToBoolean (JavaHost.Deref (Handle));
 	}
 }
 
@@ -97,9 +95,7 @@ namespace Android.OS
 
 		public static Parcel Obtain () => new Parcel (JavaHost.NewRef (new JavaParcel ()), JniHandleOwnership.TransferLocalRef);
 
-		public int DataPosition () => ((JavaParcel) JavaHost.Deref (Handle)).Position;
 		public void SetDataPosition (int pos) => ((JavaParcel) JavaHost.Deref (Handle)).Position = pos;
-		public void Recycle () => ((JavaParcel) JavaHost.Deref (Handle)).Values.Clear ();
 	}
 }
 
