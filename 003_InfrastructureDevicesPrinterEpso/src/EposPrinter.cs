@@ -19,24 +19,24 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
 
         //Supported printer models
         public override List<PrinterModels> PrinterModels => new List<PrinterModels> {
-            Base.PrinterModels.TM_M10,
-            Base.PrinterModels.TM_M30,
-            Base.PrinterModels.TM_P20,
-            Base.PrinterModels.TM_P60,
-            Base.PrinterModels.TM_P60II,
-            Base.PrinterModels.TM_P80,
-            Base.PrinterModels.TM_T20,
-            Base.PrinterModels.TM_T60,
-            Base.PrinterModels.TM_T70,
-            Base.PrinterModels.TM_T81,
-            Base.PrinterModels.TM_T82,
-            Base.PrinterModels.TM_T83,
-            Base.PrinterModels.TM_T83III,
-            Base.PrinterModels.TM_T88,
-            Base.PrinterModels.TM_T90,
-            Base.PrinterModels.TM_T100,
-            Base.PrinterModels.TM_L90,
-            Base.PrinterModels.TM_H6000,
+            Base.PrinterModels.TmM10,
+            Base.PrinterModels.TmM30,
+            Base.PrinterModels.TmP20,
+            Base.PrinterModels.TmP60,
+            Base.PrinterModels.TmP60II,
+            Base.PrinterModels.TmP80,
+            Base.PrinterModels.TmT20,
+            Base.PrinterModels.TmT60,
+            Base.PrinterModels.TmT70,
+            Base.PrinterModels.TmT81,
+            Base.PrinterModels.TmT82,
+            Base.PrinterModels.TmT83,
+            Base.PrinterModels.TmT83III,
+            Base.PrinterModels.TmT88,
+            Base.PrinterModels.TmT90,
+            Base.PrinterModels.TmT100,
+            Base.PrinterModels.TmL90,
+            Base.PrinterModels.TmH6000,
         };
 
         //Supported printer languages
@@ -60,45 +60,45 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
         {
             switch (printerModel)
             {
-                case Base.PrinterModels.TM_H6000:
+                case Base.PrinterModels.TmH6000:
                     return 18;
-                case Base.PrinterModels.TM_L90:
+                case Base.PrinterModels.TmL90:
                     return 17;
-                case Base.PrinterModels.TM_M10:
+                case Base.PrinterModels.TmM10:
                     return 0;
-                case Base.PrinterModels.TM_M30:
+                case Base.PrinterModels.TmM30:
                     return 1;
-                case Base.PrinterModels.TM_P20:
+                case Base.PrinterModels.TmP20:
                     return 2;
-                case Base.PrinterModels.TM_P60:
+                case Base.PrinterModels.TmP60:
                     return 3;
-                case Base.PrinterModels.TM_P60II:
+                case Base.PrinterModels.TmP60II:
                     return 4;
-                case Base.PrinterModels.TM_P80:
+                case Base.PrinterModels.TmP80:
                     return 5;
-                case Base.PrinterModels.TM_T100:
+                case Base.PrinterModels.TmT100:
                     return 20;
-                case Base.PrinterModels.TM_T20:
+                case Base.PrinterModels.TmT20:
                     return 6;
-                case Base.PrinterModels.TM_T60:
+                case Base.PrinterModels.TmT60:
                     return 7;
-                case Base.PrinterModels.TM_T70:
+                case Base.PrinterModels.TmT70:
                     return 8;
-                case Base.PrinterModels.TM_T81:
+                case Base.PrinterModels.TmT81:
                     return 9;
-                case Base.PrinterModels.TM_T82:
+                case Base.PrinterModels.TmT82:
                     return 10;
-                case Base.PrinterModels.TM_T83:
+                case Base.PrinterModels.TmT83:
                     return 11;
-                case Base.PrinterModels.TM_T83III:
+                case Base.PrinterModels.TmT83III:
                     return 19;
-                case Base.PrinterModels.TM_T88:
+                case Base.PrinterModels.TmT88:
                     return 12;
-                case Base.PrinterModels.TM_U220:
+                case Base.PrinterModels.TmU220:
                     return 15;
-                case Base.PrinterModels.TM_U330:
+                case Base.PrinterModels.TmU330:
                     return 16;
-                case Base.PrinterModels.TM_T90:
+                case Base.PrinterModels.TmT90:
                     return 13;
                 default:
                     return 2;
@@ -130,7 +130,9 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
         {
             try
             {
+                printer.Connect(connectionString, -2);
                 printer.GetPrinterSetting(5000, 0, this);
+                return Task.FromResult(true);
             }
             catch(Exception)
             { }
@@ -200,7 +202,7 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
             printer.ClearCommandBuffer();
             printer.AddTextAlign(1);
 
-            await base.PrintReceipt(receipt, true, printerConfig);
+            await base.PrintReceipt(receipt, false, printerConfig);
 
             printer.BeginTransaction();
             try
@@ -209,6 +211,7 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
                 if (status.Connection == 1 && status.Online == 1)
                 {
                     printer.AddCut(-2);
+                    tcs = new TaskCompletionSource<bool>();
                     printer.SendData(-2);
                 }
                 else
@@ -220,7 +223,6 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
             {
                 return false;
             }
-            tcs = new TaskCompletionSource<bool>();
             return await tcs.Task;
         }
 
@@ -292,47 +294,47 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
         {
             switch (printerModel)
             {
-                case Base.PrinterModels.TM_H6000:
+                case Base.PrinterModels.TmH6000:
                     return 512;
-                case Base.PrinterModels.TM_L90:
+                case Base.PrinterModels.TmL90:
                     return 576;
-                case Base.PrinterModels.TM_M10:
+                case Base.PrinterModels.TmM10:
                     return 402;
-                case Base.PrinterModels.TM_M30:
+                case Base.PrinterModels.TmM30:
                     return paperWidth == 80 ? 576 : 420;
-                case Base.PrinterModels.TM_P20:
+                case Base.PrinterModels.TmP20:
                     return 384;
-                case Base.PrinterModels.TM_P60:
+                case Base.PrinterModels.TmP60:
                     return paperWidth == 60 ? 432 : 420;
-                case Base.PrinterModels.TM_P60II:
+                case Base.PrinterModels.TmP60II:
                     return 432;
-                case Base.PrinterModels.TM_P80:
+                case Base.PrinterModels.TmP80:
                     return 576;
-                case Base.PrinterModels.TM_T100:
+                case Base.PrinterModels.TmT100:
                     return 576;
-                case Base.PrinterModels.TM_T20:
+                case Base.PrinterModels.TmT20:
                     return paperWidth == 80 ? 576 : 420;
-                case Base.PrinterModels.TM_T60:
+                case Base.PrinterModels.TmT60:
                     return 576;
-                case Base.PrinterModels.TM_T70:
+                case Base.PrinterModels.TmT70:
                     return paperWidth == 80 ? 576 : 416;
-                case Base.PrinterModels.TM_T81:
+                case Base.PrinterModels.TmT81:
                     return 576;
-                case Base.PrinterModels.TM_T82:
+                case Base.PrinterModels.TmT82:
                     return paperWidth == 80 ? 576 : 420;
-                case Base.PrinterModels.TM_T83:
+                case Base.PrinterModels.TmT83:
                     return 576;
-                case Base.PrinterModels.TM_T83III:
+                case Base.PrinterModels.TmT83III:
                     return 576;
-                case Base.PrinterModels.TM_T88:
+                case Base.PrinterModels.TmT88:
                     return paperWidth == 80 ? 512 : 360;
-                case Base.PrinterModels.TM_T90:
+                case Base.PrinterModels.TmT90:
                     return paperWidth == 80 ? 576 : paperWidth == 60 ? 384 : 420;
-                case Base.PrinterModels.TM_T90KP:
+                case Base.PrinterModels.TmT90KP:
                     break;
-                case Base.PrinterModels.TM_U220:
+                case Base.PrinterModels.TmU220:
                     break;
-                case Base.PrinterModels.TM_U330:
+                case Base.PrinterModels.TmU330:
                     break;
                 default:
                     break;

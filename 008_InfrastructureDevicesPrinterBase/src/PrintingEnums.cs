@@ -34,6 +34,12 @@ namespace Infrastructure.Devices.Printer.Base
         Taiwan,
         Korean,
         Thai,
-        SouthAsia
+        SouthAsia,
+        AUTO,
+        ESC_POS,
+        ST_BAR_CODE,
+        ST_SLIP,
+        ST_HTML,
+        ST_PASS_THROUGH
     }
 }

@@ -11,7 +11,7 @@ namespace Infrastructure.Devices.Printer.LinkOS.Bluetooth
     {
         private BluetoothDevice device;
 
-        public override PrinterConnectionTypes ConnectionType => PrinterConnectionTypes.BLUETOOTH;
+        public override PrinterConnectionTypes ConnectionType => PrinterConnectionTypes.Bluetooth;
         public string BluetoothNameSelected { get; set; }
 
 
@@ -106,7 +106,7 @@ namespace Infrastructure.Devices.Printer.LinkOS.Bluetooth
             }
             else
             {
-                device = adapter.BondedDevices.FirstOrDefault(x => x.Address == bluetoothAddress);
+                device = adapter.BondedDevices.FirstOrDefault(x => x.Name.StartsWith(bluetoothAddress));
 
                 if (device == null)
                 {

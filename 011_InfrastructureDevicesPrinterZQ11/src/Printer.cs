@@ -15,16 +15,16 @@ namespace Infrastructure.Devices.Printer.ZQ110
     public class Printer : PrinterBase, Android.OS.Handler.ICallback
     {
         private static string LINE_FEED = "\n";
-        private ZQ110 bixolonPrinter;
+        private Com.Zebra.Zq110.ZQ110 bixolonPrinter;
         private TaskCompletionSource<bool> tcs;
 
         public override PrinterConnectionTypes ConnectionType { get { return PrinterConnectionTypes.Bluetooth; } }
 
         public Printer()
         {
-            Android.App.Application context = global::Android.App.Application.Context;
+            Android.Content.Context context = global::Android.App.Application.Context;
             var handler = new Handler(this);
-            this.bixolonPrinter = new ZQ110(context, handler, null);
+            this.bixolonPrinter = new Com.Zebra.Zq110.ZQ110(context, handler, null);
         }
 
         public override async Task<bool> IsConnected()
@@ -109,7 +109,7 @@ namespace Infrastructure.Devices.Printer.ZQ110
                     break;
             }
 
-            bixolonPrinter.PrintText(text + Environment.NewLine, 0, nAttribute, nSize, true);
+            bixolonPrinter.PrintText(text + System.Environment.NewLine, 0, nAttribute, nSize, true);
             return tcs.Task.TimeoutWithSuccessAfter(500);
         }
 

@@ -1,0 +1,9 @@
+namespace Infrastructure.Devices.Printer.Base
+{
+    public enum PrinterConnectionTypes
+    {
+        WiFi,
+        Bluetooth,
+        AudioJack
+    }
+}
