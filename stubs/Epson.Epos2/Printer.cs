@@ -55,6 +55,7 @@ namespace Com.Epson.Epos2.Printer
         public int Series { get; }
         public int Lang { get; }
         public List<string> Page { get; } = new List<string>();
+        public IReadOnlyList<string> CommandBuffer => commands;
         public bool InTransaction { get; private set; }
 
         // Printer settings by type (0: paper width code).

@@ -1,0 +1,36 @@
+using System.Threading.Tasks;
+using Android.Bluetooth;
+using LinkOsPrinter;
+using Tests.LinkOSWifi;
+using Xunit;
+using BluetoothPrinter = Infrastructure.Devices.Printer.LinkOS.Bluetooth.Printer;
+
+namespace Tests.LinkOSBluetooth
+{
+    public class BluetoothPrinterTests
+    {
+        [Fact]
+        public async Task PrintsReceiptOnNamedBondedPrinter()
+        {
+            BluetoothAdapter.DefaultAdapter.Enable();
+            BluetoothAdapter.DefaultAdapter.Bond("XXRAJ 4410", "AC:3F:A4:00:44:10");
+            var device = new LinkOsPrinterStandIn();
+            device.PairBluetooth("AC:3F:A4:00:44:10");
+
+            var printer = new BluetoothPrinter(80);
+            Assert.True(await printer.Connect(""));
+            Assert.True(await printer.PrintReceipt(WifiPrinterTests.Receipt(), true));
+            Assert.False(await printer.IsConnected());
+            Assert.Equal(new[] { "text: Store 1", "text: Item 2.50", "barcode BC: 0001234", "feed" }, device.Page);
+        }
+
+        [Fact]
+        public async Task ConnectFailsForUnknownOrSilentDevice()
+        {
+            BluetoothAdapter.DefaultAdapter.Enable();
+            Assert.False(await new BluetoothPrinter(80).Connect("NoSuchPrinter"));
+            BluetoothAdapter.DefaultAdapter.Bond("Mute printer", "AC:3F:A4:00:00:01");
+            Assert.False(await new BluetoothPrinter(80).Connect("Mute"));
+        }
+    }
+}
