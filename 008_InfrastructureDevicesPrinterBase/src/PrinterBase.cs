@@ -7,6 +7,11 @@ namespace Infrastructure.Devices.Printer.Base
 {
     public abstract class PrinterBase : Java.Lang.Object
     {
+        // A receipt's barcode lines carry no size: module width and height in dots, human-readable text below.
+        private const int BarcodeModuleWidth = 2;
+        private const int BarcodeHeight = 50;
+        private const int BarcodeTextBelow = 2;
+
         public virtual List<PrinterModels> PrinterModels => new List<PrinterModels>();
 
         public virtual List<PrinterLanguages> PrinterLanguages => new List<PrinterLanguages>();
@@ -55,10 +60,10 @@ namespace Infrastructure.Devices.Printer.Base
                     case PrintLineType.LogoLine:
                         // the logo is an encoded image (Base64Image); the Android stand-in has no BitmapFactory to decode it
                         break;
-                    case PrintLineType.BarcodeLine:
-                        success &= await PrintBarCode(line.Text, line.BarcodeSystem, line.Width, line.Height, line.CharacterPosition);
+                    case PrintLineType.Barcode:
+                        success &= await PrintBarCode(line.Text, line.BarcodeSystem, BarcodeModuleWidth, BarcodeHeight, BarcodeTextBelow);
                         break;
-                    case PrintLineType.LineFeed:
+                    case PrintLineType.Cut:
                         success &= await PrintLineFeed();
                         break;
                     default:

@@ -75,7 +75,7 @@ namespace Infrastructure.Devices.Printer.PedPrinter
 
         public override Task<bool> Print(string text)
         {
-            return Print(text, FontType.Normal, FontSize.Small);
+            return Print(text, FontType.Normal, FontSize.Normal);
         }
 
         public override async Task<bool> PrintBitmap(Bitmap bitmap)

@@ -57,13 +57,13 @@ namespace Infrastructure.Devices.Printer.LinkOS
 
         public override Task<bool> Print(string text)
         {
-            return Print(text, FontType.normal, FontSize.normal);
+            return Print(text, FontType.Normal, FontSize.Normal);
         }
 
         public override Task<bool> Print(string text, FontType fontType, FontSize fontSize)
         {
-            int height = fontSize == FontSize.doubleSize ? LineHeight * 2 : LineHeight;
-            string reverse = fontType == FontType.reversed || fontType == FontType.reversedBold ? "^FR" : "";
+            int height = fontSize == FontSize.Large ? LineHeight * 2 : LineHeight;
+            string reverse = fontType == FontType.Reversed || fontType == FontType.ReversedBold ? "^FR" : "";
             return SendLabel($"^FO0,0{reverse}^A0N,{height},{height}^FD{text}^FS", height);
         }
 
@@ -78,13 +78,13 @@ namespace Infrastructure.Devices.Printer.LinkOS
             string command;
             switch (barcodeSystem)
             {
-                case BarcodeSystem.code128: command = $"^BCN,{height},{interpretation}"; break;
-                case BarcodeSystem.code39: command = $"^B3N,N,{height},{interpretation}"; break;
-                case BarcodeSystem.code93: command = $"^BAN,{height},{interpretation}"; break;
-                case BarcodeSystem.ean13: command = $"^BEN,{height},{interpretation}"; break;
-                case BarcodeSystem.upcA: command = $"^BUN,{height},{interpretation}"; break;
-                case BarcodeSystem.qrCode: command = "^BQN,2,4"; break;
-                case BarcodeSystem.pdf417: command = $"^B7N,{height / 10},2"; break;
+                case BarcodeSystem.Code128: command = $"^BCN,{height},{interpretation}"; break;
+                case BarcodeSystem.Code39: command = $"^B3N,N,{height},{interpretation}"; break;
+                case BarcodeSystem.Code93: command = $"^BAN,{height},{interpretation}"; break;
+                case BarcodeSystem.Ean13: command = $"^BEN,{height},{interpretation}"; break;
+                case BarcodeSystem.UpcA: command = $"^BUN,{height},{interpretation}"; break;
+                case BarcodeSystem.QrCode: command = "^BQN,2,4"; break;
+                case BarcodeSystem.Pdf417: command = $"^B7N,{height / 10},2"; break;
                 default: throw new BarcodeTypeNotSupportedException();
             }
             return SendLabel($"^FO0,0^BY{Math.Max(width, 1)}{command}^FD{data}^FS", height + LineHeight);

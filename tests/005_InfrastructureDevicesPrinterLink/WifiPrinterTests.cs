@@ -26,10 +26,10 @@ namespace Tests.LinkOSWifi
 
         internal static List<PrintLine> Receipt() => new List<PrintLine>
         {
-            new PrintLine { LineType = PrintLineType.TextLine, Text = "Store 1", FontType = FontType.reversed, FontSize = FontSize.doubleSize },
-            new PrintLine { LineType = PrintLineType.TextLine, Text = "Item 2.50", FontType = FontType.normal, FontSize = FontSize.normal },
-            new PrintLine { LineType = PrintLineType.BarcodeLine, Text = "0001234", BarcodeSystem = BarcodeSystem.code128, Width = 2, Height = 50, CharacterPosition = 1 },
-            new PrintLine { LineType = PrintLineType.LineFeed },
+            new PrintLine { LineType = PrintLineType.Text, Text = "Store 1", FontType = FontType.Reversed, FontSize = FontSize.Large },
+            new PrintLine { LineType = PrintLineType.Text, Text = "Item 2.50", FontType = FontType.Normal, FontSize = FontSize.Normal },
+            new PrintLine { LineType = PrintLineType.Barcode, Text = "0001234", BarcodeSystem = BarcodeSystem.Code128 },
+            new PrintLine { LineType = PrintLineType.Cut },
         };
 
         internal static List<string> PageAfter(LinkOsPrinterStandIn device, int lines)
@@ -70,7 +70,7 @@ namespace Tests.LinkOSWifi
         {
             var printer = new WifiPrinter(80);
             Assert.True(await printer.Connect("127.0.0.1"));
-            await Assert.ThrowsAsync<BarcodeTypeNotSupportedException>(() => printer.PrintBarCode("1", BarcodeSystem.maxiCode, 2, 50, 0));
+            await Assert.ThrowsAsync<BarcodeTypeNotSupportedException>(() => printer.PrintBarCode("1", BarcodeSystem.MaxiCode, 2, 50, 0));
             await Assert.ThrowsAsync<BitmapInvalidException>(() => printer.PrintBitmap(null));
             await printer.Disconnect();
         }

@@ -21,10 +21,10 @@ namespace Tests.PedPrinterDriver
             Assert.True(await printer.Print("Welcome"));
             Assert.True(await printer.PrintReceipt(new List<PrintLine>
             {
-                new PrintLine { LineType = PrintLineType.TextLine, Text = "Store 1", FontType = FontType.Bold, FontSize = FontSize.Large },
-                new PrintLine { LineType = PrintLineType.TextLine, Text = "Item 2.50", FontType = FontType.Normal, FontSize = FontSize.Small },
-                new PrintLine { LineType = PrintLineType.BarcodeLine, Text = "0001234", BarcodeSystem = BarcodeSystem.Code128, Width = 2, Height = 50 },
-                new PrintLine { LineType = PrintLineType.LineFeed },
+                new PrintLine { LineType = PrintLineType.Text, Text = "Store 1", FontType = FontType.Bold, FontSize = FontSize.Large },
+                new PrintLine { LineType = PrintLineType.Text, Text = "Item 2.50", FontType = FontType.Normal, FontSize = FontSize.Small },
+                new PrintLine { LineType = PrintLineType.Barcode, Text = "0001234", BarcodeSystem = BarcodeSystem.Code128 },
+                new PrintLine { LineType = PrintLineType.Cut },
             }, true));
 
             var page = terminal.Printer.Page;
@@ -42,7 +42,7 @@ namespace Tests.PedPrinterDriver
         {
             var printer = new PedPrinter(new MelveDex.Engine.Plugin.Mock.EAManagement());
             await printer.Connect("/dev/printer");
-            await Assert.ThrowsAsync<BarcodeInvalidException>(() => printer.PrintBarCode("1", BarcodeSystem.ean13, 2, 50, 0));
+            await Assert.ThrowsAsync<BarcodeInvalidException>(() => printer.PrintBarCode("1", BarcodeSystem.Ean13, 2, 50, 0));
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Tests.ZQ110Driver
             Assert.False(await printer.Connect("00:1D:DF:99:99:99"));
             Assert.False(await printer.IsConnected());
             Assert.False(await printer.Print("lost"));
-            await Assert.ThrowsAsync<BarcodeTypeNotSupportedException>(() => printer.PrintBarCode("1", BarcodeSystem.maxiCode, 2, 50, 0));
+            await Assert.ThrowsAsync<BarcodeTypeNotSupportedException>(() => printer.PrintBarCode("1", BarcodeSystem.MaxiCode, 2, 50, 0));
             await Assert.ThrowsAsync<BitmapInvalidException>(() => printer.LoadImageToPrinter(null, 100, 0, 1));
         }
     }
