@@ -46,6 +46,7 @@ namespace Tests.LinkOSWifi
             Assert.Equal("zpl", device.Settings["device.languages"]);
             Assert.True(await printer.PrintReceipt(Receipt(), true));
             Assert.False(await printer.IsConnected());
+            Assert.False(await printer.Print("after disconnect"));
             Assert.Equal(new[] { "text: Store 1", "text: Item 2.50", "barcode BC: 0001234", "feed" }, PageAfter(device, 4));
             Assert.Contains("^PW639^LL60^FO0,0^FR", device.Received);
         }
