@@ -22,6 +22,11 @@ namespace Tests.LinkOSBluetooth
             Assert.True(await printer.PrintReceipt(WifiPrinterTests.Receipt(), true));
             Assert.False(await printer.IsConnected());
             Assert.Equal(new[] { "text: Store 1", "text: Item 2.50", "barcode BC: 0001234", "feed" }, device.Page);
+
+            var byName = new BluetoothPrinter(80);
+            Assert.True(await byName.Connect("XXRAJ 44"));
+            Assert.True(await byName.IsConnected());
+            Assert.True(await byName.Disconnect());
         }
 
         [Fact]
