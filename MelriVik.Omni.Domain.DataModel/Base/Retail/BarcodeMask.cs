@@ -3,7 +3,8 @@ using System.Collections.Generic;
 namespace MelriVik.Omni.Domain.DataModel.Base.Retail
 {
     /// <summary>
-    /// A barcode mask, e.g. "22IIIIIPPPPPC": literal digits (the prefix), then one mask character per barcode digit.
+    /// A barcode mask, e.g. "22IIIIIPPPPPC": literal digits (the prefix), then one mask character per barcode digit
+    /// (without a mask string, the segments in order spell it: each character repeated for its length).
     /// The segments give each mask character its length and decimals.
     /// </summary>
     public class BarcodeMask

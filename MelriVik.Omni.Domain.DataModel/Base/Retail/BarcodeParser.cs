@@ -9,9 +9,9 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Retail
     /// </summary>
     public static class BarcodeParser
     {
-        public const char PriceChar = 'P';
-        public const char QuantityChar = 'Q';
-        public const char CheckDigitChar = 'C';
+        private const char PriceChar = 'P';
+        private const char QuantityChar = 'Q';
+        private const char CheckDigitChar = 'C';
 
         public class Result
         {
@@ -36,7 +36,7 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Retail
             if (mask == null)
                 return result;
 
-            string pattern = mask.Mask;
+            string pattern = Pattern(mask);
             char[] itemBarcode = barcode.ToCharArray();
             string price = string.Empty;
             string quantity = string.Empty;
@@ -80,13 +80,22 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Retail
             return result;
         }
 
+        /// <summary>The mask's pattern; when it has none, its segments' characters, each repeated for the segment's length.</summary>
+        private static string Pattern(BarcodeMask mask)
+        {
+            if (!string.IsNullOrEmpty(mask.Mask))
+                return mask.Mask;
+            return string.Concat(mask.Segments.Select(s => new string(string.IsNullOrEmpty(s.Char) ? ' ' : s.Char[0], s.Length)));
+        }
+
         private static bool Fits(BarcodeMask mask, string barcode)
         {
-            if (string.IsNullOrEmpty(mask.Mask) || mask.Mask.Length != barcode.Length || !barcode.StartsWith(mask.Prefix))
+            string pattern = Pattern(mask);
+            if (pattern.Length == 0 || pattern.Length != barcode.Length || !barcode.StartsWith(mask.Prefix))
                 return false;
             for (int i = 0; i < barcode.Length; i++)
             {
-                char maskChar = mask.Mask[i];
+                char maskChar = pattern[i];
                 if (char.IsDigit(maskChar) ? maskChar != barcode[i] : !char.IsDigit(barcode[i]))
                     return false;
             }

@@ -7,6 +7,7 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Setup
         public Store(string id)
         {
             Id = id;
+            Address = new Address();
         }
 
         public string Id { get; set; }

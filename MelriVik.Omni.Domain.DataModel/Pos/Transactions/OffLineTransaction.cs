@@ -8,11 +8,13 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Transactions
             RetailTransaction = retailTransaction;
             Posted = posted;
             EmailSent = emailSent;
+            Email = string.Empty;
         }
 
         public RetailTransaction RetailTransaction { get; set; }
         public bool Posted { get; set; }
         public bool EmailSent { get; set; }
+        /// <summary>Where to email the receipt; empty for none.</summary>
         public string Email { get; set; }
     }
 }

@@ -23,6 +23,12 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Transactions
         public RetailTransaction()
         {
             Id = Guid.NewGuid().ToString();
+            TransactionNumber = string.Empty;
+            ReceiptNumber = string.Empty;
+            RefundedReceiptNo = string.Empty;
+            RefundedFromStoreNo = string.Empty;
+            RefundedFromTerminalNo = string.Empty;
+            RefundedFromTransNo = string.Empty;
             BeginDateTime = DateTime.Now;
             SaleLines = new List<SaleLine>();
             TenderLines = new List<PaymentLine>();
