@@ -113,13 +113,15 @@ namespace OmniServer
         }
 
         /// <summary>Pages through the table in file order: a record's key is its position (1, 2, ...).
-        /// A full run fixes MaxKey at its first batch; RecordsRemaining counts the records after the batch up to MaxKey.</summary>
+        /// A full run fixes MaxKey at its first batch (later records wait for the next run); an incremental run goes to the end.
+        /// RecordsRemaining counts the records after the batch up to MaxKey.</summary>
         JToken Replicate(string operation, JObject request)
         {
             string list = ReplicationLists[operation];
             var records = Table(list);
             int lastKey = int.TryParse((string)request["lastKey"], out var k) ? k : 0;
-            int maxKey = int.TryParse((string)request["maxKey"], out var m) && m > 0 ? Math.Min(m, records.Count) : records.Count;
+            bool full = (bool?)request["fullReplication"] ?? true;
+            int maxKey = full && int.TryParse((string)request["maxKey"], out var m) && m > 0 ? Math.Min(m, records.Count) : records.Count;
             int batchSize = (int?)request["batchSize"] ?? 0;
             if (batchSize <= 0) batchSize = records.Count;
             var batch = records.Skip(lastKey).Take(Math.Max(0, Math.Min(batchSize, maxKey - lastKey))).ToList();

@@ -5,6 +5,7 @@ using MelriVik.Omni.Domain.DataModel.Base;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
 using Plugin.Settings;
 
 namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Base
@@ -18,11 +19,27 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Base
         public const string OmniServerUrlKey = "OmniServerUrl";
 
         static readonly HttpClient client = new HttpClient();
+        /// <summary>
+        /// Enums travel by name; an object whose type derives from the member's declared type (a RetailItem on a sale line)
+        /// carries its type name, limited to the domain model's types, so it comes back as that type.
+        /// </summary>
         static readonly JsonSerializerSettings jsonSettings = new JsonSerializerSettings
         {
             Converters = { new StringEnumConverter() },
-            NullValueHandling = NullValueHandling.Ignore
+            NullValueHandling = NullValueHandling.Ignore,
+            TypeNameHandling = TypeNameHandling.Auto,
+            SerializationBinder = new ModelTypesBinder()
         };
+
+        class ModelTypesBinder : DefaultSerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (assemblyName != typeof(DordaViaException).Assembly.GetName().Name)
+                    throw new JsonSerializationException("Type not allowed: " + typeName);
+                return base.BindToType(assemblyName, typeName);
+            }
+        }
 
         public BaseRepository()
         {
