@@ -61,7 +61,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Printer
     /// <summary>Settings of the printer a receipt is printed on.</summary>
     public class PrinterConfig
     {
-        public int PaperWidth { get; set; }
     }
 
     /// <summary>One line of a receipt to print.</summary>

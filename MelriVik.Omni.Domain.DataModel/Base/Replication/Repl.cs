@@ -200,12 +200,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Replication
     public class ReplDiscountValidation
     {
         public string Id { get; set; }
-        public string Description { get; set; }
-        public DateTime StartDate { get; set; }
-        public DateTime EndDate { get; set; }
-        public DateTime StartTime { get; set; }
-        public DateTime EndTime { get; set; }
-        public bool IsDeleted { get; set; }
     }
 
     public class ReplExtendedVariantValue
