@@ -207,7 +207,7 @@ namespace OmniServer
             };
             foreach (var line in Lines(tx).Where(l => !((bool?)l["Voided"] ?? false)))
                 text.Add(string.Format(CultureInfo.InvariantCulture, "{0} {1} x {2} = {3}", (string)line.SelectToken("Item.Description") ?? (string)line.SelectToken("Item.Id"),
-                    (decimal?)line["Quantity"] ?? 0, Format((decimal?)line.SelectToken("UnitPriceWithTax.Value") ?? 0), Format((decimal?)line.SelectToken("GrossAmount.Value") ?? 0)));
+                    ((decimal?)line["Quantity"] ?? 0).ToString("0.###", CultureInfo.InvariantCulture), Format((decimal?)line.SelectToken("UnitPriceWithTax.Value") ?? 0), Format((decimal?)line.SelectToken("GrossAmount.Value") ?? 0)));
             text.Add("Total " + Format(Total(tx)));
             return text;
         }

@@ -44,7 +44,7 @@ namespace OmniServer
 
         public Server(string dataFile, int port = 0)
         {
-            Data = JObject.Parse(File.ReadAllText(dataFile));
+            Data = Parse(File.ReadAllText(dataFile));
             if (port == 0)
             {
                 var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -88,7 +88,7 @@ namespace OmniServer
             {
                 string operation = context.Request.Url.Segments.Last().Trim('/');
                 string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                var request = string.IsNullOrWhiteSpace(body) ? new JObject() : JObject.Parse(body);
+                var request = string.IsNullOrWhiteSpace(body) ? new JObject() : Parse(body);
                 if (!operations.TryGetValue(operation, out var handler))
                     throw new OmniFault("Error", "Unknown operation: " + operation);
                 lock (gate)
@@ -133,6 +133,13 @@ namespace OmniServer
                 ["MaxKey"] = maxKey.ToString(),
                 ["RecordsRemaining"] = Math.Max(0, maxKey - newLastKey),
             };
+        }
+
+        /// <summary>Amounts stay decimal and dates stay as sent, so what is answered back is what was posted.</summary>
+        static JObject Parse(string json)
+        {
+            using (var reader = new JsonTextReader(new StringReader(json)) { FloatParseHandling = FloatParseHandling.Decimal, DateParseHandling = DateParseHandling.None })
+                return JObject.Load(reader);
         }
 
         List<JObject> Table(string name)

@@ -1,8 +1,11 @@
 using System.Collections.Generic;
+using System.Linq;
 using Infrastructure.Replication;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Items;
+using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.TenderTypes;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Terminals;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Users;
+using MelriVik.Omni.Domain.DataModel.Pos.TenderTypes;
 using Newtonsoft.Json.Linq;
 using Tests.Omniservice;
 using Xunit;
@@ -36,6 +39,8 @@ namespace Tests.Replication
             Assert.Equal(3.50m, new LocalTransactionRepository().GetItemPrice("S0001", "40000", "", "PCS", "", ""));
             Assert.Equal("Anna", new UserRepository().LoginUser("101", "1234").FirstName);
             Assert.Equal("USD", new TerminalRepository().GetTerminal("P0001").Store.Currency.Id);
+            Assert.Equal("Card", new TenderTypeRepository().GetTenderType(TenderTypeFunction.Card, "S0001").Name);
+            Assert.Equal(4, new BarcodeMaskRepository().GetAll().Single().Segments.Count);
 
             new Main("token").ReplicateAll("tests", "S0001", "P0001", false, 2);
             Assert.Equal(3, items.GetRetailItems(false).Count);
