@@ -7,6 +7,11 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Transactions
     /// <summary>An amount paid into or out of an income/expense account.</summary>
     public class IncomeExpenseLine
     {
+        /// <summary>For the Omni client's JSON reader.</summary>
+        public IncomeExpenseLine()
+        {
+        }
+
         public IncomeExpenseLine(int lineNumber, string accountNumber, decimal amount, string tenderLineReference, Currency currency)
         {
             Id = Guid.NewGuid().ToString();
@@ -21,7 +26,7 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Transactions
         public string AccountNumber { get; set; }
         public Money Amount { get; set; }
         public string TenderLineReference { get; set; }
-        public bool Voided { get; private set; }
+        public bool Voided { get; set; }
 
         public void Void()
         {
