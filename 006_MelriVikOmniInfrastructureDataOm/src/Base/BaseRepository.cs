@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Net.Http;
 using System.Text;
+using System.Threading;
 using MelriVik.Omni.Domain.DataModel.Base;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
@@ -60,11 +62,16 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Base
             };
             string json;
             bool ok;
-            using (var cancel = timeoutInSeconds > 0 ? new System.Threading.CancellationTokenSource(TimeSpan.FromSeconds(timeoutInSeconds)) : new System.Threading.CancellationTokenSource())
-            using (var response = client.Send(message, cancel.Token))
+            using (var cancel = new CancellationTokenSource())
             {
-                json = response.Content.ReadAsStringAsync().Result;
-                ok = response.IsSuccessStatusCode;
+                if (timeoutInSeconds > 0)
+                    cancel.CancelAfter(TimeSpan.FromSeconds(timeoutInSeconds));
+                using (var response = client.Send(message, cancel.Token))
+                using (var reader = new StreamReader(response.Content.ReadAsStream()))
+                {
+                    json = reader.ReadToEnd();
+                    ok = response.IsSuccessStatusCode;
+                }
             }
             if (!ok)
             {
