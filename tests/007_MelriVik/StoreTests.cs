@@ -258,11 +258,13 @@ namespace Tests.SqliteStore
             var service = new TransactionService(new TransactionRepository());
             var sale = StoreSale.WithCola(new TransactionRepository());
             sale.AddIncomeExpenseLine("ACC1", 3m, "TENDER-1");
+            sale.TenderLines.Add(StoreSale.CardPayment(sale, 1));
             service.SaveUnfinishedTransaction(sale);
 
             var back = service.GetUnfinishedTransaction();
             Assert.Equal((sale.Id, 5m, "40000"), (back.Id, back.GrossAmount.Value, back.SaleLines.Single().Item.Id));
             Assert.Equal(("ACC1", "TENDER-1"), (back.IncomeExpenseLines.Single().AccountNumber, back.IncomeExpenseLines.Single().TenderLineReference));
+            Assert.Equal("****1234", back.TenderLines.Single().Payment.CardNumber);     // a card payment reads back as one
             service.DeleteUnfinishedTransaction(back.Id);
             Assert.Null(service.GetUnfinishedTransaction());
         }

@@ -42,7 +42,7 @@ namespace Infrastructure.Data.SQLite
             CurrencyExchRate currencyExch_ = new CurrencyRepository().GetCurrencyExchRate(currency);
             string dateTime = (string)dr["UTCDATETIME"];
 
-            if (tenderType.Function == TenderTypeFunction.Cash)
+            if (tenderType.Function == TenderTypeFunction.Card)
             {
                 Payment payment = new Payment();
                 payment.Amount = new Money(amount, curr_);
@@ -72,7 +72,7 @@ namespace Infrastructure.Data.SQLite
                 }
                 result = new PaymentLine(lineNumber, payment, voided);
             }
-            else if (tenderType.Function == TenderTypeFunction.Voucher)
+            else if (tenderType.Function == TenderTypeFunction.Normal)
             {
                 Payment payment = new Payment();
                 payment.Amount = new Money(amount, curr_);
