@@ -276,11 +276,13 @@ namespace Tests.SqliteStore
             var repository = new TransactionRepository();
             var service = new TransactionService(repository);
             var sale = StoreSale.WithCola(repository);
+            sale.TenderLines.Add(StoreSale.CardPayment(sale, 1));
             service.PostRetailTransactionLocally(repository, null, new OffLineTransaction(sale, false, false));
             Assert.Equal(1, service.GetOffLineTransactonCount(repository));
 
             var first = service.GetFirstOffLineTransaction(repository, true);
             Assert.Equal((sale.Id, 2m, true), (first.RetailTransaction.Id, first.RetailTransaction.SaleLines.Single().Quantity, first.RetailTransaction.OfflinePosted));
+            Assert.Equal(("****1234", "A1"), (first.RetailTransaction.TenderLines.Single().Payment.CardNumber, first.RetailTransaction.TenderLines.Single().Payment.AuthenticationCode));
             service.UpdateTransactionEmail(repository, sale, "jane@example.com");
             service.MarkOffLineTransactionAsPosted(repository, sale.Id, "NEW-1", "77");
             service.MarkOffLineTransactionEmailAsSent(repository, "NEW-1");
