@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Infrastructure.Replication;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DB;
@@ -14,6 +15,7 @@ namespace Tests.Omniservice
     {
         public Server Server { get; }
         public string StorePath { get; }
+        readonly List<string> stores = new List<string>();
 
         public OmniServerFixture()
         {
@@ -36,12 +38,14 @@ namespace Tests.Omniservice
             CrossSettings.Current.AddOrUpdateValue(BaseRepository.OmniServerUrlKey, Server.Url);
             CrossSettings.Current.AddOrUpdateValue(SqliteHelper.DatabasePathKey, path);
             DB.CreateTables("");
+            stores.Add(path);
             return path;
         }
 
         public void Dispose()
         {
             Server.Dispose();
+            stores.ForEach(File.Delete);
         }
     }
 
