@@ -58,7 +58,12 @@ namespace Infrastructure.Devices.Printer.Base
                 switch (line.LineType)
                 {
                     case PrintLineType.LogoLine:
-                        // the logo is an encoded image (Base64Image); the Android stand-in has no BitmapFactory to decode it
+                        // the logo is an encoded image; "0" or empty means the store has none (see 006's TransactionRepository)
+                        if (!string.IsNullOrEmpty(line.Base64Image) && line.Base64Image != "0")
+                        {
+                            byte[] logo = System.Convert.FromBase64String(line.Base64Image);
+                            success &= await PrintBitmap(BitmapFactory.DecodeByteArray(logo, 0, logo.Length));
+                        }
                         break;
                     case PrintLineType.Barcode:
                         success &= await PrintBarCode(line.Text, line.BarcodeSystem, BarcodeModuleWidth, BarcodeHeight, BarcodeTextBelow);

@@ -168,6 +168,27 @@ namespace Android.Graphics
 		public override int GetHashCode () => (int) argb;
 	}
 
+	/// <summary>Decodes an encoded image (PNG, JPEG, BMP, GIF) into a Bitmap; StbImageSharp does the decoding.</summary>
+	public static partial class BitmapFactory
+	{
+		/// <summary>Null where the bytes are no image, as on Android.</summary>
+		public static Bitmap DecodeByteArray (byte[] data, int offset, int length)
+		{
+			StbImageSharp.ImageResult image;
+			try {
+				image = StbImageSharp.ImageResult.FromMemory (data [offset..(offset + length)], StbImageSharp.ColorComponents.RedGreenBlueAlpha);
+			} catch (Exception) {
+				return null;
+			}
+			var b = Bitmap.CreateBitmap (image.Width, image.Height, Bitmap.Config.Argb8888);
+			for (int i = 0; i < image.Width * image.Height; i++) {
+				byte[] p = image.Data;
+				b.SetPixel (i % image.Width, i / image.Width, p [4 * i + 3] << 24 | p [4 * i] << 16 | p [4 * i + 1] << 8 | p [4 * i + 2]);
+			}
+			return b;
+		}
+	}
+
 	/// <summary>A bitmap that keeps its pixels (ARGB ints, row by row).</summary>
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
 	public sealed partial class Bitmap : Java.Lang.Object

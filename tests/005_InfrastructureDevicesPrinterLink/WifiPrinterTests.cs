@@ -44,10 +44,12 @@ namespace Tests.LinkOSWifi
             var printer = new WifiPrinter(80);
             Assert.True(await printer.Connect("127.0.0.1"));
             Assert.Equal("zpl", device.Settings["device.languages"]);
-            Assert.True(await printer.PrintReceipt(Receipt(), true));
+            var receipt = Receipt();
+            receipt.Insert(0, new PrintLine { LineType = PrintLineType.LogoLine, Base64Image = "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg==" });
+            Assert.True(await printer.PrintReceipt(receipt, true));
             Assert.False(await printer.IsConnected());
             Assert.False(await printer.Print("after disconnect"));
-            Assert.Equal(new[] { "text: Store 1", "text: Item 2.50", "barcode BC: 0001234", "feed" }, PageAfter(device, 4));
+            Assert.Equal(new[] { "image 8x1", "text: Store 1", "text: Item 2.50", "barcode BC: 0001234", "feed" }, PageAfter(device, 5));
             Assert.Contains("^PW639^LL60^FO0,0^FR", device.Received);
         }
 
