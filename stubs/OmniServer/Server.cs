@@ -44,7 +44,7 @@ namespace OmniServer
 
         public Server(string dataFile, int port = 0)
         {
-            Data = JObject.Parse(File.ReadAllText(dataFile));
+            Data = Parse(File.ReadAllText(dataFile));
             if (port == 0)
             {
                 var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -88,7 +88,7 @@ namespace OmniServer
             {
                 string operation = context.Request.Url.Segments.Last().Trim('/');
                 string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                var request = string.IsNullOrWhiteSpace(body) ? new JObject() : JObject.Parse(body);
+                var request = string.IsNullOrWhiteSpace(body) ? new JObject() : Parse(body);
                 if (!operations.TryGetValue(operation, out var handler))
                     throw new OmniFault("Error", "Unknown operation: " + operation);
                 lock (gate)
@@ -113,13 +113,15 @@ namespace OmniServer
         }
 
         /// <summary>Pages through the table in file order: a record's key is its position (1, 2, ...).
-        /// A full run fixes MaxKey at its first batch; RecordsRemaining counts the records after the batch up to MaxKey.</summary>
+        /// A full run fixes MaxKey at its first batch (later records wait for the next run); an incremental run goes to the end.
+        /// RecordsRemaining counts the records after the batch up to MaxKey.</summary>
         JToken Replicate(string operation, JObject request)
         {
             string list = ReplicationLists[operation];
             var records = Table(list);
             int lastKey = int.TryParse((string)request["lastKey"], out var k) ? k : 0;
-            int maxKey = int.TryParse((string)request["maxKey"], out var m) && m > 0 ? Math.Min(m, records.Count) : records.Count;
+            bool full = (bool?)request["fullReplication"] ?? true;
+            int maxKey = full && int.TryParse((string)request["maxKey"], out var m) && m > 0 ? Math.Min(m, records.Count) : records.Count;
             int batchSize = (int?)request["batchSize"] ?? 0;
             if (batchSize <= 0) batchSize = records.Count;
             var batch = records.Skip(lastKey).Take(Math.Max(0, Math.Min(batchSize, maxKey - lastKey))).ToList();
@@ -131,6 +133,13 @@ namespace OmniServer
                 ["MaxKey"] = maxKey.ToString(),
                 ["RecordsRemaining"] = Math.Max(0, maxKey - newLastKey),
             };
+        }
+
+        /// <summary>Amounts stay decimal and dates stay as sent, so what is answered back is what was posted.</summary>
+        static JObject Parse(string json)
+        {
+            using (var reader = new JsonTextReader(new StringReader(json)) { FloatParseHandling = FloatParseHandling.Decimal, DateParseHandling = DateParseHandling.None })
+                return JObject.Load(reader);
         }
 
         List<JObject> Table(string name)

@@ -1,10 +1,13 @@
 using System;
+using System.IO;
 using System.Net.Http;
 using System.Text;
+using System.Threading;
 using MelriVik.Omni.Domain.DataModel.Base;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
 using Plugin.Settings;
 
 namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Base
@@ -18,11 +21,27 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Base
         public const string OmniServerUrlKey = "OmniServerUrl";
 
         static readonly HttpClient client = new HttpClient();
+        /// <summary>
+        /// Enums travel by name; an object whose type derives from the member's declared type (a RetailItem on a sale line)
+        /// carries its type name, limited to the domain model's types, so it comes back as that type.
+        /// </summary>
         static readonly JsonSerializerSettings jsonSettings = new JsonSerializerSettings
         {
             Converters = { new StringEnumConverter() },
-            NullValueHandling = NullValueHandling.Ignore
+            NullValueHandling = NullValueHandling.Ignore,
+            TypeNameHandling = TypeNameHandling.Auto,
+            SerializationBinder = new ModelTypesBinder()
         };
+
+        class ModelTypesBinder : DefaultSerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (assemblyName != typeof(DordaViaException).Assembly.GetName().Name)
+                    throw new JsonSerializationException("Type not allowed: " + typeName);
+                return base.BindToType(assemblyName, typeName);
+            }
+        }
 
         public BaseRepository()
         {
@@ -43,11 +62,16 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Base
             };
             string json;
             bool ok;
-            using (var cancel = timeoutInSeconds > 0 ? new System.Threading.CancellationTokenSource(TimeSpan.FromSeconds(timeoutInSeconds)) : new System.Threading.CancellationTokenSource())
-            using (var response = client.Send(message, cancel.Token))
+            using (var cancel = new CancellationTokenSource())
             {
-                json = response.Content.ReadAsStringAsync().Result;
-                ok = response.IsSuccessStatusCode;
+                if (timeoutInSeconds > 0)
+                    cancel.CancelAfter(TimeSpan.FromSeconds(timeoutInSeconds));
+                using (var response = client.Send(message, cancel.Token))
+                using (var reader = new StreamReader(response.Content.ReadAsStream()))
+                {
+                    json = reader.ReadToEnd();
+                    ok = response.IsSuccessStatusCode;
+                }
             }
             if (!ok)
             {
