@@ -1,6 +1,7 @@
 // The program's start: the part of the Android app that would host these parts (DESIGN.md, "The start"), and no more.
 // Given a settings file and barcodes, it creates the real classes and runs one sale through them.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -10,6 +11,7 @@ using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DB;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Items;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.TenderTypes;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Users;
+using MelriVik.Omni.Domain.DataModel.Base.Printer;
 using MelriVik.Omni.Domain.DataModel.Base.Retail;
 using MelriVik.Omni.Domain.DataModel.Pos.Items.SpecialCase;
 using MelriVik.Omni.Domain.DataModel.Pos.Payments;
@@ -22,6 +24,7 @@ using MelriVik.Omni.Domain.Services.Pos.Transactions;
 using EFTAuthorizationStatus = Infrastructure.ExternalAccessory.EFT.AuthorizationStatus;
 using AuthorizationStatus = MelriVik.Omni.Domain.DataModel.Pos.Payments.AuthorizationStatus;
 using PaymentTransactionType = MelriVik.Omni.Domain.DataModel.Pos.Payments.PaymentTransactionType;
+using LinkOSWifiPrinter = Infrastructure.Devices.Printer.LinkOS.Wifi.Printer;
 using PointEAManagement = Infrastructure.ExternalAccessory.Ixdara.Point.EAManagement;
 using PointEFT = Infrastructure.ExternalAccessory.Ixdara.Point.EFT;
 using Replication = Infrastructure.Replication.Main;
@@ -148,6 +151,21 @@ namespace Pos
             output.WriteLine("5 paid {0} {1} by {2} {3}: {4}, authorisation {5}, reference {6}", Amount(payment.Amount), currency.Id,
                 payment.CardType, payment.CardNumber, response.AuthorizationStatus, payment.AuthenticationCode, payment.EFTTransactionId);
 
+            // 6. the receipt on the Link-OS Wi-Fi printer
+            var receipt = new List<PrintLine> { Text(terminal.Store.Description, FontSize.Large) };
+            foreach (var line in transaction.SaleLines)
+                receipt.Add(Text(string.Format("{0} {1} x {2} {3}", line.Item.Description, line.Quantity, Amount(line.UnitPriceWithTax), Amount(line.GrossAmount)), FontSize.Normal));
+            receipt.Add(Text(string.Format("TOTAL {0} {1}", Amount(transaction.GrossAmount), currency.Id), FontSize.Large));
+            receipt.Add(Text(string.Format("TAX {0}", Amount(transaction.TaxAmount)), FontSize.Normal));
+            receipt.AddRange((response.CustomerReceipt ?? new List<string>()).Select(text => Text(text, FontSize.Normal)));
+            receipt.Add(new PrintLine { LineType = PrintLineType.Barcode, Text = transaction.ReceiptNumber, BarcodeSystem = BarcodeSystem.Code128 });
+            receipt.Add(new PrintLine { LineType = PrintLineType.Cut });
+            var printer = new LinkOSWifiPrinter(settings.PrinterPaperWidth);
+            if (await printer.Connect(settings.PrinterAddress) && await printer.PrintReceipt(receipt, true))
+                output.WriteLine("6 receipt {0} printed on {1}:{2}, {3} lines", transaction.ReceiptNumber, settings.PrinterAddress, settings.PrinterPort, receipt.Count);
+            else
+                output.WriteLine("6 receipt {0} not printed: no ready printer at {1}:{2}", transaction.ReceiptNumber, settings.PrinterAddress, settings.PrinterPort);
+
             // 7. posted offline, then the offline queue pushed to the Omni server
             transactionService.PostRetailTransactionLocally(localTransactions, remoteTerminals, new OffLineTransaction(transaction, false, false));
             output.WriteLine("7 sale posted offline: receipt {0}, {1} in the offline queue", transaction.ReceiptNumber,
@@ -161,6 +179,7 @@ namespace Pos
             }
             output.WriteLine("7 offline queue: {0} left", transactionService.GetOffLineTransactonCount(localTransactions));
 
+            PrintLine Text(string text, FontSize size) => new PrintLine { LineType = PrintLineType.Text, Text = text, FontType = FontType.Normal, FontSize = size };
             string Amount(Money money) => Round(money).ToString("F" + currency.DecimalPlaces, System.Globalization.CultureInfo.InvariantCulture);
             decimal Round(Money money) => Money.Round(money.Value, currency.DecimalPlaces, currency.AmountRoundingMethod);
         }

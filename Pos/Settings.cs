@@ -5,6 +5,7 @@ using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DB;
 using MelriVik.Omni.Domain.Services.Pos.Transactions;
 using MelriVik.Omni.Infrastructure.Data.Omniservice.Base;
 using Plugin.Settings;
+using Zebra.Sdk.Comm;
 
 namespace Pos
 {
@@ -34,7 +35,8 @@ namespace Pos
         }
 
         /// <summary>Puts each setting where its part reads it: SqliteHelper's and BaseRepository's keys, TransactionService's
-        /// receipt numbering keys and the Point terminal's address (017's IxdaraPoint).</summary>
+        /// receipt numbering keys, the Point terminal's address (017's IxdaraPoint) and the port the Link-OS
+        /// SDK's TCP connection takes (005 connects on TcpConnection.DEFAULT_ZPL_TCP_PORT).</summary>
         public void Apply()
         {
             CrossSettings.Current.AddOrUpdateValue(SqliteHelper.DatabasePathKey, DatabasePath);
@@ -47,6 +49,8 @@ namespace Pos
             point.IPAddress = PointAddress;
             point.MainPort = PointMainPort;
             point.SecondaryPort = PointSecondaryPort;
+
+            TcpConnection.DEFAULT_ZPL_TCP_PORT = PrinterPort;
         }
     }
 }

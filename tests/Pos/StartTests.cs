@@ -2,7 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using System.Threading;
 using System.Threading.Tasks;
+using LinkOsPrinter;
 using OmniServer;
 using Stubs;
 using Xunit;
@@ -20,12 +22,14 @@ namespace Tests.Start
     {
         readonly Server omni = new Server(Path.Combine(AppContext.BaseDirectory, "omni-data.json")).Start();
         readonly PointTerminal terminal = new PointTerminal().Start();
+        readonly LinkOsPrinterStandIn printer = new LinkOsPrinterStandIn().Start();
         readonly string directory = Directory.CreateTempSubdirectory("pos-start-").FullName;
 
         public void Dispose()
         {
             omni.Dispose();
             terminal.Dispose();
+            printer.Stop();
         }
 
         async Task<(int exit, string[] lines)> RunAsync(string password, params string[] barcodes)
@@ -36,6 +40,7 @@ namespace Tests.Start
             settings.Password = password;
             settings.PointMainPort = terminal.MainPort;
             settings.PointSecondaryPort = terminal.SecondaryPort;
+            settings.PrinterPort = printer.Port;
             string file = Path.Combine(directory, "pos.settings.json");
             File.WriteAllText(file, JsonSerializer.Serialize(settings));
             var output = new StringWriter();
@@ -44,7 +49,7 @@ namespace Tests.Start
         }
 
         [Fact]
-        public async Task SaleIsReplicatedTotalledPaidAndPosted()
+        public async Task SaleIsReplicatedTotalledPaidPrintedAndPosted()
         {
             var (exit, lines) = await RunAsync("1234", "5000000000011", "5000000000028", "5000000000028");
 
@@ -62,6 +67,14 @@ namespace Tests.Start
             var posted = new RemoteTransactionRepository().GetTransactionByReceiptNumber("S0001", "P0001", receipt);
             Assert.Equal(7.50m, posted.GrossAmount.Value);
             Assert.Contains("authorisation " + posted.TenderLines.Single().Payment.AuthenticationCode + ",", paid);
+            Assert.Contains("6 receipt " + receipt + " printed on 127.0.0.1:" + printer.Port + ", 16 lines", lines);
+            SpinWait.SpinUntil(() => { lock (printer.Page) return printer.Page.Contains("feed"); }, 5000);
+            lock (printer.Page)
+            {
+                Assert.Contains("text: TOTAL 7.50 USD", printer.Page);
+                Assert.Contains("text: AUTH " + posted.TenderLines.Single().Payment.AuthenticationCode, printer.Page);
+                Assert.Equal("barcode BC: " + receipt, printer.Page[printer.Page.Count - 2]);
+            }
         }
 
         [Fact]
