@@ -30,6 +30,7 @@ namespace Tests.Start
             omni.Dispose();
             terminal.Dispose();
             printer.Stop();
+            Directory.Delete(directory, true);
         }
 
         async Task<(int exit, string[] lines)> RunAsync(string password, params string[] barcodes)
