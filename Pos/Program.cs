@@ -114,13 +114,14 @@ namespace Pos
 
             // 5. payment on the Ixdara Point terminal
             var tenderTypes = new TenderTypeRepository();
+            var tenderTypeService = new TenderTypeService(tenderTypes);
             var amount = new Money(Money.Round(transaction.BalanceAmount.Value, currency.DecimalPlaces, currency.AmountRoundingMethod), currency);
-            transactionService.ValidateCardTenderCanBeAddedToTransaction(new TenderTypeService(tenderTypes), transaction, amount, terminal.Store.Id);
+            transactionService.ValidateCardTenderCanBeAddedToTransaction(tenderTypeService, transaction, amount, terminal.Store.Id);
             var eaManagement = new PointEAManagement(null);
             if (await eaManagement.GetConnectionStatusAsync() != ConnectionStatus.Active)
             {
                 if (!await eaManagement.RegisterDeviceAsync(code => output.WriteLine("5 pairing with the Point terminal, entry code {0}", code)))
-                    throw new InvalidOperationException("Point terminal registration failed: " + eaManagement.LastError);
+                    throw new InvalidOperationException(string.Format("Point terminal at {0}:{1} not paired. {2}", settings.PointAddress, settings.PointMainPort, eaManagement.LastError).TrimEnd());
             }
             var response = await new PointEFT(eaManagement).RequestPaymentAsync(new PaymentRequest
             {
@@ -133,7 +134,7 @@ namespace Pos
             var payment = new Payment
             {
                 Amount = new Money(response.AmountBreakdown.TotalAmount, currency),
-                TenderType = new TenderTypeService(tenderTypes).GetTenderTypeByName(TenderTypeName.Card, terminal.Store.Id),
+                TenderType = tenderTypeService.GetTenderTypeByName(TenderTypeName.Card, terminal.Store.Id),
                 StoreId = terminal.Store.Id,
                 TerminalId = terminal.Id,
                 StaffId = staff.Id,
