@@ -45,7 +45,7 @@ namespace MelveDex.Engine.Plugin.Valitor.Switch
             {
                 str = "00";
             }
-            long j = long.Parse(string.Format("{0}{1}{2}", type, str, random.ToString().PadLeft(5, '0'))) % 99153;
+            long j = long.Parse(string.Format("{0}{1}{2}", type, str, random)) % 99153;
 
             i = int.Parse(string.Format("{0}{1}", j, 4444)) % 8813;
             return i.Equals(checkValue);

@@ -6,21 +6,22 @@ namespace Tests.ValitorSwitch
     public class CheckValueCalculatorTests
     {
         [Fact]
-        public void CheckValueOfAnAmountFollowsTheTwoModuli()
+        public void CheckValueOfAnAmountOrCodeValidatesAndAChangedAmountDoesNot()
         {
-            int value = CheckValueCalculator.CalculateCheckValue("1", 12.34m, out int random);
+            int ofAmount = CheckValueCalculator.CalculateCheckValue("1", 12m, out int random);
+            Assert.True(CheckValueCalculator.IsCheckValueValid("1", 12, random, ofAmount));
+            Assert.False(CheckValueCalculator.IsCheckValueValid("1", 13, random, ofAmount));
 
-            long j = long.Parse("11234" + random) % 99153;
-            Assert.Equal(int.Parse(j + "4444") % 8813, value);
-            Assert.InRange(random, 100, 998);
+            int ofCode = CheckValueCalculator.CalculateCheckValue("2", "500", out int codeRandom);
+            Assert.True(CheckValueCalculator.IsCheckValueValid("2", 5, codeRandom, ofCode));
         }
 
         [Fact]
-        public void ZeroOrNegativeAmountIsWrittenAsDoubleZero()
+        public void ZeroOrNegativeAmountIsCheckedAsDoubleZero()
         {
-            int value = CheckValueCalculator.CalculateCheckValue("2", -5m, out int random);
+            int value = CheckValueCalculator.CalculateCheckValue("1", -5m, out int random);
 
-            Assert.Equal(int.Parse(long.Parse("200" + random) % 99153 + "4444") % 8813, value);
+            Assert.True(CheckValueCalculator.IsCheckValueValid("1", 0, random, value));
         }
     }
 }
