@@ -1,5 +1,4 @@
 using System;
-using System.Threading.Tasks;
 
 namespace MelveDex.Engine.Domain.LineItems
 {
@@ -12,17 +11,11 @@ namespace MelveDex.Engine.Domain.LineItems
 
     public interface ILineItemService
     {
-        Task<LineItemResult> AddLineItems(AddLineItemRequest request);
-        Task<LineItemResult> RemoveAllLineItems();
-        Task<LineItemResult> RemoveLineItem(RemoveLineItemRequest request);
-        Task<LineItemResult> ShowLineItemScreen();
-        Task<LineItemResult> UpdateLineItem(UpdateLineItemRequest request);
     }
 
     public enum LineItemResult
     {
-        STATUS_OK,
-        DAL_REQUEST_TIMEOUTE
+        STATUS_OK
     }
 
     public enum RemoveType

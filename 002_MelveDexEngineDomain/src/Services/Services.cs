@@ -23,10 +23,8 @@ namespace MelveDex.Engine.Domain.Services
         void AddSetting(Setting setting);
         List<Setting> GetAllSettings();
         string GetValueString(SettingType key);
-        ConnectionType GetValueConnectionType(SettingType key);
         bool GetValueBool(SettingType key);
         int GetValueInt(SettingType key);
-        decimal GetValueDecimal(SettingType key);
         bool UpdateValue(SettingType key, object newValue);
     }
 
