@@ -36,12 +36,12 @@ namespace MelveDex.Engine.Plugin.Mock
     public class PrinterService : IPrinterService
     {
         public string Path { get; private set; }
-        public bool IsOpen { get; private set; }
+        private bool isOpen;
         public List<object> Page { get; } = new List<object>();
 
         public void SetAbsolutePath(string path) => Path = path;
 
-        public Task<bool> OpenPrinterConnection() => Task.FromResult(IsOpen = true);
+        public Task<bool> OpenPrinterConnection() => Task.FromResult(isOpen = true);
 
         public Task<bool> LineFeed() => Add("\n");
 
@@ -50,13 +50,13 @@ namespace MelveDex.Engine.Plugin.Mock
         public Task<bool> PrintReceipt(List<ReceiptLine> lines)
         {
             Page.AddRange(lines);
-            return Task.FromResult(IsOpen);
+            return Task.FromResult(isOpen);
         }
 
         private Task<bool> Add(object item)
         {
             Page.Add(item);
-            return Task.FromResult(IsOpen);
+            return Task.FromResult(isOpen);
         }
     }
 }

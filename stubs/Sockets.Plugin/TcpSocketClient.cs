@@ -4,18 +4,9 @@ using System;
 using System.IO;
 using System.Net.Sockets;
 using System.Threading.Tasks;
-using Sockets.Plugin.Abstractions;
 
 namespace Sockets.Plugin.Abstractions
 {
-    public interface ITcpSocketClient : IDisposable
-    {
-        Stream ReadStream { get; }
-        Stream WriteStream { get; }
-        Task ConnectAsync(string address, int port, bool secure = false);
-        Task DisconnectAsync();
-    }
-
     /// <summary>The socket failure the library reports (022 catches it).</summary>
     public class SocketException : Exception
     {
@@ -24,7 +15,7 @@ namespace Sockets.Plugin.Abstractions
 
 namespace Sockets.Plugin
 {
-    public class TcpSocketClient : ITcpSocketClient
+    public class TcpSocketClient
     {
         private TcpClient client;
         private NetworkStream stream;
@@ -49,7 +40,5 @@ namespace Sockets.Plugin
             client = null;
             return Task.CompletedTask;
         }
-
-        public void Dispose() => DisconnectAsync();
     }
 }
