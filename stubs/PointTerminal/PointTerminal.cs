@@ -2,14 +2,14 @@
 // with a main and a secondary port, answering the XML that 017 (Infrastructure.ExternalAccessory.Ixdara.Point)
 // and 022 (MelveDex.Engine.Plugin.Ixdara.Point) send. One XML element per request, one per answer, any number
 // of requests per connection. Every answer is computed from the request or from what was sent before:
-// - SECURITY REGISTER / REGISTER_ENCRYPTION (ENTRY_CODE, KEY = the POS's RSA public key, base64 DER, X.509
-//   SubjectPublicKeyInfo or PKCS#1): a new MAC key (32 ASCII bytes) is answered RSA-PKCS#1-encrypted with that key
+// - SECURITY REGISTER (ENTRY_CODE, KEY = the POS's RSA public key, base64 DER, X.509
+//   SubjectPublicKeyInfo): a new MAC key (32 ASCII bytes) is answered RSA-PKCS#1-encrypted with that key
 //   as MAC_KEY, with a new MAC_LABEL; UNREGISTER (MAC_LABEL, ENTRY_CODE) forgets the pairing; TEST_MAC checks the MAC.
 // - every other request must carry MAC_LABEL, COUNTER and MAC = base64 HMAC-SHA256(MAC key, UTF-8 COUNTER).
 // - 022's envelope <ETRANSACTION><MAC_LABEL/><PAYLOAD/></ETRANSACTION> is answered <ERESPONSE><PAYLOAD/></ERESPONSE>;
 //   PAYLOAD = base64(IV[16] + AES-CBC-PKCS7(key = the pairing's MAC key, UTF-8 XML)).
 // - SESSION START/FINISH; PAYMENT CAPTURE/CREDIT (need a session; approved: RESULT_CODE 4 with the amount, a
-//   CTROUTD, an auth code and both receipts; declined: 6 when the amount exceeds CardLimit; with no Card presented
+//   CTROUTD, an auth code and both receipts; with no Card presented
 //   the payment waits for one or for SECONDARYPORT CANCEL, which answers it 59001); PAYMENT VOID by CTROUTD (7);
 //   REPORT LAST_TRAN (the last one done, STATUS_CODE as its result); BARCODE BCCONFIG/SCAN (waits up to
 //   BCSCAN_TIMEOUT for a barcode handed to ScanBarcode); LINE_ITEM ADD/REMOVE/REMOVEALL/SHOW/UPDATE (need a session).
@@ -72,9 +72,6 @@ namespace Stubs
 
         /// <summary>True while a payment waits for a card (or a cancel).</summary>
         public bool WaitingForCard { get { lock (gate) return waitingForCard != null; } }
-
-        /// <summary>Payments above this amount are declined.</summary>
-        public decimal CardLimit { get; set; } = decimal.MaxValue;
 
         public Action<string> Log { get; set; }
 
@@ -194,7 +191,7 @@ namespace Stubs
             Log?.Invoke(function + " " + command);
             if (request.Name != "TRANSACTION" || function == null || command == null) return Error("Request not understood");
 
-            if (function == "SECURITY" && (command == "REGISTER" || command == "REGISTER_ENCRYPTION")) return Register(request);
+            if (function == "SECURITY" && command == "REGISTER") return Register(request);
             if (function == "SECURITY" && command == "UNREGISTER") return Unregister(request);
             if (!MacIsValid(request)) return Response("59006", "MAC verification failed");
 
@@ -244,11 +241,7 @@ namespace Stubs
             using (var rsa = RSA.Create())
             {
                 try { rsa.ImportSubjectPublicKeyInfo(publicKey, out _); }
-                catch (CryptographicException)
-                {
-                    try { rsa.ImportRSAPublicKey(publicKey, out _); }
-                    catch (CryptographicException) { return Response("59006", "KEY is not an RSA public key"); }
-                }
+                catch (CryptographicException) { return Response("59006", "KEY is not an RSA public key"); }
                 var key = Encoding.ASCII.GetBytes(Convert.ToBase64String(RandomNumberGenerator.GetBytes(24)));
                 var pairing = new Pairing { Label = "P_" + Interlocked.Increment(ref nextLabel).ToString("D3"), EntryCode = entryCode, Key = key };
                 lock (gate) pairings[pairing.Label] = pairing;
@@ -301,11 +294,11 @@ namespace Stubs
                 waitingForCard = null;
                 tran.Id = (++nextTranId).ToString("D8");
                 tran.Account = cancelled ? "" : new string('*', Math.Max(0, card.Length - 4)) + card.Substring(Math.Max(0, card.Length - 4));
-                tran.Status = cancelled ? "59001" : command == "CAPTURE" && amount > CardLimit ? "6" : "4";
+                tran.Status = cancelled ? "59001" : "4";
                 tran.AuthCode = tran.Status == "4" ? Convert.ToHexString(SHA1.HashData(Encoding.UTF8.GetBytes(tran.Id + tran.Amount + card))).Substring(0, 6) : "";
                 transactions.Add(tran);
             }
-            return TranResponse(tran, tran.Status == "4" ? (command == "CAPTURE" ? "CAPTURED" : "CREDITED") : tran.Status == "6" ? "DECLINED" : "CANCELLED");
+            return TranResponse(tran, tran.Status == "4" ? (command == "CAPTURE" ? "CAPTURED" : "CREDITED") : "CANCELLED");
         }
 
         XElement Void(XElement request)

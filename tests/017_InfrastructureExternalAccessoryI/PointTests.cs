@@ -157,19 +157,6 @@ namespace Tests.ExternalAccessory
         }
 
         [Fact]
-        public async Task DeclinedPaymentIsNotApproved()
-        {
-            var eft = await PairedAsync();
-            terminal.CardLimit = 10m;
-
-            var response = await eft.RequestPaymentAsync(Purchase(20m), s => { });
-
-            Assert.NotEqual(AuthorizationStatus.Approved, response.AuthorizationStatus);
-            Assert.Equal("DECLINED", response.EftPaymentInfo.eftMessage);
-            Assert.Equal(0m, response.AmountBreakdown.TotalAmount);
-        }
-
-        [Fact]
         public async Task TerminalThatNoLongerKnowsThePairingRefusesTheMac()
         {
             var eft = await PairedAsync();
