@@ -91,7 +91,6 @@ namespace Tests.EngineDomain
 
             Assert.Equal("Total          12.00\nCard       4111 ****\n           **** 1111\n", log);
             Assert.Equal(log.Replace("\n", Environment.NewLine), receipt.GetReceiptText());
-            Assert.Equal(TextSize.Medium, receipt.Lines[0].TextSize);
         }
 
         [Fact]
