@@ -49,17 +49,8 @@ namespace OmniServer
                     (Func<JObject, bool>)(c => Contains(c["Name"], text));
                 return new JArray(Table("Customers").Where(match).Take((int?)r["maxNumberOfRowsReturned"] ?? 500));
             };
-            operations["MemberContactSearch"] = r =>
-            {
-                string type = (string)r["searchType"], text = (string)r["search"] ?? "";
-                Func<JObject, bool> match =
-                    type == "CardId" ? c => HasCard(c, text) :
-                    type == "ContactNumber" ? c => Same(c["Id"], text) :
-                    type == "PhoneNumber" ? c => Contains(c["Phone"], text) :
-                    type == "Email" ? c => Same(c["Email"], text) :
-                    (Func<JObject, bool>)(c => Contains(c["Name"], text));
-                return new JArray(Table("MemberContacts").Where(match).Take((int?)r["numberOfRowsReturned"] ?? 500));
-            };
+            operations["MemberContactSearch"] = r => new JArray(Table("MemberContacts").Where(c => HasCard(c, (string)r["search"] ?? ""))
+                .Take((int?)r["numberOfRowsReturned"] ?? 500));
             operations["ContactGetByCardId"] = r => Table("MemberContacts").FirstOrDefault(c => HasCard(c, (string)r["cardId"]) || Same(c["Id"], (string)r["cardId"]))
                                                     ?? throw new OmniFault("CardInvalid", "Card " + r["cardId"] + " not found");
             operations["POSPublishedOffersGetByCardId"] = r => new JArray(Table("PublishedOffers").Where(o =>
@@ -75,14 +66,13 @@ namespace OmniServer
                 var q = (JObject)r["request"];
                 var table = Table("DiningTables").FirstOrDefault(t => Same(t["SaleType"], (string)q["SaleType"]) && (int?)t["Id"] == (int?)q["DiningTableId"]);
                 if (table == null)
-                    return new JObject { ["Success"] = false, ["Message"] = "No dining table " + q["DiningTableId"] };
+                    return new JObject { ["Success"] = false };
                 var action = Table("DiningTableActions").FirstOrDefault(a => Same(a["ActionCode"], (string)q["ActionCode"]));
                 table["MainStatus"] = action?["MainStatus"] ?? q["MainStatus"];
                 table["CoverNumber"] = q["CoverNumber"];
                 table["ReceiptNumber"] = q["ReceiptNumber"];
                 var answer = (JObject)table.DeepClone();
                 answer["Success"] = true;
-                answer["Message"] = "Table " + table["Id"] + ": " + q["ActionCode"];
                 return answer;
             };
 
@@ -107,7 +97,7 @@ namespace OmniServer
 
         static JObject SalesEntry(JObject tx) => new JObject
         {
-            ["Id"] = tx["ReceiptNumber"], ["IdType"] = "Receipt", ["DocumentRegTime"] = tx["EndDateTime"] ?? tx["BeginDateTime"], ["StoreId"] = StoreOf(tx), ["TotalAmount"] = Total(tx)
+            ["Id"] = tx["ReceiptNumber"], ["TotalAmount"] = Total(tx)
         };
 
         JObject Image(string id) => Table("Images").Where(i => Same(i["Id"], id)).Select(ImageView).FirstOrDefault()

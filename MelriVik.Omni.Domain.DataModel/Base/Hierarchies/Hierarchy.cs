@@ -5,13 +5,10 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Hierarchies
     public enum HierarchyType
     {
         OnlineMenu = 0,
-        Item = 1,
     }
 
     public enum HierarchyLeafType
     {
-        Item = 0,
-        Deal = 1,
     }
 
     /// <summary>A menu hierarchy: nodes with child nodes and leaves.</summary>

@@ -13,7 +13,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Printer
         Reversed = 2,
         ReversedBold = 3,
         normal = Normal,
-        bold = Bold,
         reversed = Reversed,
         reversedBold = ReversedBold,
     }

@@ -7,13 +7,11 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Printer
 {
     public enum BufferLineType
     {
-        PrintBufferLine = 0,
         ReceiptPrintBufferString = 1,
     }
 
     public enum PrintMethod
     {
-        Print = 0,
         GetData = 1,
     }
 

@@ -161,9 +161,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Replication
         }
 
         public List<ReplCustomer> Customers { get; set; }
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
     }
 
     public class ReplDiscount
@@ -199,7 +196,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Replication
 
     public class ReplDiscountValidation
     {
-        public string Id { get; set; }
     }
 
     public class ReplExtendedVariantValue

@@ -6,9 +6,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Requests
     /// <summary>Stock of an item (variant) in a store.</summary>
     public class InventoryResponse
     {
-        public string ItemId { get; set; }
-        public string VariantId { get; set; }
-        public string StoreId { get; set; }
         public decimal QtyInventory { get; set; }
     }
 

@@ -4,7 +4,5 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Retail
     public class PublishedOffer
     {
         public string Id { get; set; }
-        public string Description { get; set; }
-        public string Details { get; set; }
     }
 }

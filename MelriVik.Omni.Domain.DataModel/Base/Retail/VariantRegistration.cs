@@ -8,7 +8,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Retail
         }
 
         public string Id { get; set; }
-        public string ItemId { get; set; }
         public string Dimension1 { get; set; }
         public string Dimension2 { get; set; }
         public string Dimension3 { get; set; }

@@ -31,9 +31,5 @@ namespace MelriVik.Omni.Domain.DataModel.Loyalty.Members
     public enum ContactSearchType
     {
         CardId,
-        ContactNumber,
-        PhoneNumber,
-        Email,
-        Name,
     }
 }

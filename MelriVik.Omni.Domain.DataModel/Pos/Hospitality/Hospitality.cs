@@ -4,22 +4,14 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Hospitality
 {
     public enum DisplayMenuTypePrintingOnSave
     {
-        No = 0,
-        Yes = 1,
     }
 
     public enum CoverExceedsCapacity
     {
-        Allow = 0,
-        Warn = 1,
-        Block = 2,
     }
 
     public enum ChangeItemsAfterBillPrinting
     {
-        Allow = 0,
-        Warn = 1,
-        Block = 2,
     }
 
     /// <summary>A hospitality (sales) type of a store, e.g. dine-in or takeaway.</summary>
@@ -77,12 +69,6 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Hospitality
     {
         public enum GuiStatusDescription
         {
-            Free = 0,
-            Seated = 1,
-            Ordered = 2,
-            Served = 3,
-            BillPrinted = 4,
-            Paid = 5,
         }
 
         public HospGuiStatus(string id)
@@ -112,9 +98,7 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Hospitality
     public class HospDiningTable
     {
         public int Id { get; set; }
-        public string Description { get; set; }
         public int MainStatus { get; set; }
         public int CoverNumber { get; set; }
-        public string ReceiptNumber { get; set; }
     }
 }

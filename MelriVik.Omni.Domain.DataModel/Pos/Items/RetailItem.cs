@@ -36,7 +36,6 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Items
 
     public class ItemImage
     {
-        public string Id { get; set; }
         /// <summary>The image, base64 encoded.</summary>
         public string Image { get; set; }
     }

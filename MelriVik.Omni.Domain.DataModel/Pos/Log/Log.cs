@@ -4,17 +4,13 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Log
 {
     public enum LogLevel
     {
-        Debug = 0,
         Info = 1,
-        Warning = 2,
         Error = 3,
     }
 
     public enum LogType
     {
         General = 0,
-        Transaction = 1,
-        Replication = 2,
         Payment = 3,
     }
 

@@ -23,10 +23,6 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Payments
     /// <summary>How the card holder was verified.</summary>
     public enum VerificationMethod
     {
-        None = 0,
-        Signature = 1,
-        OnlinePIN = 2,
-        OfflinePIN = 3,
     }
 
     /// <summary>One key/value item of a card payment's receipt data.</summary>

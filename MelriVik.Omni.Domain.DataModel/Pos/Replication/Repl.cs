@@ -10,19 +10,6 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
         public bool IsDeleted { get; set; }
     }
 
-    public class ReplHospActionResponse
-    {
-        public ReplHospActionResponse()
-        {
-            HospActions = new List<ReplHospAction>();
-        }
-
-        public List<ReplHospAction> HospActions { get; set; }
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
-    }
-
     public class ReplHospDiningTblMainStatus
     {
         public bool BillPrinted { get; set; }
@@ -33,19 +20,6 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
         public bool ReadyForServing { get; set; }
     }
 
-    public class ReplHospDiningTblMainStatusResponse
-    {
-        public ReplHospDiningTblMainStatusResponse()
-        {
-            HospDiningTblMainStatuses = new List<ReplHospDiningTblMainStatus>();
-        }
-
-        public List<ReplHospDiningTblMainStatus> HospDiningTblMainStatuses { get; set; }
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
-    }
-
     public class ReplHospStandardText
     {
         public string Description { get; set; }
@@ -53,37 +27,11 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
         public bool IsDeleted { get; set; }
     }
 
-    public class ReplHospStandardTextResponse
-    {
-        public ReplHospStandardTextResponse()
-        {
-            HospStandardTexts = new List<ReplHospStandardText>();
-        }
-
-        public List<ReplHospStandardText> HospStandardTexts { get; set; }
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
-    }
-
     public class ReplHospStatusActionSet
     {
         public string Description { get; set; }
         public string Id { get; set; }
         public bool IsDeleted { get; set; }
-    }
-
-    public class ReplHospStatusActionSetResponse
-    {
-        public ReplHospStatusActionSetResponse()
-        {
-            HospStatusActionSets = new List<ReplHospStatusActionSet>();
-        }
-
-        public List<ReplHospStatusActionSet> HospStatusActionSets { get; set; }
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
     }
 
     public class ReplHospStatusActionSetline
@@ -95,37 +43,11 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
         public string MainStatusNumber { get; set; }
     }
 
-    public class ReplHospStatusActionSetlineResponse
-    {
-        public ReplHospStatusActionSetlineResponse()
-        {
-            HospStatusActionSetlines = new List<ReplHospStatusActionSetline>();
-        }
-
-        public List<ReplHospStatusActionSetline> HospStatusActionSetlines { get; set; }
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
-    }
-
     public class ReplHospStatusColorSet
     {
         public string Description { get; set; }
         public string Id { get; set; }
         public bool IsDeleted { get; set; }
-    }
-
-    public class ReplHospStatusColorSetResponse
-    {
-        public ReplHospStatusColorSetResponse()
-        {
-            HospStatusColorSets = new List<ReplHospStatusColorSet>();
-        }
-
-        public List<ReplHospStatusColorSet> HospStatusColorSets { get; set; }
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
     }
 
     public class ReplHospStatusColorSetline
@@ -136,19 +58,6 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
         public int GuiStatusNumber { get; set; }
         public string Id { get; set; }
         public bool IsDeleted { get; set; }
-    }
-
-    public class ReplHospStatusColorSetlineResponse
-    {
-        public ReplHospStatusColorSetlineResponse()
-        {
-            HospStatusColorSetlines = new List<ReplHospStatusColorSetline>();
-        }
-
-        public List<ReplHospStatusColorSetline> HospStatusColorSetlines { get; set; }
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
     }
 
     public class ReplHospType
@@ -166,19 +75,6 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
         public int Sequence { get; set; }
         public string StoreId { get; set; }
         public bool UseDefaultMenuType { get; set; }
-    }
-
-    public class ReplHospTypeResponse
-    {
-        public ReplHospTypeResponse()
-        {
-            HospTypes = new List<ReplHospType>();
-        }
-
-        public List<ReplHospType> HospTypes { get; set; }
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
     }
 
     public class ReplPlu
@@ -213,19 +109,6 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
         public bool IsDeleted { get; set; }
         public int Order { get; set; }
         public string StoreNo { get; set; }
-    }
-
-    public class ReplRestaurantMenuTypeResponse
-    {
-        public ReplRestaurantMenuTypeResponse()
-        {
-            RestaurantMenuTypes = new List<ReplRestaurantMenuType>();
-        }
-
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
-        public List<ReplRestaurantMenuType> RestaurantMenuTypes { get; set; }
     }
 
     public class ReplStaffStoreLink
@@ -304,9 +187,6 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
             TenderTypes = new List<ReplTenderType>();
         }
 
-        public string LastKey { get; set; }
-        public string MaxKey { get; set; }
-        public int RecordsRemaining { get; set; }
         public List<ReplTenderType> TenderTypes { get; set; }
     }
 

@@ -2,17 +2,15 @@ using MelriVik.Omni.Domain.DataModel.Base.Setup;
 
 namespace MelriVik.Omni.Domain.DataModel.Pos.TenderTypes
 {
-    /// <summary>What a tender type does. Cash is the Normal function; CreditCard and CreditCardTender are the Card function.</summary>
+    /// <summary>What a tender type does. CreditCard and CreditCardTender are the Card function.</summary>
     public enum TenderTypeFunction
     {
         Normal = 0,
         Card = 1,
-        Voucher = 2,
         ValueTender = 3,
         PayIn = 4,
         PayLater = 5,
         BankDrop = 6,
-        Cash = Normal,
         CreditCard = Card,
         CreditCardTender = Card,
     }

@@ -19,10 +19,5 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Transactions
         public int LineNumber { get; set; }
         public Payment Payment { get; set; }
         public bool Voided { get; set; }
-
-        public Money NetAmount
-        {
-            get { return Payment?.Amount; }
-        }
     }
 }

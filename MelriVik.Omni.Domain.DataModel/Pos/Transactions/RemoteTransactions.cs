@@ -15,19 +15,12 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Transactions
     /// <summary>One transaction of the server's journal list.</summary>
     public class TransactionJournalEntry
     {
-        public string TransactionNumber { get; set; }
         public string ReceiptNumber { get; set; }
-        public string StoreId { get; set; }
-        public string TerminalId { get; set; }
-        public DateTime Date { get; set; }
-        public decimal Amount { get; set; }
     }
 
     /// <summary>A transaction of the server's journal, with its receipt lines.</summary>
     public class JournalTransaction
     {
-        public string TransactionNumber { get; set; }
-        public string ReceiptNumber { get; set; }
         public List<string> Lines { get; set; }
     }
 

@@ -20,6 +20,5 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.DTO.Domain.Hospitality
     public class DiningTableChangeActionResult
     {
         public bool Success { get; set; }
-        public string Message { get; set; }
     }
 }

@@ -8,6 +8,6 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport
         HospType, RestaurantMenuType, StaffStoreLink, CurrencyExchRate, StoreTenderTypeCurrency, HospStandardText, SystemSettings,
         ItemUOM, BarcodeMask, BarcodeMaskSegment,
         Items, Plus, Prices, ProductGroups, ItemCategories, ItemVariantRegistrations, ItemUom, Discount, ExtendedVariantValue,
-        HospTypeReplication, Hierarchy, HierarchyNode, HierarchyNodeLeaf, StaffPermission
+        Hierarchy, HierarchyNode, HierarchyNodeLeaf, StaffPermission
     }
 }
