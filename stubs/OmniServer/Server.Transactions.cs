@@ -13,8 +13,6 @@ namespace OmniServer
         readonly List<JObject> posted = new List<JObject>();
         readonly List<JObject> suspended = new List<JObject>();
         readonly List<JObject> shiftEntries = new List<JObject>();
-        readonly List<JObject> emails = new List<JObject>();
-        readonly List<JToken> uploaded = new List<JToken>();
         int transactionCounter;
 
         void AddTransactionOperations()
@@ -105,27 +103,21 @@ namespace OmniServer
             operations["EmailReceipt"] = r =>
             {
                 var tx = posted.FirstOrDefault(t => Same(t["Id"], (string)r["transactionId"]) || Same(t["TransactionNumber"], (string)r["transactionId"]));
-                if (tx == null) return false;
-                emails.Add(new JObject { ["TransactionId"] = tx["Id"], ["Email"] = r["eMail"] });
-                return true;
+                return tx != null;
             };
             operations["GetLatestTransactions"] = r =>
             {
                 string receipt = (string)r["specificReceiptNumberToGet"];
                 var txs = posted.Where(t => Same(StoreOf(t), (string)r["storeId"]) && Same(TerminalOf(t), (string)r["terminalId"])
                                             && (string.IsNullOrEmpty(receipt) || Same(t["ReceiptNumber"], receipt)));
-                return new JArray(txs.Reverse().Take((int?)r["numberOfTransactionsToGet"] ?? 10).Select(t => new JObject
-                {
-                    ["TransactionNumber"] = t["TransactionNumber"], ["ReceiptNumber"] = t["ReceiptNumber"], ["StoreId"] = StoreOf(t),
-                    ["TerminalId"] = TerminalOf(t), ["Date"] = t["EndDateTime"] ?? t["BeginDateTime"], ["Amount"] = Total(t)
-                }));
+                return new JArray(txs.Reverse().Take((int?)r["numberOfTransactionsToGet"] ?? 10).Select(t => new JObject { ["ReceiptNumber"] = t["ReceiptNumber"] }));
             };
             operations["GetJournalTransaction"] = r =>
             {
                 var tx = Find((string)r["storeId"], (string)r["terminalId"], (string)r["transactionNumber"]);
-                return new JObject { ["TransactionNumber"] = tx["TransactionNumber"], ["ReceiptNumber"] = tx["ReceiptNumber"], ["Lines"] = new JArray(ReceiptText(tx)) };
+                return new JObject { ["Lines"] = new JArray(ReceiptText(tx)) };
             };
-            operations["ReplicateTransaction"] = r => { uploaded.Add(r["list"]); return true; };
+            operations["ReplicateTransaction"] = r => r["list"] is JObject;
         }
 
         static JObject Tx(JObject request)
