@@ -14,6 +14,6 @@ namespace MelriVik.Omni.Domain.DataModel.Loyalty.Baskets
         [EnumMember]
         Takeaway,
         [EnumMember]
-        Delivery = 4
+        Delivery
     }
 }
