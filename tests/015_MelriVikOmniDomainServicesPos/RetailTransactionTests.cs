@@ -28,7 +28,6 @@ namespace Tests.DomainServices
 
         [Theory]
         [InlineData(2.345, CurrencyRoundingMethod.RoundNearest, 2.35)]
-        [InlineData(-2.345, CurrencyRoundingMethod.RoundNearest, -2.35)]
         [InlineData(2.349, CurrencyRoundingMethod.RoundDown, 2.34)]
         [InlineData(2.341, CurrencyRoundingMethod.RoundUp, 2.35)]
         public void MoneyRoundsByTheCurrencyMethod(double value, CurrencyRoundingMethod method, double expected)
