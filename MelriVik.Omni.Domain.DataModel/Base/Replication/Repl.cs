@@ -155,12 +155,6 @@ namespace MelriVik.Omni.Domain.DataModel.Base.Replication
 
     public class ReplCustomerResponse
     {
-        public ReplCustomerResponse()
-        {
-            Customers = new List<ReplCustomer>();
-        }
-
-        public List<ReplCustomer> Customers { get; set; }
     }
 
     public class ReplDiscount

@@ -182,12 +182,6 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
 
     public class ReplTenderTypeResponse
     {
-        public ReplTenderTypeResponse()
-        {
-            TenderTypes = new List<ReplTenderType>();
-        }
-
-        public List<ReplTenderType> TenderTypes { get; set; }
     }
 
     public class ReplTerminal
