@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport;
-using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DB;
 using MelriVik.Omni.Domain.DataModel.Base.Replication;
-using Plugin.Settings;
 
 namespace Tests.DomainServices
 {
@@ -17,11 +14,9 @@ namespace Tests.DomainServices
     {
         public const string StoreId = "S1";
 
-        public static string Create()
+        public static void Create()
         {
-            string path = Path.Combine(Path.GetTempPath(), "pos-test-" + Guid.NewGuid().ToString("N") + ".db3");
-            CrossSettings.Current.AddOrUpdateValue(SqliteHelper.DatabasePathKey, path);
-            DB.CreateTables(path);
+            Tests.SqliteStore.StoreData.NewDatabase();
 
             new CurrencyImportRepository().Save(new List<ReplCurrency> { new ReplCurrency
             {
@@ -51,7 +46,6 @@ namespace Tests.DomainServices
                 new ReplBarcodeMaskSegment { Id = 2, MaskId = 1, Number = 2, Char = "P", Length = 5, Decimals = 2 },
                 new ReplBarcodeMaskSegment { Id = 3, MaskId = 1, Number = 3, Char = "C", Length = 1 },
             });
-            return path;
         }
 
         static ReplItem Item(string id, string description, decimal price)
