@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DB;
 using MelriVik.Omni.Domain.DataModel.Base;
 using MelriVik.Omni.Domain.DataModel.Base.Replication;
@@ -98,8 +97,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
         /// <summary>The VAT percent set up for the business and product tax groups; 0 where none is.</summary>
         public decimal VATGet(string busCode, string vatCode)
         {
-            string percent;
-            return GetTaxSetup().TryGetValue(busCode + ";" + vatCode, out percent) ? decimal.Parse(percent, CultureInfo.CurrentCulture) : 0;
+            return new VATTaxCalculator(this).GetTaxPercent(busCode, vatCode);
         }
     }
 }
