@@ -68,20 +68,6 @@ namespace Com.Pax.Dal.Entity {
 		}
 
 		protected MobileParam (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pax.dal.entity']/class[@name='MobileParam']/constructor[@name='MobileParam' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe MobileParam () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pax.dal.entity']/class[@name='DUKPTResult']"
@@ -148,20 +134,6 @@ namespace Com.Pax.Dal.Entity {
 		}
 
 		protected DecodeResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pax.dal.entity']/class[@name='DecodeResult']/constructor[@name='DecodeResult' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe DecodeResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pax.dal.entity']/class[@name='BaseInfo']"
@@ -188,20 +160,6 @@ namespace Com.Pax.Dal.Entity {
 		}
 
 		protected BaseInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pax.dal.entity']/class[@name='BaseInfo']/constructor[@name='BaseInfo' and count(parameter)=0]"
-		[Register (".ctor", "()V", "")]
-		public unsafe BaseInfo () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			const string __id = "()V";
-
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
-
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
-		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pax.dal.entity']/class[@name='AllocatedKeyInfo']"
@@ -268,26 +226,5 @@ namespace Com.Pax.Dal.Entity {
 		}
 
 		internal EAesCheckMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/pax/dal/entity/EAesCheckMode;", "")]
-		public static unsafe global::Com.Pax.Dal.Entity.EAesCheckMode ValueOf (string p0)
-		{
-			IntPtr native_p0 = JNIEnv.NewString (p0);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/pax/dal/entity/EAesCheckMode;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Pax.Dal.Entity.EAesCheckMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-		}
-
-		[Register ("values", "()[Lcom/pax/dal/entity/EAesCheckMode;", "")]
-		public static unsafe global::Com.Pax.Dal.Entity.EAesCheckMode[] Values ()
-		{
-			var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/pax/dal/entity/EAesCheckMode;", null);
-			return (global::Com.Pax.Dal.Entity.EAesCheckMode[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Pax.Dal.Entity.EAesCheckMode));
-		}
 	}
 }
