@@ -17,11 +17,8 @@ namespace Com.Epson.Epos2
         public const int ERR_CONNECT = 2;
         public const int ERR_ILLEGAL = 5;
 
-        public int ErrorStatus { get; }
-
         public Epos2Exception(int errorStatus) : base("ePOS2 error " + errorStatus)
         {
-            ErrorStatus = errorStatus;
         }
     }
 }
@@ -56,7 +53,6 @@ namespace Com.Epson.Epos2.Printer
         public int Lang { get; }
         public List<string> Page { get; } = new List<string>();
         public IReadOnlyList<string> CommandBuffer => commands;
-        public bool InTransaction { get; private set; }
 
         // Printer settings by type (0: paper width code).
         public Dictionary<int, int> Settings { get; } = new Dictionary<int, int> { [0] = 6 };
@@ -100,8 +96,8 @@ namespace Com.Epson.Epos2.Printer
             => commands.Add($"image {width}x{height}");
         public void AddFeedLine(int lines) => commands.Add("feed " + lines);
         public void AddCut(int type) => commands.Add("cut");
-        public void BeginTransaction() => InTransaction = true;
-        public void EndTransaction() => InTransaction = false;
+        public void BeginTransaction() { }
+        public void EndTransaction() { }
 
         public void SendData(int timeout)
         {

@@ -28,7 +28,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.ReturnValue | AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property)]
@@ -100,7 +99,6 @@ namespace Android.Runtime
 		// ---- references ----
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => JavaHost.NewRef (JavaHost.Deref (jobject));
-		public static IntPtr NewLocalRef (IntPtr jobject) => JavaHost.NewRef (JavaHost.Deref (jobject));
 		public static void DeleteGlobalRef (IntPtr jobject) => JavaHost.DeleteRef (jobject);
 		public static void DeleteLocalRef (IntPtr jobject) => JavaHost.DeleteRef (jobject);
 		public static void DeleteRef (IntPtr handle, JniHandleOwnership transfer)
@@ -113,14 +111,12 @@ namespace Android.Runtime
 
 		// ---- classes ----
 
-		public static IntPtr FindClass (string classname) => JavaHost.NewRef (JavaHost.GetClass (classname.Replace ('.', '/')));
 		public static IntPtr GetObjectClass (IntPtr jobject) => JavaHost.NewRef (JavaHost.GetClass (JavaHost.ClassNameOf (JavaHost.Deref (jobject))));
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JavaHost.IsInstanceOf (JavaHost.Deref (obj), ((JavaClass) JavaHost.Deref (clazz)).Name);
 		public static string GetClassNameFromInstance (IntPtr jobject) => JavaHost.ClassNameOf (JavaHost.Deref (jobject))?.Replace ('/', '.');
 		public static string GetJniName (Type type) => JavaHost.JniNameOf (type);
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaHost.NewRef (new JavaMethodId (((JavaClass) JavaHost.Deref (kls)).Name, name, signature));
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => GetMethodID (kls, name, signature);
 
 		// ---- instances ----
 
@@ -194,20 +190,12 @@ namespace Android.Runtime
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToSByte (Call (jobject, jmethod, (JValue*) null));
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToSByte (Call (jobject, jmethod, parms));
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Convert.ToSByte (Call (jobject, jmethod, parms));
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToChar (Call (jobject, jmethod, (JValue*) null));
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToChar (Call (jobject, jmethod, parms));
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt16 (Call (jobject, jmethod, (JValue*) null));
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt16 (Call (jobject, jmethod, parms));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt32 (Call (jobject, jmethod, (JValue*) null));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (Call (jobject, jmethod, parms));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Convert.ToInt32 (Call (jobject, jmethod, parms));
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt64 (Call (jobject, jmethod, (JValue*) null));
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt64 (Call (jobject, jmethod, parms));
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Convert.ToInt64 (Call (jobject, jmethod, parms));
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToSingle (Call (jobject, jmethod, (JValue*) null));
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToSingle (Call (jobject, jmethod, parms));
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToDouble (Call (jobject, jmethod, (JValue*) null));
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToDouble (Call (jobject, jmethod, parms));
 
 		// ---- strings and arrays ----
 
@@ -252,7 +240,6 @@ namespace Android.Runtime
 			Array.Copy (a, target, Math.Min (a.Length, target.Length));
 		}
 
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) JavaHost.Deref (array_ptr)).Length;
 	}
 
 	/// <summary>A java.util.Map seen as an IDictionary (a live view over the Java-side map).</summary>

@@ -367,10 +367,6 @@ namespace Java.Interop.Host
 			}
 		}
 
-		public static int LiveHandles {
-			get { lock (gate) return handles.Count; }
-		}
-
 		// ---- classes and the managed types registered for them ----
 
 		public static JavaClass GetClass (string name)

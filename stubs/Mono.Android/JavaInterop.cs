@@ -17,7 +17,6 @@ namespace Java.Interop
 		}
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	public partial interface IJavaPeerable
@@ -173,25 +172,15 @@ namespace Java.Interop
 			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToBoolean (Invoke (encodedMember, self, parameters));
 			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToSByte (Invoke (encodedMember, self, parameters));
 			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToChar (Invoke (encodedMember, self, parameters));
-			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt16 (Invoke (encodedMember, self, parameters));
 			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
-			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
-			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToSingle (Invoke (encodedMember, self, parameters));
-			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToDouble (Invoke (encodedMember, self, parameters));
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Reference (Invoke (encodedMember, self, parameters));
 
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Invoke (encodedMember, self, parameters);
-			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToBoolean (Invoke (encodedMember, self, parameters));
-			public unsafe sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToSByte (Invoke (encodedMember, self, parameters));
-			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
-			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
 			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Reference (Invoke (encodedMember, self, parameters));
 
 			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Invoke (encodedMember, self, parameters);
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToBoolean (Invoke (encodedMember, self, parameters));
 			public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToSByte (Invoke (encodedMember, self, parameters));
 			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
-			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArguments parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
 			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArguments parameters) => Reference (Invoke (encodedMember, self, parameters));
 		}
 
@@ -211,10 +200,6 @@ namespace Java.Interop
 				}
 			}
 
-			public unsafe void InvokeVoidMethod (string encodedMember, JniArguments parameters) => Invoke (encodedMember, parameters);
-			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArguments parameters) => Convert.ToBoolean (Invoke (encodedMember, parameters));
-			public unsafe int InvokeInt32Method (string encodedMember, JniArguments parameters) => Convert.ToInt32 (Invoke (encodedMember, parameters));
-			public unsafe long InvokeInt64Method (string encodedMember, JniArguments parameters) => Convert.ToInt64 (Invoke (encodedMember, parameters));
 			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArguments parameters) => Reference (Invoke (encodedMember, parameters));
 		}
 
@@ -241,12 +226,8 @@ namespace Java.Interop
 
 			public JniObjectReference GetObjectValue (string encodedMember) => Reference (Get (encodedMember));
 			public bool GetBooleanValue (string encodedMember) => Convert.ToBoolean (Get (encodedMember));
-			public int GetInt32Value (string encodedMember) => Convert.ToInt32 (Get (encodedMember));
-			public long GetInt64Value (string encodedMember) => Convert.ToInt64 (Get (encodedMember));
 			public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, JavaHost.Deref (value.Handle));
 			public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, long value) => Set (encodedMember, value);
 		}
 
 		public sealed partial class JniInstanceFields
@@ -269,15 +250,7 @@ namespace Java.Interop
 			}
 
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => Reference (Get (encodedMember, self));
-			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Convert.ToBoolean (Get (encodedMember, self));
-			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => Convert.ToSByte (Get (encodedMember, self));
-			public int GetInt32Value (string encodedMember, IJavaPeerable self) => Convert.ToInt32 (Get (encodedMember, self));
-			public long GetInt64Value (string encodedMember, IJavaPeerable self) => Convert.ToInt64 (Get (encodedMember, self));
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, JavaHost.Deref (value.Handle));
-			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
 		}
 	}
 }

@@ -28,9 +28,6 @@ namespace SybenoPcl
 		public bool Connected { get; set; } = true;
 		public string SerialNumber { get; set; }
 		public string Model { get; set; }
-		public string AddonVersion { get; set; }
-		public string SpmciVersion { get; set; }
-		public string FirmwareVersion { get; set; }
 		public int BatteryLevel { get; set; } = 100;
 		public bool PaperOut { get; set; }
 		/// <summary>Barcodes presented to the reader, delivered when a scan starts.</summary>
@@ -40,7 +37,6 @@ namespace SybenoPcl
 
 		public bool PrinterOpen { get; private set; }
 		public bool BarcodeOpen { get; private set; }
-		public bool DebugLog { get; private set; }
 		public int Font { get; private set; }
 		/// <summary>What was printed: text, logo or bitmap bytes, Bitmap objects.</summary>
 		public List<object> Page { get; } = new List<object> ();
@@ -61,10 +57,7 @@ namespace SybenoPcl
 				return answer;
 			var result = args.Length > 0 ? args [args.Length - 1] as byte[] : null;
 			switch (name) {
-			case "getAddonVersion": return AddonVersion;
 			case "getSerialNumber": return SerialNumber;
-			case "isDebugLogEnabled": return DebugLog;
-			case "enableDebugLog": DebugLog = (bool) args [0]; return null;
 			case "openPrinter": PrinterOpen = true; return Done (result, 0);
 			case "closePrinter": PrinterOpen = false; return Done (result, 0);
 			case "setPrinterFont": Font = (int) args [0]; return Done (result, 0);
@@ -86,9 +79,7 @@ namespace SybenoPcl
 				while (Barcodes.Count > 0)
 					JavaHost.Call (this, "barcodeEvent", "([B)V", Encoding.ASCII.GetBytes (Barcodes.Dequeue ()));
 				return Done (result, 0);
-			case "bcrGetFirmwareVersion": return Text (args [0], FirmwareVersion);
 			case "getFullSerialNumber": return Text (args [0], SerialNumber);
-			case "getSPMCIVersion": return Text (args [0], SpmciVersion);
 			case "getTerminalInfo": return Text (args [0], SerialNumber) && Text (args [1], Model);
 			case "setTerminalTime": TerminalTime = (byte[]) ((byte[]) args [0]).Clone (); return true;
 			case "getTerminalTime": return TerminalTime != null && Copy (TerminalTime, (byte[]) args [0]);
