@@ -5,8 +5,7 @@
 // transaction fills its TransactionOut from the TransactionIn and prints its receipt through the registered
 // callbacks, messages sent are kept and the ones the terminal has queued are received, terminal data set beforehand
 // is answered, TMS parameters written are read back. A "...[B)Z" call puts its status in result[0] (0 done,
-// 1 device not open, 2 paper out, 3 no such logo) and answers whether it was done; nothing is done while the
-// terminal is not connected.
+// 1 device not open, 3 no such logo) and answers whether it was done.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,11 +24,9 @@ namespace SybenoPcl
 			c.Constructor = (signature, args) => new PclTerminal ();
 		}
 
-		public bool Connected { get; set; } = true;
 		public string SerialNumber { get; set; }
 		public string Model { get; set; }
 		public int BatteryLevel { get; set; } = 100;
-		public bool PaperOut { get; set; }
 		/// <summary>Barcodes presented to the reader, delivered when a scan starts.</summary>
 		public Queue<string> Barcodes { get; } = new Queue<string> ();
 		/// <summary>Messages the terminal has for the application.</summary>
@@ -53,7 +50,7 @@ namespace SybenoPcl
 			lock (Answers)
 				answered = Answers.ContainsKey (name + "." + signature) || Answers.ContainsKey (name);
 			var answer = base.Invoke (name, signature, args);
-			if (answered || !Connected)
+			if (answered)
 				return answer;
 			var result = args.Length > 0 ? args [args.Length - 1] as byte[] : null;
 			switch (name) {
@@ -66,7 +63,7 @@ namespace SybenoPcl
 			case "printBitmapObject": return Print (result, (args [0] as JavaObject)?.Peer);
 			case "printLogo": return Logos.TryGetValue ((string) args [0], out var logo) ? Print (result, logo) : Done (result, 3);
 			case "storeLogo": Logos [(string) args [0]] = Take ((byte[]) args [2], (int) args [3]); return Done (result, 0);
-			case "getPrinterStatus": return Done (result, !PrinterOpen ? 1 : PaperOut ? 2 : 0);
+			case "getPrinterStatus": return Done (result, PrinterOpen ? 0 : 1);
 			case "isPrinterConnected": result [0] = (byte) (PrinterOpen ? 1 : 0); return true;
 			case "isPrinterBatteryLow": result [0] = (byte) (BatteryLevel < 20 ? 1 : 0); return true;
 			case "getBatteryLevel": ((int[]) args [0]) [0] = BatteryLevel; return true;
@@ -139,8 +136,6 @@ namespace SybenoPcl
 		{
 			if (!PrinterOpen || what == null)
 				return Done (result, 1);
-			if (PaperOut)
-				return Done (result, 2);
 			Page.Add (what);
 			return Done (result, 0);
 		}

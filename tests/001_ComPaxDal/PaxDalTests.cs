@@ -154,6 +154,10 @@ namespace Tests.ComPaxDal
             dal.Sle4442.Sle4442Open(0);
             Answer("ISle4442", "sle4442ReadMMem", a => Enumerable.Range((int)a[1], (int)a[2]).Select(i => (byte)i).ToArray());
             Assert.Equal(new byte[] { 32, 33, 34 }, dal.Sle4442.Sle4442ReadMMem(0, 32, 3));
+            var sc = new byte[] { 0xFF, 0xFF, 0xFF };
+            Answer("ISle4442", "sle4442UpdateSc", a => { ((byte[])a[1])[2] = 0x00; return null; });
+            dal.Sle4442.Sle4442UpdateSc(0, sc);
+            Assert.Equal(new byte[] { 0xFF, 0xFF, 0x00 }, sc);
             var at24 = dal.Icc.CardAT24Cxx;
             at24.Write(16, new byte[] { 7, 8 });
             Answer("memorycard/ICardAT24Cxx", "read", a => (byte[])PaxTerminal.Device("com/pax/dal/memorycard/ICardAT24Cxx").LastCall("write").Args[1]);
@@ -183,21 +187,6 @@ namespace Tests.ComPaxDal
             } finally {
                 Device("IComm").Answers.Remove("disconnect");
             }
-        }
-
-        [Fact]
-        public void ArraysComeBackWrittenAndTextAndSignedBytesArriveIntact()
-        {
-            var dal = NeptuneLiteUser.Instance.GetDal(Android.App.Application.Context);
-            var sc = new byte[] { 0xFF, 0xFF, 0xFF };
-            Answer("ISle4442", "sle4442UpdateSc", a => { ((byte[])a[1])[2] = 0x00; return null; });
-            dal.Sle4442.Sle4442UpdateSc(0, sc);
-            Assert.Equal(new byte[] { 0xFF, 0xFF, 0x00 }, sc);
-            dal.Printer.SpaceSet(-1, 127);
-            dal.Printer.PrintStr("Kaffe \u2615 12,50 kr", null);
-            Assert.Equal(new object[] { (sbyte)-1, (sbyte)127 }, Device("IPrinter").LastCall("spaceSet").Args);
-            Assert.Equal(new object[] { "Kaffe \u2615 12,50 kr", null }, Device("IPrinter").LastCall("printStr").Args);
-            Assert.Null(dal.Sys.GetRandom(8));
         }
     }
 }

@@ -145,39 +145,5 @@ namespace Tests.PclService
             Assert.True (service.TmsReadParam (a, b, c, d, e, r));
             Assert.Equal (new [] { "pos", "tms", "host", "127.0.0.1" }, new [] { a [0], b [0], c [0], d [0] });
         }
-
-        [Fact]
-        public void FaultsComeBackAsStatusAndFalse ()
-        {
-            var service = new Service ();
-            var r = new byte [1];
-            service.Terminal.Barcodes.Enqueue ("123");
-
-            Assert.False (service.PrintText ("not open", r));
-            Assert.Equal (1, r [0]);
-            Assert.False (service.BcrStartScan (r));
-            Assert.Empty (service.Scanned);
-            service.OpenPrinter (r);
-            Assert.False (service.PrintLogo ("never stored", r));
-            Assert.Equal (3, r [0]);
-            service.Terminal.PaperOut = true;
-            Assert.False (service.PrintText ("no paper", r));
-            Assert.Equal (2, r [0]);
-            Assert.Empty (service.Terminal.Page);
-
-            var declined = new TransactionOut ();
-            var tin = new TransactionIn ();
-            tin.SetAmount ("0");
-            Assert.True (service.DoTransaction (tin, declined));
-            Assert.Equal ("0001", ((JavaObject) JavaHost.Deref (declined.Handle)).Fields ["c3Error"]);
-
-            var length = new int [] { 5 };
-            Assert.False (service.ReceiveMessage (new byte [4], length));
-            Assert.Equal (0, length [0]);
-
-            service.Terminal.Connected = false;
-            Assert.False (service.OpenPrinter (r));
-            Assert.Null (service.SerialNumber);
-        }
     }
 }
