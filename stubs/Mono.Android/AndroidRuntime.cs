@@ -51,44 +51,23 @@ namespace Android.Runtime
 		public static void UpdateIdValues () { }
 	}
 
-	[System.Runtime.InteropServices.StructLayout (System.Runtime.InteropServices.LayoutKind.Explicit)]
+	/// <summary>A JNI argument; laid out and read as Java.Interop's JniArgumentValue.</summary>
 	public partial struct JValue
 	{
-		[System.Runtime.InteropServices.FieldOffset (0)] bool z;
-		[System.Runtime.InteropServices.FieldOffset (0)] sbyte b;
-		[System.Runtime.InteropServices.FieldOffset (0)] char c;
-		[System.Runtime.InteropServices.FieldOffset (0)] short s;
-		[System.Runtime.InteropServices.FieldOffset (0)] int i;
-		[System.Runtime.InteropServices.FieldOffset (0)] long j;
-		[System.Runtime.InteropServices.FieldOffset (0)] float f;
-		[System.Runtime.InteropServices.FieldOffset (0)] double d;
-		[System.Runtime.InteropServices.FieldOffset (0)] IntPtr l;
+		readonly JniArgumentValue v;
 
-		public JValue (bool value) : this () { z = value; }
-		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
-		public JValue (short value) : this () { s = value; }
-		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
-		public JValue (float value) : this () { f = value; }
-		public JValue (double value) : this () { d = value; }
-		public JValue (IntPtr value) : this () { l = value; }
-		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
+		public JValue (bool value) : this () { v = new JniArgumentValue (value); }
+		public JValue (sbyte value) : this () { v = new JniArgumentValue (value); }
+		public JValue (char value) : this () { v = new JniArgumentValue (value); }
+		public JValue (short value) : this () { v = new JniArgumentValue (value); }
+		public JValue (int value) : this () { v = new JniArgumentValue (value); }
+		public JValue (long value) : this () { v = new JniArgumentValue (value); }
+		public JValue (float value) : this () { v = new JniArgumentValue (value); }
+		public JValue (double value) : this () { v = new JniArgumentValue (value); }
+		public JValue (IntPtr value) : this () { v = new JniArgumentValue (value); }
+		public JValue (IJavaObject value) : this () { v = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 
-		public object ToJava (string type)
-		{
-			switch (type [0]) {
-			case 'Z': return z;
-			case 'B': return b;
-			case 'C': return c;
-			case 'S': return s;
-			case 'I': return i;
-			case 'J': return j;
-			case 'F': return f;
-			case 'D': return d;
-			default: return JavaHost.Deref (l);
-			}
-		}
+		public object ToJava (string type) => v.ToJava (type);
 	}
 
 	public static partial class JNIEnv
