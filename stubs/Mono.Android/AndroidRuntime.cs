@@ -95,7 +95,7 @@ namespace Android.Runtime
 		public static string GetClassNameFromInstance (IntPtr jobject) => JavaHost.ClassNameOf (JavaHost.Deref (jobject))?.Replace ('/', '.');
 		public static string GetJniName (Type type) => JavaHost.JniNameOf (type);
 
-		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaHost.NewRef (new JavaMethodId (((JavaClass) JavaHost.Deref (kls)).Name, name, signature));
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaHost.NewRef (new JavaMethodId (name, signature));
 
 		// ---- instances ----
 

@@ -23,7 +23,6 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object
 	{
-		public Intent () { }
 		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

@@ -25,8 +25,7 @@ namespace Java.Interop.Host
 
 	public sealed partial class JavaMethodId
 	{
-		public JavaMethodId (string className, string name, string signature) { ClassName = className; Name = name; Signature = signature; }
-		public string ClassName { get; }
+		public JavaMethodId (string name, string signature) { Name = name; Signature = signature; }
 		public string Name { get; }
 		public string Signature { get; }
 	}
@@ -111,9 +110,7 @@ namespace Java.Interop.Host
 
 		public virtual JavaObject NewInstance (string signature, object[] args)
 		{
-			var o = Constructor != null ? Constructor (signature, args) : new JavaObject (Name);
-			o.ConstructorArgs = args;
-			return o;
+			return Constructor != null ? Constructor (signature, args) : new JavaObject (Name);
 		}
 
 		public override string ToString () => "class " + Name.Replace ('/', '.');
@@ -146,7 +143,6 @@ namespace Java.Interop.Host
 				}
 			}
 		}
-		public object[] ConstructorArgs { get; set; }
 		public Dictionary<string, object> Fields { get; } = new Dictionary<string, object> ();
 
 		public virtual object Invoke (string name, string signature, object[] args)

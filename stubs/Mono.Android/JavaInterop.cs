@@ -6,17 +6,13 @@ using Java.Interop.Host;
 
 namespace Java.Interop
 {
-	public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
-
 	public partial struct JniObjectReference
 	{
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local)
+		public JniObjectReference (IntPtr handle)
 		{
 			Handle = handle;
-			Type = handle == IntPtr.Zero ? JniObjectReferenceType.Invalid : type;
 		}
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
 	}
 
 	public partial interface IJavaPeerable
@@ -82,10 +78,8 @@ namespace Java.Interop
 	{
 		public JniType (string name)
 		{
-			Name = name;
-			PeerReference = new JniObjectReference (JavaHost.NewRef (JavaHost.GetClass (name)), JniObjectReferenceType.Global);
+			PeerReference = new JniObjectReference (JavaHost.NewRef (JavaHost.GetClass (name)));
 		}
-		public string Name { get; }
 		public JniObjectReference PeerReference { get; }
 	}
 
@@ -99,7 +93,6 @@ namespace Java.Interop
 		{
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
-			IsInterface = isInterface;
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
 			StaticFields = new JniStaticFields (this);
@@ -108,7 +101,6 @@ namespace Java.Interop
 
 		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
-		public bool IsInterface { get; }
 		public JniType JniPeerType => type ??= new JniType (JniPeerTypeName);
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }

@@ -28,7 +28,7 @@ namespace Java.Lang
 		}
 
 		public IntPtr Handle => handle;
-		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => typeof (Object);
@@ -128,7 +128,7 @@ namespace Java.Lang
 		}
 
 		public IntPtr Handle => handle;
-		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => typeof (Throwable);
@@ -180,12 +180,7 @@ namespace Java.Lang
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed partial class Integer : Object
 	{
-		public Integer (int value) : base (JavaHost.NewRef (value), JniHandleOwnership.TransferLocalRef) { }
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public int IntValue () => Convert.ToInt32 (JavaHost.Deref (Handle));
-
-		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 }
 
