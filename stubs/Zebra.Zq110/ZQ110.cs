@@ -25,8 +25,6 @@ namespace Com.Zebra.Zq110
         readonly Handler handler;
         string address;
 
-        public Dictionary<int, Bitmap> NvImages { get; } = new Dictionary<int, Bitmap>();
-
         public ZQ110(Context context, Handler handler, Looper looper)
         {
             this.handler = handler;
@@ -83,8 +81,7 @@ namespace Com.Zebra.Zq110
 
         public void DefineNvImage(Bitmap bitmap, int width, int level, int keyCode)
         {
-            if (bitmap.Width <= 0) throw new ArgumentException("empty bitmap");
-            NvImages[keyCode] = bitmap;
+            if (bitmap == null) throw new ArgumentNullException(nameof(bitmap));
         }
 
         public void PrintPdf417(string data, int alignment, int width, int height, bool getResponse)
