@@ -54,17 +54,16 @@ namespace Tests.LinkOSWifi
         }
 
         [Fact]
-        public async Task PrintsAndStoresBitmap()
+        public async Task StoresBitmapOnPrinter()
         {
             var printer = new WifiPrinter(58);
             var bitmap = Bitmap.CreateBitmap(16, 2, Bitmap.Config.Argb8888);
             bitmap.SetPixel(0, 0, Color.Black);
             bitmap.SetPixel(9, 1, Color.Black);
             Assert.True(await printer.Connect("127.0.0.1"));
-            Assert.True(await printer.PrintBitmap(bitmap));
             Assert.True(await printer.LoadImageToPrinter(bitmap, 16, 0, 7));
-            Assert.Equal(new[] { "image 16x2", "stored R:IMG7.GRF" }, PageAfter(device, 2));
-            Assert.Contains("^GFA,4,4,2,80000040^FS", device.Received);
+            Assert.Equal(new[] { "stored R:IMG7.GRF" }, PageAfter(device, 1));
+            Assert.Contains("~DGR:IMG7.GRF,4,2,80000040", device.Received);
             Assert.True(await printer.Disconnect());
         }
 

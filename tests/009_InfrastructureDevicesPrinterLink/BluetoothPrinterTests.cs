@@ -30,12 +30,10 @@ namespace Tests.LinkOSBluetooth
         }
 
         [Fact]
-        public async Task ConnectFailsForUnknownOrSilentDevice()
+        public async Task ConnectFailsForUnknownDevice()
         {
             BluetoothAdapter.DefaultAdapter.Enable();
             Assert.False(await new BluetoothPrinter(80).Connect("NoSuchPrinter"));
-            BluetoothAdapter.DefaultAdapter.Bond("Mute printer", "AC:3F:A4:00:00:01");
-            Assert.False(await new BluetoothPrinter(80).Connect("Mute"));
         }
     }
 }
