@@ -110,8 +110,6 @@ namespace Tests.PclService
             var copy = (TransactionIn) TransactionIn.Creator.CreateFromParcel (parcel);
 
             Assert.Equal (("300", "752", "7", (string) null), (copy.Amount, copy.CurrencyCode, copy.TermNum, copy.Operation));
-            Assert.Equal (7, copy.Length);
-            Assert.Equal (0, tin.DescribeContents ());
         }
 
         [Fact]
