@@ -28,7 +28,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.ReturnValue | AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property)]
@@ -52,44 +51,23 @@ namespace Android.Runtime
 		public static void UpdateIdValues () { }
 	}
 
-	[System.Runtime.InteropServices.StructLayout (System.Runtime.InteropServices.LayoutKind.Explicit)]
+	/// <summary>A JNI argument; laid out and read as Java.Interop's JniArgumentValue.</summary>
 	public partial struct JValue
 	{
-		[System.Runtime.InteropServices.FieldOffset (0)] bool z;
-		[System.Runtime.InteropServices.FieldOffset (0)] sbyte b;
-		[System.Runtime.InteropServices.FieldOffset (0)] char c;
-		[System.Runtime.InteropServices.FieldOffset (0)] short s;
-		[System.Runtime.InteropServices.FieldOffset (0)] int i;
-		[System.Runtime.InteropServices.FieldOffset (0)] long j;
-		[System.Runtime.InteropServices.FieldOffset (0)] float f;
-		[System.Runtime.InteropServices.FieldOffset (0)] double d;
-		[System.Runtime.InteropServices.FieldOffset (0)] IntPtr l;
+		readonly JniArgumentValue v;
 
-		public JValue (bool value) : this () { z = value; }
-		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
-		public JValue (short value) : this () { s = value; }
-		public JValue (int value) : this () { i = value; }
-		public JValue (long value) : this () { j = value; }
-		public JValue (float value) : this () { f = value; }
-		public JValue (double value) : this () { d = value; }
-		public JValue (IntPtr value) : this () { l = value; }
-		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
+		public JValue (bool value) : this () { v = new JniArgumentValue (value); }
+		public JValue (sbyte value) : this () { v = new JniArgumentValue (value); }
+		public JValue (char value) : this () { v = new JniArgumentValue (value); }
+		public JValue (short value) : this () { v = new JniArgumentValue (value); }
+		public JValue (int value) : this () { v = new JniArgumentValue (value); }
+		public JValue (long value) : this () { v = new JniArgumentValue (value); }
+		public JValue (float value) : this () { v = new JniArgumentValue (value); }
+		public JValue (double value) : this () { v = new JniArgumentValue (value); }
+		public JValue (IntPtr value) : this () { v = new JniArgumentValue (value); }
+		public JValue (IJavaObject value) : this () { v = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 
-		public object ToJava (string type)
-		{
-			switch (type [0]) {
-			case 'Z': return z;
-			case 'B': return b;
-			case 'C': return c;
-			case 'S': return s;
-			case 'I': return i;
-			case 'J': return j;
-			case 'F': return f;
-			case 'D': return d;
-			default: return JavaHost.Deref (l);
-			}
-		}
+		public object ToJava (string type) => v.ToJava (type);
 	}
 
 	public static partial class JNIEnv
@@ -100,7 +78,6 @@ namespace Android.Runtime
 		// ---- references ----
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => JavaHost.NewRef (JavaHost.Deref (jobject));
-		public static IntPtr NewLocalRef (IntPtr jobject) => JavaHost.NewRef (JavaHost.Deref (jobject));
 		public static void DeleteGlobalRef (IntPtr jobject) => JavaHost.DeleteRef (jobject);
 		public static void DeleteLocalRef (IntPtr jobject) => JavaHost.DeleteRef (jobject);
 		public static void DeleteRef (IntPtr handle, JniHandleOwnership transfer)
@@ -113,14 +90,12 @@ namespace Android.Runtime
 
 		// ---- classes ----
 
-		public static IntPtr FindClass (string classname) => JavaHost.NewRef (JavaHost.GetClass (classname.Replace ('.', '/')));
 		public static IntPtr GetObjectClass (IntPtr jobject) => JavaHost.NewRef (JavaHost.GetClass (JavaHost.ClassNameOf (JavaHost.Deref (jobject))));
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JavaHost.IsInstanceOf (JavaHost.Deref (obj), ((JavaClass) JavaHost.Deref (clazz)).Name);
 		public static string GetClassNameFromInstance (IntPtr jobject) => JavaHost.ClassNameOf (JavaHost.Deref (jobject))?.Replace ('/', '.');
 		public static string GetJniName (Type type) => JavaHost.JniNameOf (type);
 
-		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaHost.NewRef (new JavaMethodId (((JavaClass) JavaHost.Deref (kls)).Name, name, signature));
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => GetMethodID (kls, name, signature);
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaHost.NewRef (new JavaMethodId (name, signature));
 
 		// ---- instances ----
 
@@ -194,20 +169,12 @@ namespace Android.Runtime
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToSByte (Call (jobject, jmethod, (JValue*) null));
 		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToSByte (Call (jobject, jmethod, parms));
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Convert.ToSByte (Call (jobject, jmethod, parms));
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToChar (Call (jobject, jmethod, (JValue*) null));
-		public static unsafe char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToChar (Call (jobject, jmethod, parms));
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt16 (Call (jobject, jmethod, (JValue*) null));
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt16 (Call (jobject, jmethod, parms));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt32 (Call (jobject, jmethod, (JValue*) null));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (Call (jobject, jmethod, parms));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Convert.ToInt32 (Call (jobject, jmethod, parms));
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt64 (Call (jobject, jmethod, (JValue*) null));
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt64 (Call (jobject, jmethod, parms));
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Convert.ToInt64 (Call (jobject, jmethod, parms));
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToSingle (Call (jobject, jmethod, (JValue*) null));
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToSingle (Call (jobject, jmethod, parms));
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToDouble (Call (jobject, jmethod, (JValue*) null));
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToDouble (Call (jobject, jmethod, parms));
 
 		// ---- strings and arrays ----
 
@@ -252,7 +219,6 @@ namespace Android.Runtime
 			Array.Copy (a, target, Math.Min (a.Length, target.Length));
 		}
 
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) JavaHost.Deref (array_ptr)).Length;
 	}
 
 	/// <summary>A java.util.Map seen as an IDictionary (a live view over the Java-side map).</summary>

@@ -5,8 +5,7 @@
 // transaction fills its TransactionOut from the TransactionIn and prints its receipt through the registered
 // callbacks, messages sent are kept and the ones the terminal has queued are received, terminal data set beforehand
 // is answered, TMS parameters written are read back. A "...[B)Z" call puts its status in result[0] (0 done,
-// 1 device not open, 2 paper out, 3 no such logo) and answers whether it was done; nothing is done while the
-// terminal is not connected.
+// 1 device not open, 3 no such logo) and answers whether it was done.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,14 +24,9 @@ namespace SybenoPcl
 			c.Constructor = (signature, args) => new PclTerminal ();
 		}
 
-		public bool Connected { get; set; } = true;
 		public string SerialNumber { get; set; }
 		public string Model { get; set; }
-		public string AddonVersion { get; set; }
-		public string SpmciVersion { get; set; }
-		public string FirmwareVersion { get; set; }
 		public int BatteryLevel { get; set; } = 100;
-		public bool PaperOut { get; set; }
 		/// <summary>Barcodes presented to the reader, delivered when a scan starts.</summary>
 		public Queue<string> Barcodes { get; } = new Queue<string> ();
 		/// <summary>Messages the terminal has for the application.</summary>
@@ -40,7 +34,6 @@ namespace SybenoPcl
 
 		public bool PrinterOpen { get; private set; }
 		public bool BarcodeOpen { get; private set; }
-		public bool DebugLog { get; private set; }
 		public int Font { get; private set; }
 		/// <summary>What was printed: text, logo or bitmap bytes, Bitmap objects.</summary>
 		public List<object> Page { get; } = new List<object> ();
@@ -57,14 +50,11 @@ namespace SybenoPcl
 			lock (Answers)
 				answered = Answers.ContainsKey (name + "." + signature) || Answers.ContainsKey (name);
 			var answer = base.Invoke (name, signature, args);
-			if (answered || !Connected)
+			if (answered)
 				return answer;
 			var result = args.Length > 0 ? args [args.Length - 1] as byte[] : null;
 			switch (name) {
-			case "getAddonVersion": return AddonVersion;
 			case "getSerialNumber": return SerialNumber;
-			case "isDebugLogEnabled": return DebugLog;
-			case "enableDebugLog": DebugLog = (bool) args [0]; return null;
 			case "openPrinter": PrinterOpen = true; return Done (result, 0);
 			case "closePrinter": PrinterOpen = false; return Done (result, 0);
 			case "setPrinterFont": Font = (int) args [0]; return Done (result, 0);
@@ -73,7 +63,7 @@ namespace SybenoPcl
 			case "printBitmapObject": return Print (result, (args [0] as JavaObject)?.Peer);
 			case "printLogo": return Logos.TryGetValue ((string) args [0], out var logo) ? Print (result, logo) : Done (result, 3);
 			case "storeLogo": Logos [(string) args [0]] = Take ((byte[]) args [2], (int) args [3]); return Done (result, 0);
-			case "getPrinterStatus": return Done (result, !PrinterOpen ? 1 : PaperOut ? 2 : 0);
+			case "getPrinterStatus": return Done (result, PrinterOpen ? 0 : 1);
 			case "isPrinterConnected": result [0] = (byte) (PrinterOpen ? 1 : 0); return true;
 			case "isPrinterBatteryLow": result [0] = (byte) (BatteryLevel < 20 ? 1 : 0); return true;
 			case "getBatteryLevel": ((int[]) args [0]) [0] = BatteryLevel; return true;
@@ -86,9 +76,7 @@ namespace SybenoPcl
 				while (Barcodes.Count > 0)
 					JavaHost.Call (this, "barcodeEvent", "([B)V", Encoding.ASCII.GetBytes (Barcodes.Dequeue ()));
 				return Done (result, 0);
-			case "bcrGetFirmwareVersion": return Text (args [0], FirmwareVersion);
 			case "getFullSerialNumber": return Text (args [0], SerialNumber);
-			case "getSPMCIVersion": return Text (args [0], SpmciVersion);
 			case "getTerminalInfo": return Text (args [0], SerialNumber) && Text (args [1], Model);
 			case "setTerminalTime": TerminalTime = (byte[]) ((byte[]) args [0]).Clone (); return true;
 			case "getTerminalTime": return TerminalTime != null && Copy (TerminalTime, (byte[]) args [0]);
@@ -148,8 +136,6 @@ namespace SybenoPcl
 		{
 			if (!PrinterOpen || what == null)
 				return Done (result, 1);
-			if (PaperOut)
-				return Done (result, 2);
 			Page.Add (what);
 			return Done (result, 0);
 		}
