@@ -162,6 +162,10 @@ namespace Tests.ComPaxDal
             at24.Write(16, new byte[] { 7, 8 });
             Answer("memorycard/ICardAT24Cxx", "read", a => (byte[])PaxTerminal.Device("com/pax/dal/memorycard/ICardAT24Cxx").LastCall("write").Args[1]);
             Assert.Equal(new byte[] { 7, 8 }, at24.Read(16, 2));
+            dal.Icc.CardAT88SC102.BlockErWrite(3);
+            Assert.Equal(3, Device("memorycard/ICardAT88SC102").LastCall("blockErWrite").Args[0]);
+            dal.ScanCodec.EnableFormat(5);
+            Assert.Equal(5, Device("IScanCodec").LastCall("enableFormat").Args[0]);
         }
 
         [Fact]
