@@ -115,7 +115,7 @@ namespace Pos
             // 5. payment on the Ixdara Point terminal
             var tenderTypes = new TenderTypeRepository();
             var tenderTypeService = new TenderTypeService(tenderTypes);
-            var amount = new Money(Money.Round(transaction.BalanceAmount.Value, currency.DecimalPlaces, currency.AmountRoundingMethod), currency);
+            var amount = new Money(Round(transaction.BalanceAmount), currency);
             transactionService.ValidateCardTenderCanBeAddedToTransaction(tenderTypeService, transaction, amount, terminal.Store.Id);
             var eaManagement = new PointEAManagement(null);
             if (await eaManagement.GetConnectionStatusAsync() != ConnectionStatus.Active)
