@@ -150,7 +150,7 @@ namespace OmniServer
         JObject PriceOf(string storeId, string itemId, string variantId)
         {
             var prices = Table("Prices").Where(p => Same(p["StoreId"], storeId) && Same(p["ItemId"], itemId)).ToList();
-            return prices.FirstOrDefault(p => Same(p["VariantId"], variantId)) ?? prices.FirstOrDefault(p => Same(p["VariantId"], ""));
+            return prices.LastOrDefault(p => Same(p["VariantId"], variantId)) ?? prices.LastOrDefault(p => Same(p["VariantId"], ""));
         }
 
         static IEnumerable<JObject> Lines(JObject tx) => ((JArray)tx["SaleLines"] ?? new JArray()).OfType<JObject>();

@@ -141,6 +141,9 @@ namespace Tests.Omniservice
 
             Assert.Equal(120m, items.RetailItemsInStockGet(remoteItems, "S0001", "P0001", "40000", "", 0).Single().QtyInventory);
             Assert.Equal(3.50m, items.RetailItemPriceCheck(remoteItems, coffee, terminal));
+            var sale = Sale("5000000000011");
+            Assert.Equal(2.00m, items.RetailItemPriceCheckInTransaction(remoteItems, bagel, sale));
+            Assert.Equal((1, 3.50m), (sale.SaleLines.Count, sale.GrossAmount.Value));     // the checked item is not left in the total
             coffee.Price = bagel.Price = null;
             items.RetailItemPriceCheck(remoteItems, new List<MelriVik.Omni.Domain.DataModel.Pos.Items.RetailItem> { coffee, bagel }, terminal);
             Assert.Equal(new[] { 3.50m, 2.00m }, new[] { coffee.Price.Value, bagel.Price.Value });

@@ -260,9 +260,12 @@ namespace Tests.SqliteStore
             sale.AddIncomeExpenseLine("ACC1", 3m, "TENDER-1");
             sale.TenderLines.Add(StoreSale.CardPayment(sale, 1));
             service.SaveUnfinishedTransaction(sale);
+            sale.AddSaleLine(new ItemRepository().GetRetailItemById("40000"), 1);
+            service.DeleteUnfinishedTransaction(sale.Id);                               // saved again after a change
+            service.SaveUnfinishedTransaction(sale);
 
             var back = service.GetUnfinishedTransaction();
-            Assert.Equal((sale.Id, 5m, "40000"), (back.Id, back.GrossAmount.Value, back.SaleLines.Single().Item.Id));
+            Assert.Equal((sale.Id, 7.5m, 3m), (back.Id, back.GrossAmount.Value, back.SaleLines.Sum(l => l.Quantity)));
             Assert.Equal(("ACC1", "TENDER-1"), (back.IncomeExpenseLines.Single().AccountNumber, back.IncomeExpenseLines.Single().TenderLineReference));
             Assert.Equal("****1234", back.TenderLines.Single().Payment.CardNumber);     // a card payment reads back as one
             service.DeleteUnfinishedTransaction(back.Id);
@@ -277,12 +280,15 @@ namespace Tests.SqliteStore
             var service = new TransactionService(repository);
             var sale = StoreSale.WithCola(repository);
             sale.TenderLines.Add(StoreSale.CardPayment(sale, 1));
+            sale.TenderLines.Add(new PaymentLine(2, new Payment { Amount = new Money(1m, sale.Terminal.Store.Currency),    // and cash
+                TenderType = new TenderTypeRepository().GetTenderById("1", "S1"), StoreId = "S1", TerminalId = "T1", StaffId = "101" }, false));
             service.PostRetailTransactionLocally(repository, null, new OffLineTransaction(sale, false, false));
             Assert.Equal(1, service.GetOffLineTransactonCount(repository));
 
             var first = service.GetFirstOffLineTransaction(repository, true);
             Assert.Equal((sale.Id, 2m, true), (first.RetailTransaction.Id, first.RetailTransaction.SaleLines.Single().Quantity, first.RetailTransaction.OfflinePosted));
-            Assert.Equal(("****1234", "A1"), (first.RetailTransaction.TenderLines.Single().Payment.CardNumber, first.RetailTransaction.TenderLines.Single().Payment.AuthenticationCode));
+            var tenders = first.RetailTransaction.TenderLines.OrderBy(l => l.LineNumber).Select(l => l.Payment).ToList();
+            Assert.Equal(("****1234", "A1", 1m), (tenders[0].CardNumber, tenders[0].AuthenticationCode, tenders[1].Amount.Value));
             service.UpdateTransactionEmail(repository, sale, "jane@example.com");
             service.MarkOffLineTransactionAsPosted(repository, sale.Id, "NEW-1", "77");
             service.MarkOffLineTransactionEmailAsSent(repository, "NEW-1");

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Items;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions;
+using MelriVik.Omni.Domain.DataModel.Base.Retail;
 using MelriVik.Omni.Domain.DataModel.Base.Setup;
 using MelriVik.Omni.Domain.DataModel.Pos.Transactions;
 using MelriVik.Omni.Domain.Services.Pos.Items;
@@ -36,6 +37,7 @@ namespace Tests.DomainServices
                 var service = new TransactionService(local);
 
                 var sale = service.CreateRetailTransaction(terminal, remoteTerminals, null);
+                service.AddCustomerToRetailTransaction(sale, new Customer("C1") { TaxGroup = "DOM" });   // items keep the store's price
                 var items = new ItemService();
                 service.AddItemToRetailTransaction(sale, items.GetRetailItemById(new ItemRepository(), "ITEM1"), 2);
                 service.AddItemToRetailTransaction(sale, items.GetRetailItemById(new ItemRepository(), "ITEM2"), 1);

@@ -58,6 +58,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Items
             var itemPriceCheckRequest = new { transaction };
             var itemPriceCheckResponse = PostData<ItemPriceCheckResponse>(itemPriceCheckRequest, routeId);
             transaction.SaleLines.RemoveAt(transaction.SaleLines.Count - 1);
+            transaction.Calculate();
             return itemPriceCheckResponse.ItemPriceCheckLineResponses.Find(x => x.ItemId == itemId && x.VariantId == variantId).Price;
         }
 

@@ -7,7 +7,7 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.TenderTypes
     {
         Normal = 0,
         Card = 1,
-        ValueTender = 3,
+        ValueTender = Normal,
         PayIn = 4,
         PayLater = 5,
         BankDrop = 6,

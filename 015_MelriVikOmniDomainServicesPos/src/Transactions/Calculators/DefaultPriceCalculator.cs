@@ -5,7 +5,7 @@ using MelriVik.Omni.Domain.DataModel.Pos.Transactions.Calculators.Price;
 namespace MelriVik.Omni.Domain.Services.Pos.Transactions.Calculators
 {
     /// <summary>
-    /// Prices a sale line from the local prices: the store's price of the item, variant and unit of measure for the customer's discount group.
+    /// Prices a sale line from the local prices: the store's price of the item, variant and unit of measure (no customer discount group, as 007's PriceGetByCodes).
     /// </summary>
     public class DefaultPriceCalculator : IPriceCalculator
     {
@@ -21,7 +21,7 @@ namespace MelriVik.Omni.Domain.Services.Pos.Transactions.Calculators
             var item = line.Item as RetailItem;
             return localTransactionRepository.GetItemPrice(transaction.Terminal?.Store?.Id, line.Item.Id,
                 item?.SelectedVariant?.Id ?? string.Empty, line.Item.UnitOfMeasure?.Id ?? string.Empty,
-                transaction.Customer?.TaxGroup ?? string.Empty, string.Empty);
+                string.Empty, string.Empty);
         }
     }
 }

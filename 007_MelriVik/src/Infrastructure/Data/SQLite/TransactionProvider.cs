@@ -129,6 +129,7 @@ namespace Infrastructure.Data.SQLite
 
                 var tenderLineProvider = new TenderLineProvider();
                 tenderLineProvider.DeleteLines(connection, id, transactionType);
+                new IncomeExpenseLineProvider().DeleteLines(connection, id, transactionType);
             }
 
         }
@@ -164,6 +165,7 @@ namespace Infrastructure.Data.SQLite
 
                     var tenderLineProvider = new TenderLineProvider();
                     tenderLineProvider.DeleteLines(connection, t.Id, transactionType);
+                    new IncomeExpenseLineProvider().DeleteLines(connection, t.Id, transactionType);
                 }
             }
         }

@@ -110,6 +110,7 @@ namespace Infrastructure.Data.SQLite.Transactions
 				slp.DeleteLines(connection, id);
 				OfflineTenderLineProvider tlp = new OfflineTenderLineProvider();
 				tlp.DeleteLines(connection, id);
+				new OfflineIncomeExpenseLineProvider().DeleteLines(connection, id);
     		}
     	}
 
