@@ -188,6 +188,28 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
 
         public override Task<bool> PrintBarCode(string data, BarcodeSystem barcodeSystem, int width, int height, int characterPosition)
         {
+            int type;
+            switch (barcodeSystem)
+            {
+                case BarcodeSystem.Code128:
+                    type = Com.Epson.Epos2.Printer.Printer.BARCODE_CODE128;
+                    break;
+                case BarcodeSystem.Code39:
+                    type = Com.Epson.Epos2.Printer.Printer.BARCODE_CODE39;
+                    break;
+                case BarcodeSystem.Code93:
+                    type = Com.Epson.Epos2.Printer.Printer.BARCODE_CODE93;
+                    break;
+                case BarcodeSystem.Ean13:
+                    type = Com.Epson.Epos2.Printer.Printer.BARCODE_EAN13;
+                    break;
+                case BarcodeSystem.UpcA:
+                    type = Com.Epson.Epos2.Printer.Printer.BARCODE_UPC_A;
+                    break;
+                default:
+                    return Task.FromResult(false);
+            }
+            printer.AddBarcode(data, type, characterPosition, -2, width, height);
             return Task.FromResult(true);
         }
         public override Task<bool> PrintLineFeed()

@@ -1,6 +1,7 @@
 // Stand-in for the Epson ePOS2 SDK (Com.Epson.Epos2, Com.Epson.Epos2.Printer), which no registry here serves:
 // only the members 003 calls. The printer connects to a "BT:<address>" target bonded in the Android stand-in;
-// commands are buffered and, on SendData, kept as the printed Page ("text: ...", "image WxH", "feed N", "cut");
+// commands are buffered and, on SendData, kept as the printed Page ("text: ...", "image WxH", "barcode TYPE: data",
+// "feed N", "cut");
 // the receive listener then gets the result, and GetPrinterSetting answers from the printer's Settings.
 using System;
 using System.Collections.Generic;
@@ -44,6 +45,12 @@ namespace Com.Epson.Epos2.Printer
 
     public class Printer
     {
+        public const int BARCODE_UPC_A = 0;
+        public const int BARCODE_EAN13 = 2;
+        public const int BARCODE_CODE39 = 6;
+        public const int BARCODE_CODE93 = 9;
+        public const int BARCODE_CODE128 = 10;
+
         readonly List<string> commands = new List<string>();
         IReceiveListener receiveListener;
         string target;
@@ -94,6 +101,7 @@ namespace Com.Epson.Epos2.Printer
         public void AddText(string text) => commands.AddRange(text.TrimEnd('\n').Split('\n').Select(l => "text: " + l));
         public void AddImage(Bitmap bitmap, int x, int y, int width, int height, int color, int mode, int halftone, double brightness, int compress)
             => commands.Add($"image {width}x{height}");
+        public void AddBarcode(string data, int type, int hri, int font, int width, int height) => commands.Add($"barcode {type}: {data}");
         public void AddFeedLine(int lines) => commands.Add("feed " + lines);
         public void AddCut(int type) => commands.Add("cut");
         public void BeginTransaction() { }

@@ -3,6 +3,7 @@ using Android.Bluetooth;
 using Android.Graphics;
 using Infrastructure.Devices.Printer.Base;
 using Infrastructure.Devices.Printer.EpsonEpos;
+using MelriVik.Omni.Domain.DataModel.Base.Printer;
 using Tests.LinkOSWifi;
 using Xunit;
 
@@ -30,7 +31,7 @@ namespace Tests.EpsonEpos
             Assert.True(await printer.IsConnected());
             Assert.True(await printer.PrintReceipt(WifiPrinterTests.Receipt(), true));
             Assert.False(await printer.IsConnected());
-            Assert.Equal(new[] { "text: Store 1", "text: Item 2.50", "feed 2", "cut" }, printer.Device.Page);
+            Assert.Equal(new[] { "text: Store 1", "text: Item 2.50", "barcode 10: 0001234", "feed 2", "cut" }, printer.Device.Page);
             Assert.Equal(new[] { 1, 2 }, new[] { printer.Device.Series, printer.Device.Lang });
         }
 
@@ -42,6 +43,7 @@ namespace Tests.EpsonEpos
             var printer = new TmPrinter(PrinterModels.TmM30);
             Assert.True(await printer.Connect("BT:00:01:90:C2:00:43"));
             Assert.True(await printer.PrintBitmap(Bitmap.CreateBitmap(100, 50, Bitmap.Config.Argb8888)));
+            Assert.False(await printer.PrintBarCode("1", BarcodeSystem.MaxiCode, 2, 50, 2));
             Assert.Equal(new[] { "image 576x288" }, printer.Device.CommandBuffer);
         }
 
