@@ -26,7 +26,7 @@ namespace Infrastructure.Devices.Printer.PedPrinter
 
         public override Task<bool> IsConnected()
         {
-            return Task.FromResult(false);
+            return Task.FromResult(printerService != null);
         }
 
         public override async Task<bool> Connect(string connectionString)

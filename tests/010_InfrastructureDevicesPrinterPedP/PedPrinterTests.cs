@@ -17,7 +17,9 @@ namespace Tests.PedPrinterDriver
         {
             var terminal = new MelveDex.Engine.Plugin.Mock.EAManagement();
             var printer = new PedPrinter(terminal);
+            Assert.False(await printer.IsConnected());
             Assert.True(await printer.Connect("/dev/printer"));
+            Assert.True(await printer.IsConnected());
             Assert.True(await printer.Print("Welcome"));
             Assert.True(await printer.PrintReceipt(new List<PrintLine>
             {
