@@ -74,7 +74,7 @@ namespace Infrastructure.Devices.Printer.ZQ110
         {
             tcs = new TaskCompletionSource<bool>();
             bixolonPrinter.Disconnect();
-            return tcs.Task;
+            return tcs.Task.ContinueWith(t => !t.Result);
         }
 
         public override Task<bool> Print(string text, PrinterModel.FontType fontType, PrinterModel.FontSize fontSize)
