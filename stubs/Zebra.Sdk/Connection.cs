@@ -62,7 +62,7 @@ namespace Zebra.Sdk.Comm
                 client = new TcpClient();
                 client.Connect(address, port);
             }
-            catch (SocketException e)
+            catch (Exception e)
             {
                 client = null;
                 throw new ConnectionException($"Could not connect to {address}:{port}: {e.Message}");

@@ -80,6 +80,7 @@ namespace Tests.LinkOSWifi
         [Fact]
         public async Task ConnectFailsWhenPrinterNotReadyOrAbsent()
         {
+            Assert.False(await new WifiPrinter(80).Print("before connect"));
             device.Settings["media.status"] = "out";
             Assert.False(await new WifiPrinter(80).Connect("127.0.0.1"));
             device.Stop();
