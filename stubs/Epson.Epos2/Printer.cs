@@ -46,10 +46,10 @@ namespace Com.Epson.Epos2.Printer
     public class Printer
     {
         public const int BARCODE_UPC_A = 0;
-        public const int BARCODE_EAN13 = 2;
-        public const int BARCODE_CODE39 = 6;
-        public const int BARCODE_CODE93 = 9;
-        public const int BARCODE_CODE128 = 10;
+        public const int BARCODE_EAN13 = 1;
+        public const int BARCODE_CODE39 = 2;
+        public const int BARCODE_CODE93 = 3;
+        public const int BARCODE_CODE128 = 4;
 
         readonly List<string> commands = new List<string>();
         IReceiveListener receiveListener;

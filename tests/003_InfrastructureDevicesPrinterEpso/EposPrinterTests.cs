@@ -31,7 +31,7 @@ namespace Tests.EpsonEpos
             Assert.True(await printer.IsConnected());
             Assert.True(await printer.PrintReceipt(WifiPrinterTests.Receipt(), true));
             Assert.False(await printer.IsConnected());
-            Assert.Equal(new[] { "text: Store 1", "text: Item 2.50", "barcode 10: 0001234", "feed 2", "cut" }, printer.Device.Page);
+            Assert.Equal(new[] { "text: Store 1", "text: Item 2.50", "barcode 4: 0001234", "feed 2", "cut" }, printer.Device.Page);
             Assert.Equal(new[] { 1, 2 }, new[] { printer.Device.Series, printer.Device.Lang });
         }
 
