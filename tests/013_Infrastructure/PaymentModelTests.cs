@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Infrastructure.ExternalAccessory;
 using Infrastructure.ExternalAccessory.Payment;
 using Xunit;
+using CurrencyCode = MelveDex.Engine.Domain.Services.CurrencyCode;
 
 namespace Tests.ExternalAccessory
 {
@@ -32,6 +33,7 @@ namespace Tests.ExternalAccessory
             var service = CurrencyCodeService.Instance;
 
             Assert.Equal(CurrencyCode.USD, service.GetCurrencyCode("usd"));
+            Assert.Equal(CurrencyCode.ALL, service.GetCurrencyCode("8"));
             Assert.Equal(CurrencyCode.XXX, service.GetCurrencyCode("ABC"));
             Assert.True(service.IsCurrencyTheSame("EUR", "eur"));
             Assert.False(service.IsCurrencyTheSame("ABC", "ABC"));

@@ -1,5 +1,6 @@
 using System;
 using Infrastructure.ExternalAccessory;
+using MelveDex.Engine.Domain.Services;
 namespace Infrastructure.ExternalAccessory
 {
     /// <summary>
