@@ -194,7 +194,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
 
         public string GetString(byte[] bytes)
         {
-            char[] chars = new char[(bytes.Length + 1) / sizeof(char)];
+            char[] chars = new char[bytes.Length / sizeof(char)];
             Buffer.BlockCopy(bytes, 0, chars, 0, bytes.Length);
             return new string(chars);
         }

@@ -61,11 +61,11 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                 }
                 else
                 {
-                    throw new ExternalAccessoryException("", null, ExternalAccessoryErrorCode.NoConnection);
+                    throw new ExternalAccessoryException("", null, ExternalAccessoryErrorCode.PortalNotAvailable);
                 }
                 
             }
-            catch (Exception e) when (!(e is ExternalAccessoryException))
+            catch (Exception e)
             {
                 throw new ExternalAccessoryException(e.Message, e, ExternalAccessoryErrorCode.Failure);
             }

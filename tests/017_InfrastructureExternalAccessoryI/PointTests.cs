@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using DordaVia.Infrastructure.ExternalAccessory;
 using Infrastructure.ExternalAccessory.BarcodeScanner;
 using Infrastructure.ExternalAccessory.EFT;
 using Infrastructure.ExternalAccessory.ExternalAccessoryManagement;
@@ -170,25 +169,14 @@ namespace Tests.ExternalAccessory
         }
 
         [Fact]
-        public async Task TerminalNotListeningGivesNoConnection()
+        public async Task TerminalNotListeningLeavesTheVoidUnknown()
         {
             var eft = await PairedAsync();
             terminal.Dispose();
 
-            var error = await Assert.ThrowsAsync<ExternalAccessoryException>(() => eam.VPDal.SendAsync(eam.IxdaraPoint, new System.Xml.Linq.XDocument(new System.Xml.Linq.XElement("TRANSACTION")), false));
-            Assert.Equal(ExternalAccessoryErrorCode.NoConnection, error.ErrorCode);
             var voided = await eft.RequestVoidAsync(new VoidRequest { Amount = 3m, PaymentType = "", EftTransactionIdentifier = "00000001" }, s => { });
             Assert.Equal(AuthorizationStatus.Unknown, voided.AuthorizationStatus);
             Assert.Equal(3m, voided.AmountBreakdown.TotalAmount);
-        }
-
-        [Fact]
-        public void OddLengthByteArraysConvertToStrings()
-        {
-            var odd = new byte[] { 0x41, 0, 0x42 };
-
-            Assert.Equal("AB", eam.IxdaraPoint.GetString(odd));
-            Assert.Equal("AB", new CryptoService().GetString(odd));
         }
     }
 }

@@ -8,6 +8,7 @@ namespace DordaVia.Infrastructure.ExternalAccessory
         Unknown = 0,
         NoConnection,
         ConnectionLost,
+        PortalNotAvailable,
         Failure
     }
 
