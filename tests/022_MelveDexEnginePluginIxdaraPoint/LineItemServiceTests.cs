@@ -51,7 +51,7 @@ namespace Tests.IxdaraPoint
 
         static LineItem Item(int id, decimal price, params Offer[] offers) => new LineItem
         {
-            ID = id, Description = "Item " + id, Quantity = 2, Price = price, Amount = 2 * price, Level = 1, Offer = offers.ToList()
+            ID = id, Description = "Item " + id, Quantity = 2, UnitPrice = price, ExtendedPrice = 2 * price, Level = 1, Offer = offers.ToList()
         };
 
         [Fact]

@@ -80,8 +80,6 @@ namespace MelveDex.Engine.Domain.LineItems
         public string ProductLookupCode;
         public string UnitOfMeasure;
         public string Classification;
-        public decimal Price;
-        public decimal Amount;
         public string Department;
         public string TaxGroup;
         public string TaxStatus;
