@@ -2,7 +2,8 @@
 // SDK's VimApi object for one payment terminal: every call is recorded with its arguments (JavaDevice), what a caller
 // set in Answers beforehand is answered, and each operation calls its result listener back as the SDK would:
 // onSuccess with a result that carries the parameters' values and what the terminal worked out, or onFailure with
-// an errorText (terminal not connected, not logged in, nothing to report). The builders of com.ixdara.vim.api.common
+// an errorText (terminal not connected, not logged in, nothing to report). Connecting tells the app's listener of the
+// connection change, the terminal's connect and its being ready. The builders of com.ixdara.vim.api.common
 // (Barcode, LoyaltyAccount, LoyaltyAccountId, Receipt, ReceiptContent) build objects whose getters answer what was set.
 using System;
 using System.Collections.Generic;
@@ -27,6 +28,14 @@ namespace IxdaraVim
 		/// <summary>Transactions approved since the last reconciliation.</summary>
 		public List<JavaObject> Batch { get; } = new List<JavaObject> ();
 		public JavaObject LastTransaction { get; private set; }
+
+		/// <summary>Connects the terminal as the SDK does for the app: the listener hears each event of the connect.</summary>
+		public void Connect (object listener)
+		{
+			Connected = true;
+			foreach (var (method, e) in new [] { ("onConnectionChangedEvent", "ConnectionChangedEvent"), ("onTerminalConnect", "TerminalConnectEvent"), ("onTerminalReady", "TerminalReadyEvent") })
+				JavaHost.Call (listener, method, "(Lcom/ixdara/vim/api/events/" + e + ";)V", new JavaObject ("com/ixdara/vim/api/events/" + e));
+		}
 
 		public override object Invoke (string name, string signature, object[] args)
 		{

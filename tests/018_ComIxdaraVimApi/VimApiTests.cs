@@ -8,6 +8,7 @@ using Com.Ixdara.Vim.Api.Common.Receipt;
 using Com.Ixdara.Vim.Api.Device_requests.Display;
 using Com.Ixdara.Vim.Api.Device_requests.Input;
 using Com.Ixdara.Vim.Api.Device_requests.Print;
+using Com.Ixdara.Vim.Api.Events;
 using Com.Ixdara.Vim.Api.Listeners;
 using Com.Ixdara.Vim.Api.Parameters;
 using Com.Ixdara.Vim.Api.Results;
@@ -22,7 +23,7 @@ namespace Tests.VimApi
         /// <summary>One listener for every operation: each callback with the Java-side object it was handed.</summary>
         class Listener : Java.Lang.Object, ILoginResultListener, ILogoutResultListener, ITransactionResultListener,
             ITransactionStatusResultListener, IReconciliationResultListener, IResetContextResultListener, IAdminResultListener,
-            IInputResultListener, ICardInfoResultListener
+            IInputResultListener, ICardInfoResultListener, IVimApiListener, IVimListener, ITerminalConnectListener
         {
             public readonly List<(string Name, JavaObject Value)> Calls = new List<(string, JavaObject)> ();
             void Got (string name, Java.Lang.Object value) => Calls.Add ((name, (JavaObject) JavaHost.Deref (value.Handle)));
@@ -50,6 +51,14 @@ namespace Tests.VimApi
             public void OnInputRequestAborted (InputRequestAbortedData p0) => Got ("input aborted", p0);
             public void OnPrintRequest (PrintRequestData p0, IPrintReceiver p1) => Got ("print", p0);
             public void OnTimeout (TimeoutReason p0) => Got ("timeout", p0);
+            public void OnBarcodeScanEvent (BarcodeScanEvent p0) => Got ("barcode", p0);
+            public void OnCardEvent (CardEvent p0) => Got ("card event", p0);
+            public void OnCommunicationErrorEvent (CommunicationErrorEvent p0) => Got ("communication error", p0);
+            public void OnConnectionChangedEvent (ConnectionChangedEvent p0) => Got ("connection changed", p0);
+            public void OnTerminalMaintenanceEvent (MaintenanceEvent p0) => Got ("maintenance", p0);
+            public void OnTerminalReady (TerminalReadyEvent p0) => Got ("terminal ready", p0);
+            public void OnVimError (VimErrorEvent p0) => Got ("vim error", p0);
+            public void OnTerminalConnect (TerminalConnectEvent p0) => Got ("terminal connect", p0);
         }
 
         static T Param<T> (params (string Key, object Value)[] fields) where T : class
@@ -71,6 +80,7 @@ namespace Tests.VimApi
             var api = Api (terminal);
             var l = new Listener ();
 
+            terminal.Connect (JavaHost.ToJava (l));
             api.Login (Param<LoginParameters> (("operator", "7")), l);
             api.StartTransaction (Param<TransactionParameters> (("amount", 1250L), ("currency", "EUR")), l);
             api.TransactionStatus (Param<TransactionStatusParameters> (), l);
@@ -85,8 +95,8 @@ namespace Tests.VimApi
             Assert.Equal (new [] { "login", "startTransaction", "transactionStatus", "startReconciliation", "resetContext", "startAdmin",
                 "startInput", "getCardInfo", "abort", "logout" }, terminal.Calls.Select (c => c.Name));
             Assert.Equal ("operator", ((JavaObject) terminal.LastCall ("abort").Args [0]).Fields ["reason"]);
-            Assert.Equal (new [] { "login", "display", "transaction", "status", "reconciliation", "reset", "admin", "input", "card", "logout" },
-                l.Calls.Select (c => c.Name));
+            Assert.Equal (new [] { "connection changed", "terminal connect", "terminal ready", "login", "display", "transaction", "status",
+                "reconciliation", "reset", "admin", "input", "card", "logout" }, l.Calls.Select (c => c.Name));
             var got = l.Calls.ToDictionary (c => c.Name, c => c.Value.Fields);
             Assert.Equal ("7", got ["login"] ["operator"]);
             Assert.Equal ("AMOUNT 1250", got ["display"] ["text"]);
