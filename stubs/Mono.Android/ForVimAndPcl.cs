@@ -1,10 +1,8 @@
 // Additions to the Mono.Android stand-in for the Sybeno PCL service binding (019): Android.App.Service (abstract
-// OnBind) and Intent, java.lang.Thread and Boolean, java.io's data streams, and the parcel types (Parcel keeps the
-// values written to it, in order, on its Java side; IParcelable; Parcelable.Creator and its invoker).
+// OnBind) and Intent, java.lang.Thread and Boolean, java.io's data streams, and the parcel types (Parcel, IParcelable,
+// Parcelable.Creator).
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
-using Java.Interop.Host;
 
 namespace Android.App
 {
@@ -68,61 +66,14 @@ namespace Android.OS
 		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
 	}
 
-	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	[Register ("android/os/Parcelable$Creator", "", "")]
 	public partial interface IParcelableCreator : IJavaObject
 	{
-		Java.Lang.Object CreateFromParcel (Parcel source);
 	}
 
-	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
-	internal sealed partial class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
-	{
-		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public Java.Lang.Object CreateFromParcel (Parcel source)
-		{
-			var created = JavaHost.Call (JavaHost.Deref (Handle), "createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;", JavaHost.ToJava (source));
-			return (Java.Lang.Object) JavaHost.FromJava (created, typeof (Java.Lang.Object));
-		}
-	}
-
-	/// <summary>A parcel: the values written to it, read back in order from the data position.</summary>
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	public sealed partial class Parcel : Java.Lang.Object
 	{
 		internal Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public static Parcel Obtain () => new Parcel (JavaHost.NewRef (new JavaParcel ()), JniHandleOwnership.TransferLocalRef);
-
-		public void SetDataPosition (int pos) => ((JavaParcel) JavaHost.Deref (Handle)).Position = pos;
-	}
-}
-
-namespace Java.Interop.Host
-{
-	/// <summary>android.os.Parcel on the Java side: writeX appends at the data position, readX reads the next value.</summary>
-	public partial class JavaParcel : JavaObject
-	{
-		public JavaParcel () : base ("android/os/Parcel") { }
-		public List<object> Values { get; } = new List<object> ();
-		public int Position { get; set; }
-
-		public override object Invoke (string name, string signature, object[] args)
-		{
-			if (name.StartsWith ("write") && args.Length == 1) {
-				if (Position < Values.Count)
-					Values [Position] = args [0];
-				else
-					Values.Add (args [0]);
-				Position++;
-				return null;
-			}
-			if (name.StartsWith ("read") && args.Length == 0) {
-				if (Position >= Values.Count)
-					throw JavaHost.Throw ("android/os/BadParcelableException", "read past the end of the parcel");
-				return Values [Position++];
-			}
-			return base.Invoke (name, signature, args);
-		}
 	}
 }

@@ -158,43 +158,19 @@ namespace SybenoPcl
 		}
 	}
 
-	/// <summary>com.sybeno.pclservice.TransactionIn: a parcelable bean of strings whose setters answer whether they took the value.</summary>
+	/// <summary>com.sybeno.pclservice.TransactionIn: a bean of strings whose setters answer whether they took the value.</summary>
 	[JavaClass ("com/sybeno/pclservice/TransactionIn")]
 	public class PclTransactionIn : JavaObject
 	{
-		static readonly string[] parcelled = { "amount", "currencyCode", "operation", "termNum", "userData1", "ctrlCheque", "authorizationType" };
-
 		public PclTransactionIn () : base ("com/sybeno/pclservice/TransactionIn") { }
 
 		static void Define (JavaClass c)
 		{
 			c.Constructor = (signature, args) => new PclTransactionIn ();
-			var creator = new JavaDevice ("android/os/Parcelable$Creator");
-			creator.Answers ["createFromParcel"] = (Func<object[], object>) (args => {
-				var t = new PclTransactionIn ();
-				t.Invoke ("readFromParcel", "(Landroid/os/Parcel;)V", args);
-				return t;
-			});
-			c.StaticFields ["CREATOR"] = creator;
 		}
 
 		public override object Invoke (string name, string signature, object[] args)
 		{
-			switch (name) {
-			case "getLength":
-				lock (Fields)
-					return parcelled.Sum (f => Fields.TryGetValue (f, out var v) && v is string s ? s.Length : 0);
-			case "describeContents":
-				return 0;
-			case "writeToParcel":
-				foreach (var f in parcelled)
-					((JavaObject) args [0]).Invoke ("writeString", "(Ljava/lang/String;)V", new [] { GetField (f, "Ljava/lang/String;") });
-				return null;
-			case "readFromParcel":
-				foreach (var f in parcelled)
-					SetField (f, ((JavaObject) args [0]).Invoke ("readString", "()Ljava/lang/String;", new object [0]));
-				return null;
-			}
 			if (name.StartsWith ("set") && args.Length == 1) {
 				base.Invoke (name, signature, args);
 				return args [0] != null;

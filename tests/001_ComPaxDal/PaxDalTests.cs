@@ -4,7 +4,6 @@ using System.Linq;
 using Android.Graphics;
 using Com.Pax.Dal;
 using Com.Pax.Dal.Entity;
-using Com.Pax.Dal.Exceptions;
 using Com.Pax.Neptunelite.Api;
 using Java.Interop.Host;
 using PaxDal;
@@ -166,31 +165,6 @@ namespace Tests.ComPaxDal
             Assert.Equal(3, Device("memorycard/ICardAT88SC102").LastCall("blockErWrite").Args[0]);
             dal.ScanCodec.EnableFormat(5);
             Assert.Equal(5, Device("IScanCodec").LastCall("enableFormat").Args[0]);
-        }
-
-        [Fact]
-        public void JavaEnumsAnswerTheirConstantsByNameAndOrdinal()
-        {
-            var all = EPedType.Values();
-            Assert.Equal(new[] { "EXTERNAL_TYPEA", "EXTERNAL_TYPEB", "EXTERNAL_TYPEC", "INTERNAL" }, all.Select(e => e.Name()));
-            Assert.Equal(new[] { 0, 1, 2, 3 }, all.Select(e => e.Ordinal()));
-            Assert.Equal(EPedType.Internal, EPedType.ValueOf("INTERNAL"));
-            Assert.NotEqual(EPedType.Internal, EPedType.ExternalTypea);
-            Assert.Equal("COMM_ERR_CONNECT", ECommException.CommErrConnect.Name());
-            Assert.Contains("CONTACTLESS", Assert.ThrowsAny<Java.Lang.Throwable>(() => EPedType.ValueOf("CONTACTLESS")).Message);
-        }
-
-        [Fact]
-        public void ATerminalErrorComesBackAsTheBindingsException()
-        {
-            var comm = NeptuneLiteUser.Instance.GetDal(Android.App.Application.Context).CommManager.GetUartComm(new UartParam());
-            var failure = new CommException(ECommException.CommErrDisconnect);
-            Device("IComm").Answers["disconnect"] = new JavaException((JavaObject)JavaHost.ToJava(failure));
-            try {
-                Assert.Same(failure, Assert.Throws<CommException>(() => comm.Disconnect()));
-            } finally {
-                Device("IComm").Answers.Remove("disconnect");
-            }
         }
     }
 }

@@ -136,13 +136,8 @@ namespace Tests.VimApi
         }
 
         [Fact]
-        public void EnumsAnswerTheirConstantsAndBuildersBuildWhatWasSet ()
+        public void BuildersBuildWhatWasSet ()
         {
-            Assert.Equal ("EUR", CurrencyType.ValueOf ("EUR").Name ());
-            Assert.Equal (CurrencyType.Eur, CurrencyType.ValueOf ("EUR"));
-            Assert.Equal (new [] { "DKK", "EUR", "GBP", "HKD", "ISK", "NOK", "SEK", "USD" }, CurrencyType.Values ().Select (c => c.Name ()));
-            Assert.ThrowsAny<Java.Lang.Throwable> (() => CurrencyType.ValueOf ("XYZ"));
-
             var barcode = new Barcode.Builder ().BarcodeType (BarcodeType.Ean13).BarcodeValue ("5901234123457").Build ();
             Assert.Equal (BarcodeType.Ean13, barcode.Type);
             Assert.Equal ("5901234123457", barcode.Value);

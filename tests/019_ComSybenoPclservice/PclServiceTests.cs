@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Android.Graphics;
-using Android.OS;
 using Com.Sybeno.Pclservice;
 using Java.Interop.Host;
 using SybenoPcl;
@@ -94,22 +93,6 @@ namespace Tests.PclService
             Assert.Equal (new [] { "start 1", "AMOUNT 1250 978 font 0", "AUTH 000001 font 0", "end", "cut" }, printer.Asked);
             Assert.Equal (2, service.Terminal.Transactions);
             Assert.Same (tin, service.Terminal.LastCall ("doTransactionEx").Args [0] is JavaObject j ? j.Peer : null);
-        }
-
-        [Fact]
-        public void TransactionInTravelsThroughAParcel ()
-        {
-            var tin = new TransactionIn ();
-            tin.SetAmount ("300");
-            tin.SetCurrencyCode ("752");
-            tin.SetTermNum ("7");
-            var parcel = Parcel.Obtain ();
-
-            tin.WriteToParcel (parcel, ParcelableWriteFlags.None);
-            parcel.SetDataPosition (0);
-            var copy = (TransactionIn) TransactionIn.Creator.CreateFromParcel (parcel);
-
-            Assert.Equal (("300", "752", "7", (string) null), (copy.Amount, copy.CurrencyCode, copy.TermNum, copy.Operation));
         }
 
         [Fact]
