@@ -209,8 +209,7 @@ namespace Java.Interop.Host
 
 	/// <summary>
 	/// A device's Java-side object: every call is recorded with its arguments; what a caller set beforehand in
-	/// Answers (by "name.signature" or "name": a value, a Func over the arguments, or a JavaException to throw)
-	/// is answered; a method returning an interface of the SDK answers the (one) stand-in object for it.
+	/// Answers (by "name.signature" or "name": a value or a Func over the arguments) is answered; a method returning an interface of the SDK answers the (one) stand-in object for it.
 	/// </summary>
 	public partial class JavaDevice : JavaObject
 	{
@@ -251,8 +250,6 @@ namespace Java.Interop.Host
 			if (found) {
 				if (answer is Func<object[], object> f)
 					return f (args);
-				if (answer is JavaException je)
-					throw je;
 				return answer;
 			}
 			var ret = JavaSignature.ReturnType (signature);
