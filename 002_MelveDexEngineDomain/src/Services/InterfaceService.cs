@@ -36,11 +36,11 @@ namespace MelveDex.Engine.Domain.Services
                 if (eam is ILineItems)
                     types.Add(InterfaceTypes.LineItems);
 
-                var castedEAM = (IEAManagement)eam;
+                var castedEAM = eam as IEAManagement;
 
-                if (castedEAM.GetEFT() is IPED)
+                if (castedEAM?.GetEFT() is IPED)
                     types.Add(InterfaceTypes.PED);
-                if (castedEAM.GetEFT() is IPIS)
+                if (castedEAM?.GetEFT() is IPIS)
                     types.Add(InterfaceTypes.PIS);
             });
 
