@@ -34,7 +34,7 @@ namespace MelveDex.Engine.Domain.Services
 
 		public static string AlignLine(string left, string right, int receiptWidth)
 		{
-			int padWidth = (receiptWidth - left.Length);
+			int padWidth = System.Math.Max(0, receiptWidth - left.Length);
 			string rightPadded = right.PadLeft(padWidth);
 			string newLine = left + rightPadded;
 			return newLine;
