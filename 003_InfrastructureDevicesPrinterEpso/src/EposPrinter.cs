@@ -238,11 +238,18 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
                 }
                 else
                 {
+                    printer.EndTransaction();
                     return false;
                 }
             }
             catch (Exception)
             {
+                try
+                {
+                    printer.EndTransaction();
+                }
+                catch (Exception)
+                { }
                 return false;
             }
             return await tcs.Task;
@@ -271,6 +278,15 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
                 }
                 else
                 {
+                    await Task.Run(async () =>
+                    {
+                        printer.ClearCommandBuffer();
+                        printer.EndTransaction();
+                        if (disconnectAfterPrint)
+                        {
+                            await Disconnect();
+                        }
+                    });
                     tcs.TrySetResult(false);
                 }
             }
