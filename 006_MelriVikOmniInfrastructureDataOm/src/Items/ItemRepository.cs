@@ -100,7 +100,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Items
             itemPriceCheckResponse = PostData<ItemPriceCheckResponse>(request, routeId);
             foreach (var lineResponse in itemPriceCheckResponse.ItemPriceCheckLineResponses)
             {
-                var matchingItem = items.Find(retailItem => retailItem.Id == lineResponse.ItemId);
+                var matchingItem = items.Find(retailItem => retailItem.Id == lineResponse.ItemId && (retailItem.SelectedVariant?.Id ?? string.Empty) == (lineResponse.VariantId ?? string.Empty));
                 if (matchingItem != null)
                 {
                     matchingItem.Price = new Money(lineResponse.Price, lineResponse.CurrencyCode);
@@ -154,7 +154,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Items
             itemPriceCheckResponse = PostData<ItemPriceCheckResponse>(request, routeId);
             foreach (var lineResponse in itemPriceCheckResponse.ItemPriceCheckLineResponses)
             {
-                var matchingItem = items.Find(retailItem => retailItem.Id == lineResponse.ItemId);
+                var matchingItem = items.Find(retailItem => retailItem.Id == lineResponse.ItemId && (retailItem.SelectedVariant?.Id ?? string.Empty) == (lineResponse.VariantId ?? string.Empty));
                 if (matchingItem != null)
                 {
                     matchingItem.Price = new Money(lineResponse.Price, lineResponse.CurrencyCode);
