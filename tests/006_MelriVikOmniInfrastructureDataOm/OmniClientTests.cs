@@ -89,6 +89,22 @@ namespace Tests.Omniservice
         }
 
         [Fact]
+        public void Payments_stay_on_a_sale_that_the_unreachable_server_could_not_calculate()
+        {
+            var sale = Sale("5000000000011");
+            sale.TenderLines.Add(new PaymentLine(1, new Payment { TerminalId = "P0001", StoreId = "S0001", StaffId = "101",
+                TenderType = new TenderTypeRepository().GetTenderType(TenderTypeFunction.Card, "S0001"), AuthorizationStatus = AuthorizationStatus.Authorized,
+                TransactionType = PaymentTransactionType.Purchase }, false));
+            var closed = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            closed.Start();
+            closed.Stop();
+            Plugin.Settings.CrossSettings.Current.AddOrUpdateValue(MelriVik.Omni.Infrastructure.Data.Omniservice.Base.BaseRepository.OmniServerUrlKey, "http://" + closed.LocalEndpoint);
+
+            Assert.ThrowsAny<System.Exception>(() => service.CalculateRetailTransactionRemotely(remote, sale));
+            Assert.Single(sale.TenderLines);
+        }
+
+        [Fact]
         public void Suspended_sale_is_listed_then_recalled_once()
         {
             var sale = Sale("5000000000035");

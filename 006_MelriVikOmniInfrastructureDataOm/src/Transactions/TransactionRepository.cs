@@ -39,7 +39,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Transactions
             {
                 retailTransaction
             };
-            var actionResult = PostData<RetailTransactionActionResult>(parameters, method);
+            var actionResult = PostDataKeepingTenderLines(parameters, method, retailTransaction, overridepaylines);
 
             RetailTransactionActionResult retailTransactionFound = RecoverRetailTransaction(actionResult, retailTransaction, localTransactionRepository);
             retailTransactionFound.Transaction.TenderLines.AddRange(overridepaylines);
@@ -61,7 +61,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Transactions
             {
                 retailTransaction
             };
-            var actionResult = PostData<RetailTransactionActionResult>(parameters, method);
+            var actionResult = PostDataKeepingTenderLines(parameters, method, retailTransaction, overridepaylines);
 
             RetailTransactionActionResult retailTransactionFound = RecoverRetailTransaction(actionResult, retailTransaction, localTransactionRepository);
             retailTransactionFound.Transaction.ReceiptNumber = receiptNumber;
@@ -69,6 +69,19 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Transactions
             retailTransactionFound.Transaction.Calculate();
 
             return retailTransactionFound;
+        }
+
+        private RetailTransactionActionResult PostDataKeepingTenderLines(object parameters, string method, RetailTransaction retailTransaction, List<PaymentLine> overridepaylines)
+        {
+            try
+            {
+                return PostData<RetailTransactionActionResult>(parameters, method);
+            }
+            catch
+            {
+                retailTransaction.TenderLines.AddRange(overridepaylines);
+                throw;
+            }
         }
 
         public RetailTransactionActionResult PostRetailTransaction(RetailTransaction retailTransaction, ILocalTransactionRepository localTransactionRepository)
@@ -288,7 +301,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Transactions
                         if (string.IsNullOrEmpty(base64Logo) || logoMediaId != base64EncodedLogoId)
                         {
                             ImageView logo = new ImagePosRepository().ImageGetByMediaId(base64EncodedLogoId, new ImageSize(500, 500));
-                            base64Logo = logo.Image;
+                            base64Logo = logo?.Image;
                             logoMediaId = base64EncodedLogoId;
                         }
 
