@@ -144,12 +144,15 @@ namespace Infrastructure.Data.SQLite
                     TransactionProvider provider = new TransactionProvider();
                     provider.Save(connection, offLineTransaction.RetailTransaction, recursive, TransactionRepository.SavedTransactionType.Offline, dbTrans);
                 }
+                if (dbTrans != null)
+                {
+                    dbTrans.Commit();
+                }
             }
             finally
             {
                 if (dbTrans != null)
                 {
-                    dbTrans.Commit();
                     dbTrans.Dispose();
                 }
             }
