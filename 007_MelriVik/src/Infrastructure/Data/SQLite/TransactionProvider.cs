@@ -325,12 +325,16 @@ namespace Infrastructure.Data.SQLite
 
                 var DP = new OfflineTransactionProvider();
                 DP.MarkAsPosted(connection, transactionID, newID);
+
+                if (tran != null)
+                {
+                    tran.Commit();
+                }
             }
             finally
             {
                 if (tran != null)
                 {
-                    tran.Commit();
                     tran.Dispose();
                 }
             }
@@ -416,12 +420,16 @@ namespace Infrastructure.Data.SQLite
                         incomeExpenseLineProvider.Save(connection, transaction, incomeExpenseLine, transactionType);
                     }
                 }
+
+                if (localTrans && dbTransaction != null)
+                {
+                    dbTransaction.Commit();
+                }
             }
             finally
             {
                 if (localTrans && dbTransaction != null)
                 {
-                    dbTransaction.Commit();
                     dbTransaction.Dispose();
                 }
             }
