@@ -294,12 +294,16 @@ namespace Infrastructure.Data.SQLite.Transactions
                         ielp.Save(connection, retailTransaction, iel);
                     }
                 }
+
+                if (transaction != null)
+                {
+                    transaction.Commit();
+                }
             }
             finally
             {
                 if (transaction != null)
                 {
-                    transaction.Commit();
                     transaction.Dispose();
                 }
             }
