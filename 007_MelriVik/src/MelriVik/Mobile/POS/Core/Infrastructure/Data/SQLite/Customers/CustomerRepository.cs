@@ -58,7 +58,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Customers
             var custList = new List<Customer>();          
             string cmdText = string.Empty;
             
-            string[] patterns = criteria.Split(' ');
+            string[] patterns = criteria.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             if (!patterns.Any())
             {
                 return custList;
@@ -110,7 +110,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Customers
             var custList = new List<Customer>();
             string cmdText = string.Empty;
 
-            string[] patterns = criteria.Split(' ');
+            string[] patterns = criteria.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             if (!patterns.Any())
             {
                 return custList;
