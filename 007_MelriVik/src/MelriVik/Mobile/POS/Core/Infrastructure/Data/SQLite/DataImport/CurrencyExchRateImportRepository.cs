@@ -60,7 +60,7 @@ VALUES(
                         {
                             if (Currency.IsDeleted)
                             {
-                                 Delete(Currency.CurrencyCode, conn);
+                                 Delete(Currency.CurrencyCode, Currency.StartingDate, conn);
                             }
                             else
                             {
@@ -79,12 +79,13 @@ VALUES(
             }
         }
 
-        private void Delete(string Id, SqliteConnection conn)
+        private void Delete(string Id, System.DateTime startingDate, SqliteConnection conn)
         {
             using (var cmd = conn.CreateCommand())
             {
-                cmd.CommandText = "delete from CURRENCYEXCHRATE where CurrencyCode = @ID";
+                cmd.CommandText = "delete from CURRENCYEXCHRATE where CurrencyCode = @ID and STARTINGDATE = @STARTINGDATE";
                 cmd.Parameters.Add(new SqliteParameter("@ID", Id ?? string.Empty));
+                cmd.Parameters.Add(new SqliteParameter("@STARTINGDATE", System.Data.DbType.DateTime) { Value = startingDate });
                 cmd.ExecuteNonQuery();
             }
         }
