@@ -87,7 +87,7 @@ namespace Tests.SqliteStore
             new StaffStoreLinkImportRepository().Save(new List<ReplStaffStoreLink> {
                 new ReplStaffStoreLink { StoreId = "S1", StaffId = "101", DefaultHospType = "RESTAURANT" } });
             new TerminalImportRepository().Save(new List<ReplTerminal> { new ReplTerminal {
-                Id = "T1", Name = "Till 1", StoreId = "S1", SFTTerminalId = "", HardwareProfile = "", VisualProfile = "", FunctionalityProfile = "",
+                Id = "T1", Name = "Till 1", StoreId = "S1", EFTStoreId = "", SFTTerminalId = "", HardwareProfile = "", VisualProfile = "", FunctionalityProfile = "",
                 HospTypeFilter = "RESTAURANT|TAKEAWAY", DefaultHospType = "RESTAURANT", AutoLogOffAfterMin = 5 } });
             new SystemSettingsImportRepository().Save(new List<ReplSystemSettings> {
                 new ReplSystemSettings { Id = "ReceiptFooter", Value = "Thank you" } });

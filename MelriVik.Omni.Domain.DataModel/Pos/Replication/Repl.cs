@@ -189,6 +189,7 @@ namespace MelriVik.Omni.Domain.DataModel.Pos.Replication
         public int AutoLogOffAfterMin { get; set; }
         public int AutoLogOffTimeOut { get; set; }
         public string DefaultHospType { get; set; }
+        public string EFTStoreId { get; set; }
         public bool ExitAfterEachTransaction { get; set; }
         public string FunctionalityProfile { get; set; }
         public string HardwareProfile { get; set; }

@@ -119,7 +119,7 @@ VALUES( @ID,
                                 STOREID.Value = terminal.StoreId;
                                 EXITAFTEREACHTRANSACTION.Value = terminal.ExitAfterEachTransaction;
                                 AUTOLOGOFFTIMEOUT.Value = terminal.AutoLogOffTimeOut;
-                                EFTSTOREID.Value = terminal.ExitAfterEachTransaction;
+                                EFTSTOREID.Value = terminal.EFTStoreId;
                                 SFTTERMINALID.Value = terminal.SFTTerminalId;
                                 HARDWAREPROFILE.Value = terminal.HardwareProfile;
                                 VISUALPROFILE.Value = terminal.VisualProfile;
