@@ -38,7 +38,7 @@ namespace Infrastructure.Devices.Printer.PedPrinter
                 await printerService.OpenPrinterConnection();
             }
 
-            return true;
+            return printerService != null;
         }
 
         public override Task<bool> Disconnect()
