@@ -154,7 +154,7 @@ namespace MelriVik.Omni.Domain.Services.Pos.Calculation
                     {
                         amnt = Money.Round(amnt, transRq.Terminal.Store.Currency.DecimalPlaces, transRq.Terminal.Store.Currency.AmountRoundingMethod);
                     }
-                    percentage += amnt / line.GrossAmount.Value * 100;
+                    percentage += line.GrossAmount.Value != 0 ? amnt / line.GrossAmount.Value * 100 : 0.0M;
 
                     diffAmnt += amnt;
                 }

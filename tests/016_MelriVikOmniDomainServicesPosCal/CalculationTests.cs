@@ -1,6 +1,7 @@
 using System.Linq;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Items;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions;
+using MelriVik.Omni.Domain.DataModel.Base.Retail;
 using MelriVik.Omni.Domain.DataModel.Base.Setup;
 using MelriVik.Omni.Domain.DataModel.Pos.Transactions;
 using MelriVik.Omni.Domain.DataModel.Pos.Transactions.Discounts;
@@ -42,6 +43,26 @@ namespace Tests.PosCalculation
             Assert.Equal(1.30m, sale.TotalDiscount.Value);
             Assert.Equal(13.87m, decimal.Round(sale.GrossAmount.Value, 2));             // 15.17 - 0.30 - 1.00
             Assert.Equal(decimal.Round(sale.GrossAmount.Value / 1.2m, 2), decimal.Round(sale.NetAmount.Value, 2));
+        }
+
+        [Fact]
+        public void AmountDiscountPassesOverALinePricedAtZero()
+        {
+            LocalStoreData.Create();
+            var store = new TransactionRepository();
+            var terminal = new Terminal("T1") { Store = new TerminalService().GetStore(new LocalTerminalRepository(), LocalStoreData.StoreId) };
+            var sale = new RetailTransaction(terminal, null, null) { TransactionCalculator = new MelriVik.Omni.Domain.Services.Pos.Calculation.Calculation(null, store, store) };
+            var items = new ItemRepository();
+            var free = sale.AddSaleLine(items.GetRetailItemById("ITEM2"), 1);
+            sale.AddSaleLine(items.GetRetailItemById("ITEM1"), 1);
+            free.PriceOverridden = true;
+            free.UnitPriceWithTax = new Money(0, terminal.Store.Currency);
+            sale.ManualDiscount = new Discount(terminal.Store.Currency, 1.00m, 0, DiscountEntryType.Amount);
+
+            sale.Calculate();
+
+            Assert.Equal(0m, free.GrossAmount.Value);
+            Assert.Equal(5.17m, decimal.Round(sale.GrossAmount.Value, 2));
         }
     }
 }
