@@ -127,7 +127,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
             }
 
             // Capture Payment
-            string requestAmount = this.FormatAmountString(paymentRequest.AmountBreakdown.TotalAmount.ToString());
+            string requestAmount = this.FormatAmountString(paymentRequest.AmountBreakdown.TotalAmount.ToString(System.Globalization.CultureInfo.InvariantCulture));
             string nextCounter = this.eaManagement.IxdaraPoint
                 .IncrAndReturnCounter()
                 .ToString();
@@ -178,7 +178,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
 
                 AmountBreakdown amount;
                 decimal responseAmount;
-                if (decimal.TryParse(amountString, out responseAmount))
+                if (decimal.TryParse(amountString, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out responseAmount))
                     amount = new AmountBreakdown { TotalAmount = responseAmount };
                 else
                     amount = new AmountBreakdown { TotalAmount = 0 };
@@ -295,7 +295,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                 };
             }
 
-            string requestAmount = this.FormatAmountString(refundRequest.AmountBreakdown.TotalAmount.ToString());
+            string requestAmount = this.FormatAmountString(refundRequest.AmountBreakdown.TotalAmount.ToString(System.Globalization.CultureInfo.InvariantCulture));
             string nextCounter = this.eaManagement.IxdaraPoint
                 .IncrAndReturnCounter()
                 .ToString();
@@ -347,7 +347,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
 
                 AmountBreakdown amount = null;
                 decimal responseAmount;
-                if (decimal.TryParse(amountString, out responseAmount))
+                if (decimal.TryParse(amountString, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out responseAmount))
                     amount = new AmountBreakdown { TotalAmount = responseAmount };
 
                 EFTPaymentInfo eftPaymentInfo = new EFTPaymentInfo();
@@ -433,7 +433,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                 };
             }
 
-            string requestAmount = this.FormatAmountString(amount.ToString());
+            string requestAmount = this.FormatAmountString(amount.ToString(System.Globalization.CultureInfo.InvariantCulture));
 
             string nextCounter = this.eaManagement.IxdaraPoint
                 .IncrAndReturnCounter()
@@ -503,7 +503,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
 
                 AmountBreakdown amountBreakdown = null;
                 decimal responseAmount;
-                if (decimal.TryParse(amountString, out responseAmount))
+                if (decimal.TryParse(amountString, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out responseAmount))
                     amountBreakdown = new AmountBreakdown { TotalAmount = responseAmount };
 
                 EFTPaymentInfo eftPaymentInfo = new EFTPaymentInfo();
@@ -647,7 +647,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                             }
 
 
-                            if (statusCodeText == "4" || statusCodeText == "5" || statusCodeText == "6" || statusCodeText == "7")
+                            if (statusCodeText == "2" || statusCodeText == "4" || statusCodeText == "5" || statusCodeText == "6" || statusCodeText == "7")
                             {
                                 string transactionAmount = string.Empty;
                                 XElement transactionAmountElement = response.Element("TRANS_AMOUNT");
@@ -657,7 +657,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                                     transactionAmount = transactionAmountElement.Value;
                                 }
                                 decimal appAmountDec = 0;
-                                decimal.TryParse(transactionAmount, out appAmountDec);
+                                decimal.TryParse(transactionAmount, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out appAmountDec);
                                 if (appAmountDec != 0)
                                 {
                                     approvedAmount.TotalAmount = appAmountDec;

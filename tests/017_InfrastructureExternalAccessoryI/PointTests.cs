@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Infrastructure.ExternalAccessory.BarcodeScanner;
@@ -70,6 +71,25 @@ namespace Tests.ExternalAccessory
             Assert.Equal("CUSTOMER COPY", response.CustomerReceipt[0]);
             Assert.Contains("INVOICE 000123", response.CustomerReceipt);
             Assert.Equal(new[] { "START", "CAPTURE", "FINISH" }, terminal.Requests.Skip(1).Select(r => (string)r.Element("COMMAND")));
+        }
+
+        [Fact]
+        public async Task PurchaseUnderACommaCultureSendsAndReadsPointAmounts()
+        {
+            var eft = await PairedAsync();
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var response = await eft.RequestPaymentAsync(Purchase(12.5m), s => { });
+
+                Assert.Equal("12.50", (string)terminal.Requests.Single(r => (string)r.Element("COMMAND") == "CAPTURE").Element("TRANS_AMOUNT"));
+                Assert.Equal(12.50m, response.AmountBreakdown.TotalAmount);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
