@@ -65,6 +65,10 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                 }
                 
             }
+            catch (ExternalAccessoryException)
+            {
+                throw;
+            }
             catch (Exception e)
             {
                 throw new ExternalAccessoryException(e.Message, e, ExternalAccessoryErrorCode.Failure);
