@@ -39,12 +39,13 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
 
 		public void ForceDisconnectMainPort()
 		{
-			cts.Cancel();
+			cts?.Cancel();
 		}
 
 		public async Task<XDocument> ProcessRequestAsync(ISettingsService settingsService, XDocument request, bool useSecondaryPort, bool disconnectOnExit)
 		{
 			Logger.Log(LoggingLevel.Verbose, $"POINT request: \r\n {request}");
+			Sockets.Plugin.TcpSocketClient mainSocket = null;
 			if (!useSecondaryPort)
 			{
 				cts = new CancellationTokenSource();
@@ -52,6 +53,7 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
 			else
 			{
 				disconnectOnExit = true;
+				mainSocket = socket;
 			}
 
 			try
@@ -107,9 +109,14 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
 					await socket.DisconnectAsync();
 					socket = null;
 				}
+				if (useSecondaryPort)
+				{
+					socket = mainSocket;
+				}
 				if (!useSecondaryPort && cts != null)
 				{
 					cts.Dispose();
+					cts = null;
 				}
 			}
 		}
@@ -180,6 +187,8 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
 					if (socket.WriteStream == null)
 					{
 						//socket.WriteStream will be null we have a network disconnect
+						await socket.DisconnectAsync();
+						socket = null;
 						throw new EAException(EAException.EAErrorCode.CONNECT, "No connection was established with the device");
 					}
 					//socket.WriteStream isn't null so connect is done.
@@ -188,6 +197,8 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
 				else
 				{
 					//in this case Task.Delay() won the race aka has expired.
+					await socket.DisconnectAsync();
+					socket = null;
 					throw new EAException(EAException.EAErrorCode.INTERRUPT, "Connection timed out on socket");
 				}
 			}

@@ -109,6 +109,21 @@ namespace Tests.IxdaraPoint
         }
 
         [Fact]
+        public async Task TerminalSwitchedOnAfterAFailedConnectIsReached()
+        {
+            int port;
+            using (var switchedOff = new PointTerminal().Start()) port = switchedOff.MainPort;
+            var service = new LineItemService(await PairedPlugin(port, false));
+            Assert.Equal(EAException.EAErrorCode.CONNECT, (await Assert.ThrowsAsync<EAException>(() => service.ShowLineItemScreen())).ErrorCode);
+
+            using (var terminal = new PointTerminal(port).Start())
+            {
+                await Assert.ThrowsAsync<LineItemsException>(() => service.ShowLineItemScreen());     // answered: not paired with this terminal
+                Assert.Equal("SHOW", terminal.Requests.Single().Element("COMMAND").Value);
+            }
+        }
+
+        [Fact]
         public async Task PointSettingsAreCheckedAndEncryptionIsFixedOncePaired()
         {
             await PairedPlugin(5015, true);
