@@ -3,6 +3,7 @@ using MelveDex.Engine.Domain.ExternalAccessoryManagement;
 using MelveDex.Engine.Domain.LineItems;
 using MelveDex.Engine.Domain.Services;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Xml.Linq;
@@ -12,7 +13,7 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
     public class LineItemService : ILineItemService
     {
         private EAManagement eaManagement;
-        private const string decimalFormatSpecifier = "#.00";
+        private const string decimalFormatSpecifier = "0.00";
 
         public LineItemService(IEAManagement IEAManagement)
         {
@@ -50,9 +51,9 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
                                 new XElement(XDocumentElements.UNIT_OF_MEASURE.ToString(), lineItem.UnitOfMeasure),
                                 new XElement(XDocumentElements.CLASSIFICATION.ToString(), lineItem.Classification),
                                 new XElement(XDocumentElements.DESCRIPTION.ToString(), lineItem.Description),
-                                new XElement(XDocumentElements.PRICE.ToString(), lineItem.UnitPrice.ToString(decimalFormatSpecifier)),
-                                new XElement(XDocumentElements.QUANTITY.ToString(), lineItem.Quantity.ToString(decimalFormatSpecifier)),
-                                new XElement(XDocumentElements.AMOUNT.ToString(), lineItem.ExtendedPrice.ToString(decimalFormatSpecifier)),
+                                new XElement(XDocumentElements.PRICE.ToString(), lineItem.UnitPrice.ToString(decimalFormatSpecifier, CultureInfo.InvariantCulture)),
+                                new XElement(XDocumentElements.QUANTITY.ToString(), lineItem.Quantity.ToString(decimalFormatSpecifier, CultureInfo.InvariantCulture)),
+                                new XElement(XDocumentElements.AMOUNT.ToString(), lineItem.ExtendedPrice.ToString(decimalFormatSpecifier, CultureInfo.InvariantCulture)),
                                 new XElement(XDocumentElements.DEPARTMENT.ToString(), lineItem.Department),
                                 new XElement(XDocumentElements.TAX_GROUP.ToString(), lineItem.TaxGroup),
                                 new XElement(XDocumentElements.TAX_STATUS.ToString(), lineItem.TaxStatus),
