@@ -83,7 +83,7 @@ namespace Infrastructure.Devices.Printer.LinkOS
                 case BarcodeSystem.Code93: command = $"^BAN,{height},{interpretation}"; break;
                 case BarcodeSystem.Ean13: command = $"^BEN,{height},{interpretation}"; break;
                 case BarcodeSystem.UpcA: command = $"^BUN,{height},{interpretation}"; break;
-                case BarcodeSystem.QrCode: command = "^BQN,2,4"; break;
+                case BarcodeSystem.QrCode: command = "^BQN,2,4"; data = "QA," + data; break;
                 case BarcodeSystem.Pdf417: command = $"^B7N,{height / 10},2"; break;
                 default: throw new BarcodeTypeNotSupportedException();
             }
