@@ -18,6 +18,7 @@ using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.TenderTypes;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Terminals;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Users;
+using MelriVik.Omni.Domain.DataModel.Base.Replication;
 using MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Utils;
 using MelriVik.Omni.Domain.DataModel.Base.Retail;
 using MelriVik.Omni.Domain.DataModel.Base.Retail.SpecialCase;
@@ -139,6 +140,8 @@ namespace Tests.SqliteStore
             Assert.IsType<UnknownCustomer>(customers.GetCustomerById("C999"));
             Assert.Equal(2, customers.CustomerSearch("C00").Count);
             Assert.Equal("C002", customers.CustomerSearch("smith").Single().Id);
+            Assert.Equal("C002", customers.CustomerSearch("smith ").Single().Id);
+            Assert.Equal("C002", customers.CustomerSearch(" smith").Single().Id);
         }
 
         [Fact]
@@ -148,6 +151,9 @@ namespace Tests.SqliteStore
             var currencies = new CurrencyService(new CurrencyRepository());
             Assert.Equal("$", currencies.GetCurrency("USD").Symbol);
             Assert.Equal(0.9m, currencies.GetCurrencyExchRate("EUR", "USD").CurrencyFactor);
+            new CurrencyExchRateImportRepository().Save(new List<ReplCurrencyExchRate> {
+                new ReplCurrencyExchRate { CurrencyCode = "EUR", StartingDate = new DateTime(2025, 1, 1), IsDeleted = true } });
+            Assert.Equal(0.9m, currencies.GetCurrencyExchRate("EUR", "USD").CurrencyFactor);     // an older rate's deletion keeps the current one
             Assert.Equal("Euro notes", currencies.GetStoreTenderTypeCurrencies("S1").Single().Description);
         }
 
