@@ -1,4 +1,4 @@
-// The head of the nested SignObject binding (PclService.4.cs holds its members): [Register], the callback fields
+// The head of the nested SignObject binding (PclService.NestedClasses.cs holds its members): [Register], the callback fields
 // its handlers use, the peer overrides and the constructor, as TextObject beside it has them.
 using System;
 using Android.Runtime;
