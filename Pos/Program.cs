@@ -1,4 +1,4 @@
-// The program's start: the part of the Android app that would host these parts (DESIGN.md, "The start"), and no more.
+// The program's start: the part of the Android app that would host these parts, and no more.
 // Given a settings file and barcodes, it creates the real classes and runs one sale through them.
 using System;
 using System.Collections.Generic;
