@@ -35,18 +35,18 @@ namespace Infrastructure.Data.SQLite
             string desc = (string)dr["DESCRIPTION"];
 
             Currency curr = new Currency(currency);
-            Discount costumDimount;
+            Discount manualDiscount;
             if (manDiscountPercent != 0)
             {
-                costumDimount = new Discount(curr, 0, manDiscountPercent, DiscountEntryType.Percentage);
+                manualDiscount = new Discount(curr, 0, manDiscountPercent, DiscountEntryType.Percentage);
             }
             else if (manDiscountAmount != 0)
             {
-                costumDimount = new Discount(curr, manDiscountAmount,0, DiscountEntryType.Amount);
+                manualDiscount = new Discount(curr, manDiscountAmount,0, DiscountEntryType.Amount);
             }
             else
             {
-                costumDimount = new Discount(curr, 0, 0, DiscountEntryType.Amount);
+                manualDiscount = new Discount(curr, 0, 0, DiscountEntryType.Amount);
             }
 
             SaleLine result = new SaleLine(dr.GetInt32(dr.GetOrdinal("LINENO")),
@@ -59,7 +59,7 @@ namespace Infrastructure.Data.SQLite
                         ((byte)(dr["PRICEOVERRIDDEN"])) == 1,
                         ((byte)(dr["ISVOIDED"])) == 1,
                         new Discount(curr, discPriceAmount, discPricePercent, DiscountEntryType.Both),
-                        costumDimount                    
+                        manualDiscount                    
                         );
 
             ItemType type = (ItemType)dr.GetInt32(dr.GetOrdinal("ITEMTYPE"));

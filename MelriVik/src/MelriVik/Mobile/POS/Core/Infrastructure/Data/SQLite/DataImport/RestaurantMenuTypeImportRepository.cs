@@ -62,18 +62,18 @@ VALUES( @STOREID,
                         command.Parameters.Add(CodeOnposParam);
                         command.Parameters.Add(ClearMenuTypeParam);
                         command.Prepare();
-                        foreach (ReplRestaurantMenuType reajonCode in restaurantMenuTypes)
+                        foreach (ReplRestaurantMenuType restaurantMenuType in restaurantMenuTypes)
                         {
-                            if (reajonCode.IsDeleted)
+                            if (restaurantMenuType.IsDeleted)
                             {
-                                Delete(reajonCode.StoreNo, reajonCode.Order, conn);
+                                Delete(restaurantMenuType.StoreNo, restaurantMenuType.Order, conn);
                                 continue;
                             }
-                            idParam.Value = reajonCode.StoreNo;
-                            idOrder.Value = reajonCode.Order;
-                            DescriptionParam.Value = reajonCode.Description;
-                            CodeOnposParam.Value = reajonCode.CodeOnPOS;
-                            ClearMenuTypeParam.Value = reajonCode.ClearMenuType;
+                            idParam.Value = restaurantMenuType.StoreNo;
+                            idOrder.Value = restaurantMenuType.Order;
+                            DescriptionParam.Value = restaurantMenuType.Description;
+                            CodeOnposParam.Value = restaurantMenuType.CodeOnPOS;
+                            ClearMenuTypeParam.Value = restaurantMenuType.ClearMenuType;
                             command.ExecuteNonQuery();
                         }
                         transaction.Commit();
