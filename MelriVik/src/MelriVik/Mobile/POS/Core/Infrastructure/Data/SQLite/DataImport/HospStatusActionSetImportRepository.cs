@@ -51,16 +51,16 @@ VALUES( @ACTIONSETID,
 
                         cmd.Prepare();
 
-                        foreach (ReplHospStatusActionSet setticket in hospStatusActionSets)
+                        foreach (ReplHospStatusActionSet actionSet in hospStatusActionSets)
                         {
-                            if (setticket.IsDeleted)
+                            if (actionSet.IsDeleted)
                             {
-                                Delete(setticket.Id, conn);
+                                Delete(actionSet.Id, conn);
                                 continue;
                             }
 
-                            Id.Value = setticket.Id;
-                            Description.Value = setticket.Description;
+                            Id.Value = actionSet.Id;
+                            Description.Value = actionSet.Description;
 
                             cmd.ExecuteNonQuery();
                         }

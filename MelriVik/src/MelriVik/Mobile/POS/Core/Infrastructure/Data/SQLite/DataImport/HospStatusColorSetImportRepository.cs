@@ -50,16 +50,16 @@ VALUES( @COLORSETID,
 
                         cmd.Prepare();
 
-                        foreach (ReplHospStatusColorSet setticket in hospStatusColorSets)
+                        foreach (ReplHospStatusColorSet colorSet in hospStatusColorSets)
                         {
-                            if (setticket.IsDeleted)
+                            if (colorSet.IsDeleted)
                             {
-                                Delete(setticket.Id, conn);
+                                Delete(colorSet.Id, conn);
                                 continue;
                             }
 
-                            Id.Value = setticket.Id;
-                            Description.Value = setticket.Description;
+                            Id.Value = colorSet.Id;
+                            Description.Value = colorSet.Description;
 
                             cmd.ExecuteNonQuery();
                         }

@@ -46,15 +46,15 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport
                         command.Parameters.Add(paramValue);
 
                         command.Prepare();
-                        foreach (ReplStaffPermission setup in staff)
+                        foreach (ReplStaffPermission permission in staff)
                         {
-                            if (setup.IsDeleted){
-                                Delete((int)setup.Id, connection);
+                            if (permission.IsDeleted){
+                                Delete((int)permission.Id, connection);
                             }else{
-                                paramId.Value = setup.Id;
-                                paramStaffId.Value = setup.StaffId;
-                                paramType.Value = setup.Type;
-                                paramValue.Value = setup.Value;
+                                paramId.Value = permission.Id;
+                                paramStaffId.Value = permission.StaffId;
+                                paramType.Value = permission.Type;
+                                paramValue.Value = permission.Value;
                                 command.ExecuteNonQuery();
                             }
                         }

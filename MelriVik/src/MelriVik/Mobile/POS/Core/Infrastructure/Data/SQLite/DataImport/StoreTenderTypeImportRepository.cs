@@ -116,30 +116,30 @@ VALUES( @STOREID,
                         comm.Parameters.Add(parFOREIGNCURRENCY);
 
                         comm.Prepare();
-                        foreach (ReplStoreTenderType store in storeTenderTypes)
+                        foreach (ReplStoreTenderType storeTenderType in storeTenderTypes)
                         {
-                            if (store.IsDeleted) Delete(store.StoreID, store.TenderTypeId, conn);
+                            if (storeTenderType.IsDeleted) Delete(storeTenderType.StoreID, storeTenderType.TenderTypeId, conn);
                             else
                             {
 
-                                parSTOREID.Value = store.StoreID;
-                                parTENDERTYPEID.Value = store.TenderTypeId;
-                                parNAME.Value = store.Name;
-                                parFUNCTION.Value = store.TenderFunction;
-                                parCOUNTINGREQUIRED.Value = store.CountingRequired;
-                                parCHANGETENDERID.Value = store.ChangeTenderId;
-                                parABOVEMINIMUMTENDERID.Value = store.AboveMinimumTenderId;
-                                parMINIMUMCHANGEAMOUNT.Value = store.MinimumChangeAmount;
-                                parROUNDINGMETHOD.Value = store.RoundingMethode;
-                                parROUNDING.Value = store.Rounding;
-                                parALLOWVOIDING.Value = store.AllowVoiding;
-                                parALLOWOVERTENDER.Value = store.AllowOverTender;
-                                parMAXIMUMOVERTENDERAMOUNT.Value = store.MaximumOverTenderAmount;
-                                parALLOWUNDERTENDER.Value = store.AllowUnderTender;
-                                parOPENDRAWER.Value = store.OpenDrawer;
-                                parRETURNALLOWED.Value = store.ReturnAllowed;
-                                parVALIDONMOBILEPOS.Value = store.ValidOnMobilePOS;
-                                parFOREIGNCURRENCY.Value = store.ForeignCurrency;
+                                parSTOREID.Value = storeTenderType.StoreID;
+                                parTENDERTYPEID.Value = storeTenderType.TenderTypeId;
+                                parNAME.Value = storeTenderType.Name;
+                                parFUNCTION.Value = storeTenderType.TenderFunction;
+                                parCOUNTINGREQUIRED.Value = storeTenderType.CountingRequired;
+                                parCHANGETENDERID.Value = storeTenderType.ChangeTenderId;
+                                parABOVEMINIMUMTENDERID.Value = storeTenderType.AboveMinimumTenderId;
+                                parMINIMUMCHANGEAMOUNT.Value = storeTenderType.MinimumChangeAmount;
+                                parROUNDINGMETHOD.Value = storeTenderType.RoundingMethode;
+                                parROUNDING.Value = storeTenderType.Rounding;
+                                parALLOWVOIDING.Value = storeTenderType.AllowVoiding;
+                                parALLOWOVERTENDER.Value = storeTenderType.AllowOverTender;
+                                parMAXIMUMOVERTENDERAMOUNT.Value = storeTenderType.MaximumOverTenderAmount;
+                                parALLOWUNDERTENDER.Value = storeTenderType.AllowUnderTender;
+                                parOPENDRAWER.Value = storeTenderType.OpenDrawer;
+                                parRETURNALLOWED.Value = storeTenderType.ReturnAllowed;
+                                parVALIDONMOBILEPOS.Value = storeTenderType.ValidOnMobilePOS;
+                                parFOREIGNCURRENCY.Value = storeTenderType.ForeignCurrency;
 
                                 comm.ExecuteNonQuery();
                             }
