@@ -49,7 +49,7 @@ namespace Infrastructure.Data.SQLite
                 manualDiscount = new Discount(currency, decimal.Zero, decimal.Zero, DiscountEntryType.Amount);
             }
 
-            var line = new SaleLine((int)dr.GetInt32(dr.GetOrdinal("LINENO")),
+            var line = new SaleLine(dr.GetInt32(dr.GetOrdinal("LINENO")),
                 new Money(netAmount, currencystr),
                 new Money(amount, currencystr),
                 Convert.ToDecimal(dr["QUANTITY"]),

@@ -16,7 +16,7 @@ namespace Infrastructure.Data.SQLite.Items
         {
             var barcodeMask = new BarcodeMask((string)dr["PREFIX"], (string)dr["MASK"], new Segment[] { })
             {
-                Id = ((int)dr.GetInt32(dr.GetOrdinal("ID"))).ToString()
+                Id = dr.GetInt32(dr.GetOrdinal("ID")).ToString()
             };
             return barcodeMask;
         }

@@ -17,7 +17,7 @@ namespace Infrastructure.Data.SQLite.Items
             barcode.ItemId = dr["ITEMID"].ToString();
             barcode.VariantId = dr["VARIANTID"].ToString();
             barcode.UnitOfMeasureId = dr["UNITOFMEASUREID"].ToString();
-            barcode.Blocked = (bool)SqliteHelper.ToBool(dr["BLOCKED"]);
+            barcode.Blocked = SqliteHelper.ToBool(dr["BLOCKED"]);
             barcode.Description = dr["DESCRIPTION"].ToString();
             return barcode;
         }

@@ -13,8 +13,8 @@ namespace Infrastructure.Data.SQLite.Users
 
         static StaffPermission UserPopulator(IDataReader dr)
         {
-            StaffPermission staffpermission = new StaffPermission((PermissionEntry)(int)dr.GetInt32(dr.GetOrdinal("ID")));
-            staffpermission.Type = (PermissionType)(int)dr.GetInt32(dr.GetOrdinal("TYPE"));
+            StaffPermission staffpermission = new StaffPermission((PermissionEntry)dr.GetInt32(dr.GetOrdinal("ID")));
+            staffpermission.Type = (PermissionType)dr.GetInt32(dr.GetOrdinal("TYPE"));
             if (staffpermission.Type == PermissionType.Boolean)
             {
                 staffpermission.Value = SqliteHelper.ToBool(dr["VALUE"]);

@@ -49,7 +49,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.DataImport
                         foreach (ReplStaffPermission permission in staff)
                         {
                             if (permission.IsDeleted){
-                                Delete((int)permission.Id, connection);
+                                Delete(permission.Id, connection);
                             }else{
                                 paramId.Value = permission.Id;
                                 paramStaffId.Value = permission.StaffId;

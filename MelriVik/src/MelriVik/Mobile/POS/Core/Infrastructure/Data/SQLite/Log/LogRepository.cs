@@ -52,7 +52,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Log
 
         public void DeleteOldLogs()
         {          
-            var lastTimeDelete = new DateTime((long)CrossSettings.Current.GetValueOrDefault(LastDeleteLogsSettingsKey,(long)0));
+            var lastTimeDelete = new DateTime(CrossSettings.Current.GetValueOrDefault(LastDeleteLogsSettingsKey,(long)0));
             if(lastTimeDelete>DateTime.Now.AddDays(-1))
             {
                 return;

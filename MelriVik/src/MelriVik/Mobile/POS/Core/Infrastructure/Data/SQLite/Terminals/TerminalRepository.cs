@@ -124,7 +124,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Terminals
                 {
                     var provider = new TerminalProvider();
                     Terminal term = provider.Get(conn, terminalId);
-                    return term ?? (Terminal) new UnknownTerminal(terminalId);
+                    return term ?? new UnknownTerminal(terminalId);
                 }
             }
             catch (Exception ex)
@@ -156,7 +156,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Terminals
                 {
                     var provider = new StoreProvider();
                     var store = provider.Get(conn, storeId);
-                    return store ?? (Store)new UnknownStore(storeId);
+                    return store ?? new UnknownStore(storeId);
                 }
             }
             catch (Exception ex)

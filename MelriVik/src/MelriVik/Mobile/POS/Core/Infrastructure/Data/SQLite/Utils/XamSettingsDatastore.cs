@@ -71,7 +71,7 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Utils
 
         public static List<int> GetIntegerList(Key key)
         {
-            string retrieved = (string)Datastore.GetValueOrDefault(key.ToString(), string.Empty);
+            string retrieved = Datastore.GetValueOrDefault(key.ToString(), string.Empty);
 
             List<int> toReturn = new List<int>();
             if (!string.IsNullOrEmpty(retrieved))
