@@ -443,8 +443,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Transactions
                 request = newTenderLine
             };
 
-            var reprintContent = PostData<string>(parameters, method);
-            return reprintContent;
+            return PostData<string>(parameters, method);
         }
 
         public void PrintSettlement(string storeId, string terminalId, string staffId, Dictionary<string, string> receiptInfo)
@@ -469,7 +468,7 @@ namespace MelriVik.Omni.Infrastructure.Data.Omniservice.Pos.Transactions
                 request = newTenderLine
             };
 
-            var reprintContent = PostData<string>(parameters, method);
+            PostData<string>(parameters, method);
         }
 
         RetailTransaction RecoverRetailTransaction(RetailTransaction transaction, RetailTransaction oldTransaction, ILocalTransactionRepository localTransactionRepository)

@@ -40,8 +40,7 @@ namespace Infrastructure.Data.SQLite.Users
             {
                 cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@STAFFID", DbType.String) { Value = staffId});
 
-                List<StaffPermission> staffPermissions = GetList(connection, cmd, new DataConstructionPopulator<StaffPermission>(UserPopulator));
-                return staffPermissions;
+                return GetList(connection, cmd, new DataConstructionPopulator<StaffPermission>(UserPopulator));
             }
         }
     }

@@ -29,9 +29,8 @@ namespace MelriVik.Mobile.POS.Core.Infrastructure.Data.SQLite.Transactions
                 using (var connection = new Connection())
                 {
                     var priceProvider = new PriceProvider();
-                    var price = priceProvider.GetItemPrice(connection, storeId, itemId, variantId, uomId,
+                    return priceProvider.GetItemPrice(connection, storeId, itemId, variantId, uomId,
                         customerDiscountGroup, loyaltySchemeCode);
-                    return price;
                 }
             }
             catch (Exception ex)
