@@ -146,7 +146,7 @@ namespace Infrastructure.Data.SQLite
             if (saleLine.Item is RetailItem)
             {
                 var retailItem = saleLine.Item as RetailItem;
-                statement.AddField("ITEMTYPE", 0, DbType.Int64);
+                statement.AddField("ITEMTYPE", (int)ItemType.RetailItem, DbType.Int64);
                 statement.AddField("BARCODE", retailItem.Barcode != null ? retailItem.Barcode.Id : "");
                 statement.AddField("VARIANTCODE", retailItem.SelectedVariant != null ? retailItem.SelectedVariant.Id : "");
                 statement.AddField("TAXPRODUCTCODE", retailItem.TaxGroupId != null ? retailItem.TaxGroupId : "");
