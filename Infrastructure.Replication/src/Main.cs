@@ -50,67 +50,65 @@ namespace Infrastructure.Replication
 
         public void ReplicateAll(string appId, string storeId, string terminalId, bool fullReplication, int batchSize, Action<ReplicationTable> statusCallback = null)
         {
-            bool _fullReplication = fullReplication;
-
             //StoreTable
             DoCallback(statusCallback, ReplicationTable.Store);
             var storeReplication = new StoreReplication();
-            storeReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            storeReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //Currency
             DoCallback(statusCallback, ReplicationTable.Currency);
             var currencyReplication = new CurrencyReplication();
-            currencyReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            currencyReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //CurrencyExchRate
             DoCallback(statusCallback, ReplicationTable.CurrencyExchRate);
             var currencyExchRateReplication = new CurrencyExchRateReplication();
-            currencyExchRateReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            currencyExchRateReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //StoreTenderTypeCurrency
             DoCallback(statusCallback, ReplicationTable.StoreTenderTypeCurrency);
             var storeTenderTypeCurrencyReplication = new StoreTenderTypeCurrencyReplication();
-            storeTenderTypeCurrencyReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            storeTenderTypeCurrencyReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //Discount
             DoCallback(statusCallback, ReplicationTable.Discount);
             var discountReplication = new DiscountReplication();
-            discountReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            discountReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //ItemCategory
             DoCallback(statusCallback, ReplicationTable.ItemCategory);
             var itemCategoryReplication = new ItemCategoryReplication();
-            itemCategoryReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            itemCategoryReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //ProductGroup
             DoCallback(statusCallback, ReplicationTable.ProductGroup);
             var productGroupReplication = new ProductGroupReplication();
-            productGroupReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            productGroupReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //Staff
             DoCallback(statusCallback, ReplicationTable.Staff);
             var staffReplication = new StaffReplication();
-            staffReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            staffReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //Store Tenders
             DoCallback(statusCallback, ReplicationTable.StoreTenderType);
             var storeTenderTypeReplication = new StoreTenderTypeReplication();
-            storeTenderTypeReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            storeTenderTypeReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //Taxes
             DoCallback(statusCallback, ReplicationTable.TaxSetup);
             var taxSetupReplication = new TaxSetupReplication();
-            taxSetupReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            taxSetupReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //Unit of measures
             DoCallback(statusCallback, ReplicationTable.UnitOfMeasure);
             var unitofMeasureReplication = new UnitOfMeasureReplication();
-            unitofMeasureReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            unitofMeasureReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //Plu
             DoCallback(statusCallback, ReplicationTable.Plu);
             var pluReplication = new PluReplication();
-            pluReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            pluReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             //ExtendedVariantValue
             DoCallback(statusCallback, ReplicationTable.ExtendedVariantValue);
@@ -156,12 +154,12 @@ namespace Infrastructure.Replication
             //Terminal
             DoCallback(statusCallback, ReplicationTable.Terminal);
             var terminalReplication = new TerminalReplication();
-            terminalReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            terminalReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
 
             // StaffPermission
             DoCallback(statusCallback, ReplicationTable.StaffPermission);
             var staffPermissionReplication = new StaffPermissionReplication();
-            staffPermissionReplication.Replicate(appId, appType, storeId, _fullReplication, batchSize);
+            staffPermissionReplication.Replicate(appId, appType, storeId, fullReplication, batchSize);
         }
 
         private void DoCallback(Action<ReplicationTable> statusCallback, ReplicationTable table)
