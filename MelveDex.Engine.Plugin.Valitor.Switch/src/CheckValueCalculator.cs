@@ -21,8 +21,8 @@ namespace MelveDex.Engine.Plugin.Valitor.Switch
             {
                 str = "00";
             }
-            long j = long.Parse(string.Format("{0}{1}{2}", type, str, random)) % 99153;
-            i = int.Parse(string.Format("{0}{1}", j, 4444)) % 8813;
+            long j = long.Parse(string.Format("{0}{1}{2}", type, str, random)) % InitMOD;
+            i = int.Parse(string.Format("{0}{1}", j, TerminalCode)) % CheckMOD;
             return i;
         }
         public static int CalculateCheckValue(string type, string  code, out int random)
@@ -30,8 +30,8 @@ namespace MelveDex.Engine.Plugin.Valitor.Switch
             int i;           
             random = new Random().Next(100, 999);
            
-            long j = long.Parse(string.Format("{0}{1}{2}", type, code, random)) % 99153;
-            i = int.Parse(string.Format("{0}{1}", j, 4444)) % 8813;
+            long j = long.Parse(string.Format("{0}{1}{2}", type, code, random)) % InitMOD;
+            i = int.Parse(string.Format("{0}{1}", j, TerminalCode)) % CheckMOD;
             return i;
         }
 
@@ -45,9 +45,9 @@ namespace MelveDex.Engine.Plugin.Valitor.Switch
             {
                 str = "00";
             }
-            long j = long.Parse(string.Format("{0}{1}{2}", type, str, random)) % 99153;
+            long j = long.Parse(string.Format("{0}{1}{2}", type, str, random)) % InitMOD;
 
-            i = int.Parse(string.Format("{0}{1}", j, 4444)) % 8813;
+            i = int.Parse(string.Format("{0}{1}", j, TerminalCode)) % CheckMOD;
             return i.Equals(checkValue);
         }
            
