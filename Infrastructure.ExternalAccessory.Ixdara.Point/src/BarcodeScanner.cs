@@ -74,8 +74,7 @@ namespace Infrastructure.ExternalAccessory.Ixdara.Point
                 {
                     await Task.Run(() =>
                     {
-                        var task = ScanBarcode(8);
-                        return task;
+                        return ScanBarcode(8);
                     }).ContinueWith((scanBarcodeResults) =>
                     {
                         if (scanBarcodeResults.Exception != null) throw scanBarcodeResults.Exception.InnerException;

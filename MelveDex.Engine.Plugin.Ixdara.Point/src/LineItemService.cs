@@ -267,9 +267,7 @@ namespace MelveDex.Engine.Plugin.Ixdara.Point
 
             Boolean useEncryption = eaManagement.GetSettingsService().GetValueBool(SettingType.USE_ENCRYPTION);
 
-            XDocument responseXml = await this.eaManagement.SendToDal(requestXml, useSecondaryPort, useEncryption, disconnectOnExit);
-
-            return responseXml;
+            return await this.eaManagement.SendToDal(requestXml, useSecondaryPort, useEncryption, disconnectOnExit);
         }
 
         private LineItemResult ProcessResponse(XDocument responseXml)

@@ -36,8 +36,7 @@ namespace MelveDex.Engine.Domain.Services
 		{
 			int padWidth = System.Math.Max(0, receiptWidth - left.Length);
 			string rightPadded = right.PadLeft(padWidth);
-			string newLine = left + rightPadded;
-			return newLine;
+			return left + rightPadded;
 		}
     }
 }
