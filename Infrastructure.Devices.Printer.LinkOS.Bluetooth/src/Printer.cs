@@ -79,7 +79,7 @@ namespace Infrastructure.Devices.Printer.LinkOS.Bluetooth
                 OpenPrinterConnection();
         }
 
-        private void ConnectToBluetooth(string bluetoothAddress)
+        private void ConnectToBluetooth(string bluetoothName)
         {
             // Obtener el adaptador Bluetooth por defecto
             var adapter = BluetoothAdapter.DefaultAdapter;
@@ -96,7 +96,7 @@ namespace Infrastructure.Devices.Printer.LinkOS.Bluetooth
 
             // Obtener la dirección MAC del dispositivo Bluetooth objetivo
 
-            if (string.IsNullOrEmpty(bluetoothAddress))
+            if (string.IsNullOrEmpty(bluetoothName))
             {
                 device = adapter.BondedDevices.FirstOrDefault(x => x.Name.Contains("XXRAJ"));
                 if (device == null)
@@ -106,11 +106,11 @@ namespace Infrastructure.Devices.Printer.LinkOS.Bluetooth
             }
             else
             {
-                device = adapter.BondedDevices.FirstOrDefault(x => x.Name.StartsWith(bluetoothAddress));
+                device = adapter.BondedDevices.FirstOrDefault(x => x.Name.StartsWith(bluetoothName));
 
                 if (device == null)
                 {
-                    throw new Infrastructure.Devices.Printer.Base.Utils.BluetoothException("Bluetooth name not found. Starts with: " + bluetoothAddress);
+                    throw new Infrastructure.Devices.Printer.Base.Utils.BluetoothException("Bluetooth name not found. Starts with: " + bluetoothName);
                 }
             }
         }
