@@ -62,7 +62,7 @@ namespace MelveDex.Engine.Domain.Services
         /// <param name="codeRH">Code rh.</param>
         public bool IsCurrencyTheSame(string codeLH, string codeRH)
         {
-            bool code = false;
+            bool isSame = false;
 
             // is code different or invalid
             CurrencyCode currencyCodeLH = GetCurrencyCode(codeLH);
@@ -70,10 +70,10 @@ namespace MelveDex.Engine.Domain.Services
 
             if (currencyCodeLH != CurrencyCode.XXX && currencyCodeRH != CurrencyCode.XXX)
             {
-                code = currencyCodeLH == currencyCodeRH;
+                isSame = currencyCodeLH == currencyCodeRH;
             }
 
-            return code;
+            return isSame;
         }
 
     }
