@@ -263,32 +263,16 @@ namespace Infrastructure.Devices.Printer.EpsonEpos
             printer.ClearCommandBuffer();
             try
             {
-                if (code == 0)
+                await Task.Run(async () =>
                 {
-                    await Task.Run(async () =>
+                    printer.ClearCommandBuffer();
+                    printer.EndTransaction();
+                    if (disconnectAfterPrint)
                     {
-                        printer.ClearCommandBuffer();
-                        printer.EndTransaction();
-                        if (disconnectAfterPrint)
-                        {
-                            await Disconnect();
-                        }
-                    });
-                    tcs.TrySetResult(true);
-                }
-                else
-                {
-                    await Task.Run(async () =>
-                    {
-                        printer.ClearCommandBuffer();
-                        printer.EndTransaction();
-                        if (disconnectAfterPrint)
-                        {
-                            await Disconnect();
-                        }
-                    });
-                    tcs.TrySetResult(false);
-                }
+                        await Disconnect();
+                    }
+                });
+                tcs.TrySetResult(code == 0);
             }
             catch (Exception)
             {
