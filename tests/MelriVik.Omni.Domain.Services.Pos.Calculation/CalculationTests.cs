@@ -16,16 +16,22 @@ namespace Tests.PosCalculation
     [Collection("Store")]
     public class CalculationTests
     {
-        [Fact]
-        public void ManualLineAndTotalDiscountsAreSpreadOverTheLines()
+        /// <summary>A sale on a fresh local store, calculated locally by 016's Calculation.</summary>
+        static RetailTransaction NewSale(out Terminal terminal)
         {
             LocalStoreData.Create();
             var store = new TransactionRepository();
-            var terminal = new Terminal("T1") { Store = new TerminalService().GetStore(new LocalTerminalRepository(), LocalStoreData.StoreId) };
-            var sale = new RetailTransaction(terminal, null, null)
+            terminal = new Terminal("T1") { Store = new TerminalService().GetStore(new LocalTerminalRepository(), LocalStoreData.StoreId) };
+            return new RetailTransaction(terminal, null, null)
             {
                 TransactionCalculator = new MelriVik.Omni.Domain.Services.Pos.Calculation.Calculation(null, store, store)
             };
+        }
+
+        [Fact]
+        public void ManualLineAndTotalDiscountsAreSpreadOverTheLines()
+        {
+            var sale = NewSale(out var terminal);
             var items = new ItemRepository();
             sale.AddSaleLine(items.GetRetailItemById("ITEM1"), 1);                     // 6.17
             var milk = sale.AddSaleLine(items.GetRetailItemById("ITEM2"), 1);          // 3.00, 10 % off
@@ -48,10 +54,7 @@ namespace Tests.PosCalculation
         [Fact]
         public void AmountDiscountPassesOverALinePricedAtZero()
         {
-            LocalStoreData.Create();
-            var store = new TransactionRepository();
-            var terminal = new Terminal("T1") { Store = new TerminalService().GetStore(new LocalTerminalRepository(), LocalStoreData.StoreId) };
-            var sale = new RetailTransaction(terminal, null, null) { TransactionCalculator = new MelriVik.Omni.Domain.Services.Pos.Calculation.Calculation(null, store, store) };
+            var sale = NewSale(out var terminal);
             var items = new ItemRepository();
             var free = sale.AddSaleLine(items.GetRetailItemById("ITEM2"), 1);
             sale.AddSaleLine(items.GetRetailItemById("ITEM1"), 1);
