@@ -158,8 +158,9 @@ namespace Infrastructure.Devices.Printer.ZQ110
                     nType = 67;
                     break;
                 case PrinterModel.BarcodeSystem.qrCode:
-                    nType = 68;
-                    break;
+                    this.bixolonPrinter.PrintQrCode(data, 1, width, true);
+                    this.bixolonPrinter.LineFeed(2, false);
+                    return this.tcs.Task.TimeoutAfter(5000);
                 case PrinterModel.BarcodeSystem.code39:
                     nType = 65;
                     break;

@@ -35,12 +35,12 @@ namespace MelveDex.Engine.Plugin.Valitor.Switch
             return i;
         }
 
-        public static bool IsCheckValueValid(string type, int amount, int random, int checkValue)
+        public static bool IsCheckValueValid(string type, decimal amount, int random, int checkValue)
         {
             int i;
             string str;
             str = null;
-            str = (amount * 100).ToString();            
+            str = ((int)(amount * 100)).ToString();            
             if (amount <= 0)
             {
                 str = "00";

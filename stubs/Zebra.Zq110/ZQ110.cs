@@ -1,6 +1,6 @@
 // Stand-in for the Zebra ZQ110 SDK (Com.Zebra.Zq110.ZQ110), which no registry here serves: only the members 011
 // calls. It connects to a device bonded in the Android stand-in, keeps what is printed as the device's page
-// ("text: ...", "image WxH", "barcode TYPE: data", "pdf417: data", "feed N") and answers through the Handler:
+// ("text: ...", "image WxH", "barcode TYPE: data", "pdf417: data", "qr: data", "feed N") and answers through the Handler:
 // What 1 = connection state (Arg1 2 connected, 0 none), 2 = status read (Arg1 = state), 8 = done, 13 = error.
 using System;
 using System.Collections.Generic;
@@ -86,6 +86,8 @@ namespace Com.Zebra.Zq110
 
         public void PrintPdf417(string data, int alignment, int width, int height, bool getResponse)
             => Print("pdf417: " + data, getResponse);
+
+        public void PrintQrCode(string data, int alignment, int size, bool getResponse) => Print("qr: " + data, getResponse);
 
         public void Print1dBarcode(string data, int barCodeType, int alignment, int width, int height, int characterPosition, bool getResponse)
             => Print($"barcode {barCodeType}: {data}", getResponse);

@@ -19,9 +19,10 @@ namespace Tests.ZQ110Driver
             Assert.True(await printer.Connect(""));
             Assert.True(await printer.IsConnected());
             Assert.True(await printer.PrintReceipt(WifiPrinterTests.Receipt(), false));
+            Assert.True(await printer.PrintBarCode("P000100000001", BarcodeSystem.QrCode, 4, 0, 0));
             Assert.True(await printer.Disconnect());
             Assert.False(await printer.IsConnected());
-            Assert.Equal(new[] { "text: Store 1", "text: Item 2.50", "barcode 67: 0001234", "feed 2", "feed 4" }, Com.Zebra.Zq110.ZQ110.PageOf("00:1D:DF:02:17:00"));
+            Assert.Equal(new[] { "text: Store 1", "text: Item 2.50", "barcode 67: 0001234", "feed 2", "feed 4", "qr: P000100000001", "feed 2" }, Com.Zebra.Zq110.ZQ110.PageOf("00:1D:DF:02:17:00"));
         }
 
         [Fact]

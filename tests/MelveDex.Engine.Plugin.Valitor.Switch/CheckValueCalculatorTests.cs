@@ -12,6 +12,9 @@ namespace Tests.ValitorSwitch
             Assert.True(CheckValueCalculator.IsCheckValueValid("1", 12, random, ofAmount));
             Assert.False(CheckValueCalculator.IsCheckValueValid("1", 13, random, ofAmount));
 
+            int ofCents = CheckValueCalculator.CalculateCheckValue("1", 12.50m, out int centsRandom);
+            Assert.True(CheckValueCalculator.IsCheckValueValid("1", 12.50m, centsRandom, ofCents));
+
             int ofCode = CheckValueCalculator.CalculateCheckValue("2", "500", out int codeRandom);
             Assert.True(CheckValueCalculator.IsCheckValueValid("2", 5, codeRandom, ofCode));
         }
